@@ -1,0 +1,187 @@
+using System;
+using System.Runtime.InteropServices;
+using ROS2;
+using ROS2.Internal;
+
+
+
+
+namespace geometry_msgs
+{
+namespace msg
+{
+// message class
+public partial class QuaternionStamped : MessageInternals, MessageWithHeader
+{
+  /// <summary>
+  /// Header plus Quaternion, held as managed objects and copied into the native message's nested
+  /// fields on write. This pointer is zero until Handle or the parameterless write creates that
+  /// message, which this object then owns.
+  /// </summary>
+  private IntPtr _handle;
+  private static readonly DllLoadUtils dllLoadUtils;
+  private bool disposed;
+
+  public bool IsDisposed { get { return disposed; } }
+
+  // members
+  public std_msgs.msg.Header Header { get; set; }
+  /// <summary>
+  /// Changes only the managed Header. The native message sees it on the next WriteNativeMessage.
+  /// </summary>
+  public void SetHeaderFrame(System.String frameID) { this.Header.Frame_id = frameID; }
+  public System.String GetHeaderFrame() { return this.Header.Frame_id; }
+  public void UpdateHeaderTime(int sec, uint nanosec) { this.Header.Stamp.Sec = sec; this.Header.Stamp.Nanosec = nanosec; }
+  /// <summary>
+  /// The property shares the type's name, so the type is fully qualified here and in the
+  /// constructor. Setting it or Header to null makes read and write throw NullReferenceException.
+  /// </summary>
+  public geometry_msgs.msg.Quaternion Quaternion { get; set; }
+
+  // This is done to avoid runtime cost. Much appreciated, on our end, because it allows lighter use cases to be viable.
+  // The lookup is done once, at the time of the first call, and then the same lookup in bypassed in later calls via
+  // a static function pointer.
+  private static NativeGetTypeSupportType native_get_typesupport = null;
+  private static NativeCreateNativeMessageType native_create_native_message = null;
+  private static NativeDestroyNativeMessageType native_destroy_native_message = null;
+  private static NativeGetNestedHandleHeaderType native_get_nested_message_handle_header = null;
+  private static NativeGetNestedHandleQuaternionType native_get_nested_message_handle_quaternion = null;
+
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+  delegate IntPtr NativeGetTypeSupportType();
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+  delegate IntPtr NativeCreateNativeMessageType();
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+  delegate void NativeDestroyNativeMessageType(IntPtr messageHandle);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+  delegate IntPtr NativeGetNestedHandleHeaderType(IntPtr messageHandle);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+  delegate IntPtr NativeGetNestedHandleQuaternionType(IntPtr messageHandle);
+
+  /// <summary>
+  /// Runs once per process, before first use. A failure surfaces as TypeInitializationException on
+  /// every later use.
+  /// </summary>
+  static QuaternionStamped()
+  {
+    dllLoadUtils = DllLoadUtilsFactory.GetDllLoadUtils();
+    IntPtr messageLibraryTypesupport = dllLoadUtils.LoadLibraryNoSuffix("geometry_msgs__rosidl_typesupport_c");
+    IntPtr messageLibraryGenerator = dllLoadUtils.LoadLibraryNoSuffix("geometry_msgs__rosidl_generator_c");
+    IntPtr messageLibraryIntro = dllLoadUtils.LoadLibraryNoSuffix("geometry_msgs__rosidl_typesupport_introspection_c");
+    IntPtr nativelibrary = dllLoadUtils.LoadLibrary("geometry_msgs_quaternion_stamped__rosidl_typesupport_c");
+    IntPtr native_get_typesupport_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "geometry_msgs__msg__QuaternionStamped_native_get_type_support");
+    QuaternionStamped.native_get_typesupport = (NativeGetTypeSupportType)Marshal.GetDelegateForFunctionPointer(
+      native_get_typesupport_ptr, typeof(NativeGetTypeSupportType));
+
+    IntPtr native_create_native_message_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "geometry_msgs__msg__QuaternionStamped_native_create_native_message");
+    QuaternionStamped.native_create_native_message = (NativeCreateNativeMessageType)Marshal.GetDelegateForFunctionPointer(
+      native_create_native_message_ptr, typeof(NativeCreateNativeMessageType));
+
+    IntPtr native_destroy_native_message_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "geometry_msgs__msg__QuaternionStamped_native_destroy_native_message");
+    QuaternionStamped.native_destroy_native_message = (NativeDestroyNativeMessageType)Marshal.GetDelegateForFunctionPointer(
+      native_destroy_native_message_ptr, typeof(NativeDestroyNativeMessageType));
+
+    IntPtr native_get_nested_message_handle_header_ptr =
+      dllLoadUtils.GetProcAddress(nativelibrary, "geometry_msgs__msg__QuaternionStamped_native_get_nested_message_handle_header");
+    QuaternionStamped.native_get_nested_message_handle_header =
+      (NativeGetNestedHandleHeaderType)Marshal.GetDelegateForFunctionPointer(
+      native_get_nested_message_handle_header_ptr, typeof(NativeGetNestedHandleHeaderType));
+
+    IntPtr native_get_nested_message_handle_quaternion_ptr =
+      dllLoadUtils.GetProcAddress(nativelibrary, "geometry_msgs__msg__QuaternionStamped_native_get_nested_message_handle_quaternion");
+    QuaternionStamped.native_get_nested_message_handle_quaternion =
+      (NativeGetNestedHandleQuaternionType)Marshal.GetDelegateForFunctionPointer(
+      native_get_nested_message_handle_quaternion_ptr, typeof(NativeGetNestedHandleQuaternionType));
+  }
+
+  public IntPtr TypeSupportHandle
+  {
+    get
+    {
+      return native_get_typesupport();
+    }
+  }
+
+  /// <summary>
+  /// Creates the native message on first read and returns the same one afterwards.
+  /// </summary>
+  public IntPtr Handle
+  {
+    get
+    {
+      if (_handle == IntPtr.Zero)
+        _handle = native_create_native_message();
+      return _handle;
+    }
+  }
+
+  public QuaternionStamped()
+  {
+    Header = new std_msgs.msg.Header();
+    Quaternion = new geometry_msgs.msg.Quaternion();
+  }
+
+
+  // Read from handle intp_ptr to this
+  public void ReadNativeMessage()
+  {
+    ReadNativeMessage(Handle);
+  }
+
+  // Read from handle intp_ptr to this
+  public void ReadNativeMessage(IntPtr handle)
+  {
+    if (handle == IntPtr.Zero)
+      throw new System.InvalidOperationException("Invalid handle for reading");
+    {
+      IntPtr pm = native_get_nested_message_handle_header(handle);
+      Header.ReadNativeMessage(pm);
+    }
+    {
+      // The nested pointer addresses the quaternion inside this message. Quaternion reads there,
+      // and its own Handle stays untouched.
+      IntPtr pm = native_get_nested_message_handle_quaternion(handle);
+      Quaternion.ReadNativeMessage(pm);
+    }
+  }   // ReadNativeMessage()
+
+  // Write from this to handle
+  public void WriteNativeMessage()
+  {
+    if (_handle == IntPtr.Zero)
+    {   // if handle has not been initialized, it points to a message that needs to be cleaned-up later
+      _handle = native_create_native_message();
+      // a handle is implicitly obtained via the Handle() property
+    }
+    // Either branch leaves _handle set, so Handle returns the message just created.
+    WriteNativeMessage(Handle);
+  }
+
+  public void WriteNativeMessage(IntPtr handle)
+  {
+    if (handle == IntPtr.Zero)
+      throw new System.InvalidOperationException("Invalid handle for writing");
+    {
+      // Header goes first. If the header write throws, the quaternion is never written.
+      IntPtr pm = native_get_nested_message_handle_header(handle);
+      Header.WriteNativeMessage(pm);
+    }
+    {
+      IntPtr pm = native_get_nested_message_handle_quaternion(handle);
+      Quaternion.WriteNativeMessage(pm);
+    }
+  }   // WriteNativeMessage()
+
+  /// <summary>
+  /// Runs on the finalizer thread, not the one that created the message.
+  /// </summary>
+  ~QuaternionStamped()
+  {
+    // Note that this destructor should be called in most cases (few cases have to do with exit timings at the very end of the program)
+    // but for those cases, the ROS objects might be destroyed before C# has a chance to call destructors. This results in errors on their end.
+    Dispose();
+  }
+
+}  // class QuaternionStamped
+}  // namespace msg
+}  // namespace geometry_msgs

@@ -1,0 +1,191 @@
+using System;
+using System.Runtime.InteropServices;
+using ROS2;
+using ROS2.Internal;
+
+
+
+namespace geometry_msgs
+{
+namespace msg
+{
+// message class
+public partial class TwistWithCovarianceStamped : MessageInternals, MessageWithHeader, Message
+{
+  // members
+  
+  public std_msgs.msg.Header Header { get; set; }
+
+  /// <summary>
+  /// Header must be non-null. The constructor sets one, but the public setter accepts null, and
+  /// then this line throws NullReferenceException.
+  /// </summary>
+  public void SetHeaderFrame(string frameID)
+  {
+    Header.Frame_id = frameID;
+  }
+
+  public string GetHeaderFrame()
+  {
+    return Header.Frame_id;
+  }
+
+  /// <summary>
+  /// Both values are stored exactly as given. Nanosec is not carried into sec, so (1, 1500000000)
+  /// stays as it is.
+  /// </summary>
+  public void UpdateHeaderTime(int sec, uint nanosec)
+  {
+    Header.Stamp.Sec = sec;
+    Header.Stamp.Nanosec = nanosec;
+  }
+
+  /// <summary>
+  /// This is a TwistWithCovariance, not a plain Twist, so its covariance travels with this message
+  /// on every read and write.
+  /// </summary>
+  public TwistWithCovariance Twist { get; set; }
+
+  private IntPtr _handle;
+  
+  // constructor
+  public TwistWithCovarianceStamped()
+  {
+    Header = new std_msgs.msg.Header();
+    // Built here so the nested reads and writes always have a target, unless a caller later
+    // assigns null.
+    Twist = new TwistWithCovariance();
+  }
+
+  // native interop
+#region Native methods
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+  private delegate IntPtr NativeGetTypeSupportType();
+  static NativeGetTypeSupportType native_get_typesupport = null;
+  
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+  private delegate IntPtr NativeCreateNativeMessageType();
+  static NativeCreateNativeMessageType native_create_native_message = null;
+
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+  private delegate void NativeDestroyNativeMessageType(IntPtr messageHandle);
+  static NativeDestroyNativeMessageType native_destroy_native_message = null;
+
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+  private delegate IntPtr NativeGetNestedHandleHeaderType(IntPtr messageHandle);
+  static NativeGetNestedHandleHeaderType native_get_nested_message_handle_header = null;
+
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+  private delegate IntPtr NativeGetNestedHandleTwistType(IntPtr messageHandle);
+  static NativeGetNestedHandleTwistType native_get_nested_message_handle_twist = null;
+
+#endregion
+
+  public IntPtr TypeSupportHandle
+  {
+    get
+    {
+      return native_get_typesupport();
+    }
+  }
+
+  public IntPtr Handle
+  {
+    get
+    {
+      if (_handle == IntPtr.Zero)
+        _handle = native_create_native_message();
+      return _handle;
+    }
+  }
+
+  private bool disposed;
+  public bool IsDisposed { get { return disposed; } }
+  
+  static readonly DllLoadUtils dllLoadUtils;
+  
+  /// <summary>
+  /// Opens only the stamped message's library. TwistWithCovariance opens its own library in its own
+  /// static constructor when it is first used.
+  /// </summary>
+  static TwistWithCovarianceStamped()
+  {
+    dllLoadUtils = DllLoadUtilsFactory.GetDllLoadUtils();
+    IntPtr messageLibraryTypesupport = dllLoadUtils.LoadLibraryNoSuffix("geometry_msgs__rosidl_typesupport_c");
+    IntPtr messageLibraryGenerator = dllLoadUtils.LoadLibraryNoSuffix("geometry_msgs__rosidl_generator_c");
+    IntPtr messageLibraryIntro = dllLoadUtils.LoadLibraryNoSuffix("geometry_msgs__rosidl_typesupport_introspection_c");
+    IntPtr nativelibrary = dllLoadUtils.LoadLibrary("geometry_msgs_twist_with_covariance_stamped__rosidl_typesupport_c");
+    IntPtr native_get_typesupport_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "geometry_msgs__msg__TwistWithCovarianceStamped_native_get_type_support");
+    TwistWithCovarianceStamped.native_get_typesupport = (NativeGetTypeSupportType)Marshal.GetDelegateForFunctionPointer(
+      native_get_typesupport_ptr, typeof(NativeGetTypeSupportType));
+    
+    IntPtr native_create_native_message_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "geometry_msgs__msg__TwistWithCovarianceStamped_native_create_native_message");
+    TwistWithCovarianceStamped.native_create_native_message = (NativeCreateNativeMessageType)Marshal.GetDelegateForFunctionPointer(
+      native_create_native_message_ptr, typeof(NativeCreateNativeMessageType));
+
+    IntPtr native_destroy_native_message_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "geometry_msgs__msg__TwistWithCovarianceStamped_native_destroy_native_message");
+    TwistWithCovarianceStamped.native_destroy_native_message = (NativeDestroyNativeMessageType)Marshal.GetDelegateForFunctionPointer(
+      native_destroy_native_message_ptr, typeof(NativeDestroyNativeMessageType));
+
+    IntPtr native_get_nested_message_handle_header_ptr =
+      dllLoadUtils.GetProcAddress(nativelibrary, "geometry_msgs__msg__TwistWithCovarianceStamped_native_get_nested_message_handle_header");
+    TwistWithCovarianceStamped.native_get_nested_message_handle_header =
+      (NativeGetNestedHandleHeaderType)Marshal.GetDelegateForFunctionPointer(
+      native_get_nested_message_handle_header_ptr, typeof(NativeGetNestedHandleHeaderType));
+
+    IntPtr native_get_nested_message_handle_twist_ptr =
+      dllLoadUtils.GetProcAddress(nativelibrary, "geometry_msgs__msg__TwistWithCovarianceStamped_native_get_nested_message_handle_twist");
+    TwistWithCovarianceStamped.native_get_nested_message_handle_twist =
+      (NativeGetNestedHandleTwistType)Marshal.GetDelegateForFunctionPointer(
+      native_get_nested_message_handle_twist_ptr, typeof(NativeGetNestedHandleTwistType));
+
+  }
+
+  public void ReadNativeMessage()
+  {
+    ReadNativeMessage(Handle);
+  }
+
+  // Read from a native handle
+  public void ReadNativeMessage(IntPtr handle)
+  {
+    if (handle == IntPtr.Zero)
+      throw new InvalidOperationException("Invalid handle for reading");
+    {
+      // Header is read first. If that read throws, Twist keeps its previous values.
+      Header.ReadNativeMessage(native_get_nested_message_handle_header(handle));
+    }
+    {
+      Twist.ReadNativeMessage(native_get_nested_message_handle_twist(handle));
+    }
+  }
+  
+  public void WriteNativeMessage()
+  {
+    // Ensures this object owns a native message before writing into it. Later calls reuse the same
+    // one.
+    if (_handle == IntPtr.Zero)
+    {
+      _handle = native_create_native_message();
+    }
+    WriteNativeMessage(Handle);
+  }
+
+  public void WriteNativeMessage(IntPtr handle)
+  {
+    if (handle == IntPtr.Zero)
+      throw new InvalidOperationException("Invalid handle for writing");
+    // Both parts are written in place through handles nested in this native message. If the twist
+    // write throws, the header part has already been written.
+    Header.WriteNativeMessage(native_get_nested_message_handle_header(handle));
+    Twist.WriteNativeMessage(native_get_nested_message_handle_twist(handle));
+  }
+
+  ~TwistWithCovarianceStamped()
+  {
+    // Calls Dispose when the object is collected without Dispose having been called.
+    Dispose();
+  }
+};  // class TwistWithCovarianceStamped
+}  // namespace msg
+}  // namespace geometry_msgs

@@ -1,0 +1,22 @@
+using System.Runtime.InteropServices;
+namespace geometry_msgs {
+namespace msg {
+namespace dds_ {
+    /// <summary>
+    /// Sequential layout: the header, then the twist.
+    /// </summary>
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
+    public struct __TwistStamped_
+    {
+
+        /// <summary>
+        /// The header must stay ahead of the twist.
+        /// </summary>
+        public global::std_msgs.msg.dds_.__Header_ header_;
+
+        public global::geometry_msgs.msg.dds_.__Twist_ twist_;
+    }
+
+}
+}
+}
