@@ -576,6 +576,18 @@ public partial class BasicTypes : MessageInternals, Message, IExtendedDisposable
     // same Dispose used for explicit disposal.
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != System.IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = System.IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class BasicTypes
 }  // namespace msg
 }  // namespace test_msgs

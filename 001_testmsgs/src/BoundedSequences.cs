@@ -1383,6 +1383,18 @@ public partial class BoundedSequences : MessageInternals, Message
     {
       Dispose();
     }
+
+    public void Dispose()
+    {
+      if (disposed)
+        return;
+      if (_handle != IntPtr.Zero)
+      {
+        native_destroy_native_message(_handle);
+        _handle = IntPtr.Zero;
+      }
+      disposed = true;
+    }
   };  // class BoundedSequences
 }  // namespace msg
 }  // namespace test_msgs

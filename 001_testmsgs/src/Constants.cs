@@ -196,6 +196,16 @@ public partial class Constants : MessageInternals, Message, IExtendedDisposable,
   ~Constants() {
     Dispose();
   }
+
+  public void Dispose() {
+    if (disposed)
+      return;
+    if (this._handle != IntPtr.Zero) {
+      native_destroy_native_message(this._handle);
+      this._handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class Constants
 }  // namespace msg
 }  // namespace test_msgs

@@ -492,6 +492,16 @@ public partial class Defaults : MessageInternals, Message, IExtendedDisposable, 
   ~Defaults() {
     Dispose();
   }
+
+  public void Dispose() {
+    if (disposed)
+      return;
+    if (this._handle != IntPtr.Zero) {
+      native_destroy_native_message(this._handle);
+      this._handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class Defaults
 }  // namespace msg
 }  // namespace test_msgs

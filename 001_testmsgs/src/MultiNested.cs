@@ -652,6 +652,18 @@ public partial class MultiNested : MessageInternals, Message
   }
   // Destructor
   ~MultiNested() { Dispose(); }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 }  // class MultiNested
 }  // namespace msg
 }  // namespace test_msgs

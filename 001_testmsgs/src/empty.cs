@@ -100,6 +100,18 @@ public partial class Empty : ROS2.Internal.MessageInternals, ROS2.Message
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
   /// <summary>
   /// The static fields start null and are assigned only in the static constructor, so no instance
   /// can run before they are set.

@@ -332,6 +332,18 @@ public partial class MetricsMessage : ROS2.Internal.MessageInternals, ROS2.Messa
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
   
   #region Native method injection
   

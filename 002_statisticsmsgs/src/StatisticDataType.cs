@@ -155,6 +155,18 @@ public partial class StatisticDataType : ROS2.Internal.MessageInternals, ROS2.Me
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
   
   #region Native method injection
   

@@ -199,6 +199,18 @@ public partial class GoalInfo : MessageInternals, Message, IExtendedDisposable
       Dispose();
     }
 
+    public void Dispose()
+    {
+      if (disposed)
+        return;
+      if (_handle != IntPtr.Zero)
+      {
+        native_destroy_native_message(_handle);
+        _handle = IntPtr.Zero;
+      }
+      disposed = true;
+    }
+
 }  // class GoalInfo
 }  // namespace msg
 }  // namespace action_msgs

@@ -198,6 +198,18 @@ public partial class GoalStatusArray : MessageInternals, Message, IExtendedDispo
       Dispose();
     }
 
+    public void Dispose()
+    {
+      if (disposed)
+        return;
+      if (_handle != IntPtr.Zero)
+      {
+        native_destroy_native_message(_handle);
+        _handle = IntPtr.Zero;
+      }
+      disposed = true;
+    }
+
 }  // class GoalStatusArray
 }  // namespace msg
 }  // namespace action_msgs

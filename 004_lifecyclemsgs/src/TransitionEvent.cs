@@ -207,6 +207,18 @@ public partial class TransitionEvent : ROS2.Internal.MessageInternals, ROS2.Mess
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != System.IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = System.IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
 }  // class TransitionEvent
 }  // namespace msg
 }  // namespace lifecycle_msgs

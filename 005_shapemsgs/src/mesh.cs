@@ -225,6 +225,18 @@ public partial class Mesh : MessageInternals, Message
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
   #region Native Declarations
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetTypeSupportType();

@@ -180,6 +180,18 @@ public partial class GoalID : MessageInternals, Message, IExtendedDisposable
     {
       Dispose();
     }
+
+    public void Dispose()
+    {
+      if (disposed)
+        return;
+      if (_handle != System.IntPtr.Zero)
+      {
+        native_destroy_native_message(_handle);
+        _handle = System.IntPtr.Zero;
+      }
+      disposed = true;
+    }
 };  // class GoalID
 }  // namespace msg
 }  // namespace actionlib_msgs

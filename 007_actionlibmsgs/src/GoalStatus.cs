@@ -230,6 +230,18 @@ public partial class GoalStatus : MessageInternals, Message, IExtendedDisposable
     {
       Dispose();
     }
+
+    public void Dispose()
+    {
+      if (disposed)
+        return;
+      if (_handle != System.IntPtr.Zero)
+      {
+        native_destroy_native_message(_handle);
+        _handle = System.IntPtr.Zero;
+      }
+      disposed = true;
+    }
 };  // class GoalStatus
 }  // namespace msg
 }  // namespace actionlib_msgs

@@ -217,6 +217,18 @@ public partial class GoalStatusArray : MessageInternals, MessageWithHeader, Mess
     {
       Dispose();
     }
+
+    public void Dispose()
+    {
+      if (disposed)
+        return;
+      if (_handle != System.IntPtr.Zero)
+      {
+        native_destroy_native_message(_handle);
+        _handle = System.IntPtr.Zero;
+      }
+      disposed = true;
+    }
 };  // class GoalStatusArray
 }  // namespace msg
 }  // namespace actionlib_msgs

@@ -116,6 +116,18 @@ public partial class Pose : MessageInternals, Message
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
   public void ReadNativeMessage()
   {
     // Reads this object's own buffer. If none exists yet, a fresh one is created and read.

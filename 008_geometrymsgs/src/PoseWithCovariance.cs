@@ -209,6 +209,18 @@ public partial class PoseWithCovariance : MessageInternals, Message
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
 }  // class PoseWithCovariance
 }  // namespace msg
 }  // namespace geometry_msgs

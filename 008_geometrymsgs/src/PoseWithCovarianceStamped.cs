@@ -185,6 +185,18 @@ public partial class PoseWithCovarianceStamped : MessageInternals, MessageWithHe
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
 }  // class PoseWithCovarianceStamped
 }  // namespace msg
 }  // namespace geometry_msgs

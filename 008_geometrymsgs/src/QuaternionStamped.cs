@@ -182,6 +182,18 @@ public partial class QuaternionStamped : MessageInternals, MessageWithHeader
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
 }  // class QuaternionStamped
 }  // namespace msg
 }  // namespace geometry_msgs

@@ -218,6 +218,18 @@ public partial class TwistWithCovariance : MessageInternals, Message
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class TwistWithCovariance
 }  // namespace msg
 }  // namespace geometry_msgs

@@ -186,6 +186,18 @@ public partial class TwistWithCovarianceStamped : MessageInternals, MessageWithH
     // Calls Dispose when the object is collected without Dispose having been called.
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class TwistWithCovarianceStamped
 }  // namespace msg
 }  // namespace geometry_msgs

@@ -185,6 +185,18 @@ public partial class Vector3Stamped : MessageInternals, MessageWithHeader, Messa
     // Calls Dispose when the object is collected without Dispose having been called.
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class Vector3Stamped
 }  // namespace msg
 }  // namespace geometry_msgs

@@ -175,6 +175,18 @@ public partial class Wrench : MessageInternals, Message
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (this._handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(this._handle);
+      this._handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class Wrench
 }  // namespace msg
 }  // namespace geometry_msgs

@@ -193,6 +193,18 @@ public partial class WrenchStamped : MessageInternals, MessageWithHeader
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (this._handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(this._handle);
+      this._handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class WrenchStamped
 }  // namespace msg
 }  // namespace geometry_msgs

@@ -255,6 +255,18 @@ public partial class Quaternion : MessageInternals, Message
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
 }  // class Quaternion
 }  // namespace msg
 }  // namespace geometry_msgs

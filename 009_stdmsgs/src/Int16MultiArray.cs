@@ -191,6 +191,18 @@ public partial class Int16MultiArray : MessageInternals, Message
     // Runs Dispose when the object is collected without an explicit call.
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != System.IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = System.IntPtr.Zero;
+    }
+    disposed = true;
+  }
 } // class Int16MultiArray
 } // namespace msg
 } // namespace std_msgs

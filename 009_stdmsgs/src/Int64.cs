@@ -169,6 +169,18 @@ public partial class Int64 : MessageInternals, Message, IExtendedDisposable, Sys
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class Int64
 }  // namespace msg
 }  // namespace std_msgs

@@ -206,6 +206,18 @@ public partial class Int64MultiArray : MessageInternals, Message, IExtendedDispo
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class Int64MultiArray
 }  // namespace msg
 }  // namespace std_msgs

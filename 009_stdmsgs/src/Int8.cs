@@ -172,6 +172,18 @@ public partial class Int8 : MessageInternals, Message, IExtendedDisposable, Syst
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class Int8
 }  // namespace msg
 }  // namespace std_msgs

@@ -206,6 +206,18 @@ public partial class Int8MultiArray : MessageInternals, Message, IExtendedDispos
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class Int8MultiArray
 }  // namespace msg
 }  // namespace std_msgs

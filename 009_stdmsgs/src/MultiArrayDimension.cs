@@ -235,6 +235,18 @@ public partial class MultiArrayDimension : MessageInternals, Message
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
 };  // class MultiArrayDimension
 }  // namespace msg
 }  // namespace std_msgs

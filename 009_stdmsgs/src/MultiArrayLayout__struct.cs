@@ -228,6 +228,18 @@ public partial class MultiArrayLayout : MessageInternals, Message
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
 };  // class MultiArrayLayout
 }  // namespace msg
 }  // namespace std_msgs

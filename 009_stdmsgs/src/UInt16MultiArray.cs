@@ -156,6 +156,18 @@ public partial class UInt16MultiArray : MessageInternals, Message
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
   /// <summary>
   /// Cdecl must match the convention of the exported native functions.
   /// </summary>

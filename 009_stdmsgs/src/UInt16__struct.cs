@@ -159,6 +159,18 @@ public partial class UInt16 : MessageInternals, Message
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
 };  // class UInt16
 }  // namespace msg
 }  // namespace std_msgs

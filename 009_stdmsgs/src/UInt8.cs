@@ -118,6 +118,18 @@ public partial class UInt8 : ROS2.Internal.MessageInternals, ROS2.Message, ROS2.
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != System.IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = System.IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
   private bool disposed;
   public bool IsDisposed
   {

@@ -108,7 +108,7 @@ public partial class UInt8MultiArray : ROS2.Internal.MessageInternals, ROS2.Mess
     // bytes.
     Data = new byte[__Data_array_size];
     byte[] __Data = new byte[__Data_array_size];
-    Int32 __Data_start = 0;
+    int __Data_start = 0;
     System.Runtime.InteropServices.Marshal.Copy(__Data_handle, __Data, __Data_start, __Data_array_size);
     for (int i = 0; i < __Data_array_size; ++i) {
       Data[i] = __Data[i];
@@ -142,6 +142,18 @@ public partial class UInt8MultiArray : ROS2.Internal.MessageInternals, ROS2.Mess
   ~UInt8MultiArray()
   {
     Dispose();
+  }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != System.IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = System.IntPtr.Zero;
+    }
+    disposed = true;
   }
 
   private bool disposed;

@@ -131,6 +131,18 @@ public partial class Byte : MessageInternals, Message
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
   #region DLLImports
   // message typesupport
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]

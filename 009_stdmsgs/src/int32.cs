@@ -153,6 +153,18 @@ public partial class Int32 : MessageInternals, Message
     // Runs Dispose when the object is collected without an explicit call.
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != System.IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = System.IntPtr.Zero;
+    }
+    disposed = true;
+  }
 } // class Int32
 } // namespace msg
 } // namespace std_msgs

@@ -200,6 +200,18 @@ public partial class TF2Error : MessageInternals, Message
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != System.IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = System.IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
 };  // class TF2Error
 }  // namespace msg
 }  // namespace tf2_msgs

@@ -186,6 +186,18 @@ public partial class TFMessage : MessageInternals, Message
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != System.IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = System.IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
 };  // class TFMessage
 }  // namespace msg
 }  // namespace tf2_msgs

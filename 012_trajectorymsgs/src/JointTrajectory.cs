@@ -284,6 +284,18 @@ public partial class JointTrajectory : MessageInternals, MessageWithHeader, Mess
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class JointTrajectory
 }  // namespace msg
 }  // namespace trajectory_msgs

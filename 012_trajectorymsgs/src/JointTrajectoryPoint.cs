@@ -336,6 +336,18 @@ public partial class JointTrajectoryPoint : MessageInternals, Message
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class JointTrajectoryPoint
 }  // namespace msg
 }  // namespace trajectory_msgs

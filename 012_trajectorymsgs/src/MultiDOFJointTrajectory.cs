@@ -315,6 +315,18 @@ public partial class MultiDOFJointTrajectory : ROS2.Internal.MessageInternals,  
   {
    Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
   
 }  // class MultiDOFJointTrajectory
 }  // namespace msg

@@ -347,6 +347,18 @@ public partial class MultiDOFJointTrajectoryPoint : ROS2.Internal.MessageInterna
   {
    Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
   
 }  // class MultiDOFJointTrajectoryPoint
 }  // namespace msg

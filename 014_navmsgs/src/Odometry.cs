@@ -255,6 +255,18 @@ public partial class Odometry : MessageInternals, MessageWithHeader
 
   ~Odometry() { Dispose(); }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
 }  // class Odometry
 
 }  // namespace msg

@@ -220,6 +220,18 @@ public partial class Path : MessageInternals, MessageWithHeader
 
   ~Path() { Dispose(); }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
 }  // class Path
 
 }  // namespace msg

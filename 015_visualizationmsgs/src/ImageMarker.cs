@@ -552,6 +552,18 @@ public partial class ImageMarker : MessageInternals, MessageWithHeader, Message,
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class ImageMarker
 }  // namespace msg
 }  // namespace visualization_msgs

@@ -363,6 +363,18 @@ public partial class InteractiveMarker : MessageInternals, MessageWithHeader
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
   /// <summary>
   /// Cdecl matches the calling convention of the exported C functions.
   /// </summary>

@@ -426,6 +426,18 @@ public partial class InteractiveMarkerFeedback : MessageInternals, MessageWithHe
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
   #region Native method signatures
   /// <summary>
   /// Must match the calling convention of the native exports. A mismatch corrupts the stack on

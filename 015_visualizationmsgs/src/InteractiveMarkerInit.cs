@@ -235,6 +235,18 @@ public partial class InteractiveMarkerInit : MessageInternals, Message
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
   #region Native method signatures
   /// <summary>
   /// Must match the calling convention of the native exports.

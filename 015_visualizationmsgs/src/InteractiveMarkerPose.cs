@@ -219,6 +219,18 @@ public partial class InteractiveMarkerPose : MessageInternals, MessageWithHeader
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
 }
 }
 };  // namespace visualization_msgs

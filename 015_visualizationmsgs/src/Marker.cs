@@ -728,6 +728,18 @@ public partial class Marker : ROS2.Internal.MessageInternals, ROS2.MessageWithHe
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != System.IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = System.IntPtr.Zero;
+    }
+    disposed = true;
+  }
 }  // class Marker
 }  // namespace msg
 }  // namespace visualization_msgs

@@ -81,6 +81,18 @@ public partial class MarkerArray : MessageInternals, Message
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
   // Internal Interface
   [UnmanagedFunctionPointerAttribute(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetTypeSupportType();

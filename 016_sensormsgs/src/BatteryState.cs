@@ -886,6 +886,18 @@ namespace sensor_msgs
       {
         Dispose();
       }
+
+      public void Dispose()
+      {
+        if (disposed)
+          return;
+        if (_handle != IntPtr.Zero)
+        {
+          native_destroy_native_message(_handle);
+          _handle = IntPtr.Zero;
+        }
+        disposed = true;
+      }
     };  // class BatteryState
   }  // namespace msg
 }  // namespace sensor_msgs

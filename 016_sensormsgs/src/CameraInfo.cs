@@ -273,6 +273,18 @@ public partial class CameraInfo : ROS2.Internal.MessageInternals, ROS2.MessageWi
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
   public void ReadNativeMessage()
   {
     // On a fresh instance, Handle first creates a native message. This call then overwrites every

@@ -110,6 +110,18 @@ public partial class ChannelFloat32 : ROS2.Internal.MessageInternals, ROS2.Messa
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
   public void ReadNativeMessage()
   {
     // On a fresh instance this creates a native message and reads that new message's contents

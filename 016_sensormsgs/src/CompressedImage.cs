@@ -284,6 +284,18 @@ byte[] values,
     // Lets native cleanup run through Dispose even when callers never dispose explicitly.
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (this._handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(this._handle);
+      this._handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class CompressedImage
 }  // namespace msg
 }  // namespace sensor_msgs

@@ -255,6 +255,18 @@ public IntPtr Handle
     // dispose.
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (this._handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(this._handle);
+      this._handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class FluidPressure
 }  // namespace msg
 }  // namespace sensor_msgs

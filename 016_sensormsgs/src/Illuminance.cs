@@ -253,6 +253,18 @@ public IntPtr Handle
     // Finalization goes through Dispose, so native cleanup still runs without an explicit dispose.
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (this._handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(this._handle);
+      this._handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class Illuminance
 }  // namespace msg
 }  // namespace sensor_msgs

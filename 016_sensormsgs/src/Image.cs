@@ -389,6 +389,18 @@ public partial class Image : MessageInternals, MessageWithHeader, IExtendedDispo
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 }  // class Image
 }  // namespace msg
 }  // namespace sensor_msgs

@@ -397,6 +397,18 @@ public partial class Imu : MessageInternals, MessageWithHeader, IExtendedDisposa
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 }  // class Imu
 }  // namespace msg
 }  // namespace sensor_msgs

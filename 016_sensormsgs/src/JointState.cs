@@ -411,6 +411,18 @@ public partial class JointState : ROS2.Internal.MessageInternals, ROS2.MessageWi
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != System.IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = System.IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class JointState
 }  // namespace msg
 }  // namespace sensor_msgs

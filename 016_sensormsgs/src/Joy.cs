@@ -275,6 +275,18 @@ public partial class Joy : ROS2.Internal.MessageInternals, ROS2.MessageWithHeade
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != System.IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = System.IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class Joy
 }  // namespace msg
 }  // namespace sensor_msgs

@@ -460,6 +460,18 @@ public partial class LaserScan : MessageInternals, MessageWithHeader
 
   private IntPtr _handle;
   ~LaserScan() { Dispose(); }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
   private bool disposed;
   public bool IsDisposed { get { return disposed; } }
 }  // class LaserScan

@@ -410,6 +410,18 @@ public partial class MultiDOFJointState : MessageInternals, MessageWithHeader, M
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != System.IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = System.IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class MultiDOFJointState
 }  // namespace msg
 }  // namespace sensor_msgs

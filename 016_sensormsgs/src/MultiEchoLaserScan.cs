@@ -498,6 +498,18 @@ public partial class MultiEchoLaserScan : MessageInternals, MessageWithHeader, M
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 }  // class MultiEchoLaserScan
 }  // namespace msg
 }  // namespace sensor_msgs

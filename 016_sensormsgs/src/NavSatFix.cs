@@ -433,6 +433,18 @@ public partial class NavSatFix : MessageInternals, MessageWithHeader, Message
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class NavSatFix
 }  // namespace msg
 }  // namespace sensor_msgs

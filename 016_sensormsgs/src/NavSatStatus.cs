@@ -232,6 +232,18 @@ public partial class NavSatStatus : MessageInternals, Message
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class NavSatStatus
 }  // namespace msg
 }  // namespace sensor_msgs

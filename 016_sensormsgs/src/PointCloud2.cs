@@ -436,6 +436,18 @@ public partial class PointCloud2 : ROS2.Internal.MessageInternals, ROS2.MessageW
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
   private bool disposed = false;
 
   /// Returns True after this object has been disposed

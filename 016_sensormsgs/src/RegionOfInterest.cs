@@ -190,6 +190,18 @@ public partial class RegionOfInterest : MessageInternals, Message
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
   /// <summary>
   /// Not cached; every access calls into the native library.
   /// </summary>

@@ -149,6 +149,18 @@ public partial class RelativeHumidity : MessageInternals, MessageWithHeader
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
   public IntPtr TypeSupportHandle
   {
     get

@@ -173,6 +173,18 @@ public partial class FloatingPointRange : MessageInternals, Message, IExtendedDi
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 }  // class FloatingPointRange
 #endregion
 }  // namespace msg

@@ -175,6 +175,18 @@ public partial class IntegerRange : MessageInternals, Message, IExtendedDisposab
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 }  // class IntegerRange
 #endregion
 }  // namespace msg

@@ -185,6 +185,18 @@ public partial class ListParametersResult : MessageInternals, Message, IExtended
   {
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 }  // class ListParametersResult
 #endregion
 }  // namespace msg

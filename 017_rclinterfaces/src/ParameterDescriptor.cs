@@ -433,6 +433,18 @@ public partial class ParameterDescriptor : MessageInternals, Message, IExtendedD
     Dispose();
   }
 
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
+
   public string Name { get; set; }
 
   public byte Type { get; set; }

@@ -529,6 +529,18 @@ public partial class ParameterValue : MessageInternals, Message, IExtendedDispos
     // goes through the same cleanup path.
     Dispose();
   }
+
+  public void Dispose()
+  {
+    if (disposed)
+      return;
+    if (_handle != IntPtr.Zero)
+    {
+      native_destroy_native_message(_handle);
+      _handle = IntPtr.Zero;
+    }
+    disposed = true;
+  }
 };  // class ParameterValue
 }  // namespace msg
 }  // namespace rcl_interfaces

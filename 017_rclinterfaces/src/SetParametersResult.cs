@@ -174,6 +174,18 @@ namespace rcl_interfaces
       {
         Dispose();
       }
+
+      public void Dispose()
+      {
+        if (disposed)
+          return;
+        if (_handle != System.IntPtr.Zero)
+        {
+          native_destroy_native_message(_handle);
+          _handle = System.IntPtr.Zero;
+        }
+        disposed = true;
+      }
       
         // members
         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]

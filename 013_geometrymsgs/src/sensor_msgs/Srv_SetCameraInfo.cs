@@ -16,30 +16,6 @@ namespace sensor_msgs
       #region DataWriter
 
       /// <summary>
-      /// Strongly typed write contract for request samples. The "WithTimestamp" variants let the
-      /// caller set the source time, and the others use the current time.
-      /// </summary>
-      public interface ISetCameraInfo_Request_DataWriter : IDataWriter
-      {
-        DDS.InstanceHandle RegisterInstance(SetCameraInfo_Request_ instanceData);
-        DDS.InstanceHandle RegisterInstanceWithTimestamp(SetCameraInfo_Request_ instanceData, DDS.Time sourceTimestamp);
-        DDS.ReturnCode UnregisterInstance(SetCameraInfo_Request_ instanceData, DDS.InstanceHandle instanceHandle);
-        DDS.ReturnCode UnregisterInstanceWithTimestamp(SetCameraInfo_Request_ instanceData, DDS.InstanceHandle instanceHandle, DDS.Time sourceTimestamp);
-        DDS.ReturnCode Write(SetCameraInfo_Request_ instanceData);
-        DDS.ReturnCode Write(SetCameraInfo_Request_ instanceData, DDS.InstanceHandle instanceHandle);
-        DDS.ReturnCode WriteWithTimestamp(SetCameraInfo_Request_ instanceData, DDS.Time sourceTimestamp);
-        DDS.ReturnCode WriteWithTimestamp(SetCameraInfo_Request_ instanceData, DDS.InstanceHandle instanceHandle, DDS.Time sourceTimestamp);
-        DDS.ReturnCode Dispose(SetCameraInfo_Request_ instanceData, DDS.InstanceHandle instanceHandle);
-        DDS.ReturnCode DisposeWithTimestamp(SetCameraInfo_Request_ instanceData, DDS.InstanceHandle instanceHandle, DDS.Time sourceTimestamp);
-        DDS.ReturnCode WriteDispose(SetCameraInfo_Request_ instanceData);
-        DDS.ReturnCode WriteDispose(SetCameraInfo_Request_ instanceData, DDS.InstanceHandle instanceHandle);
-        DDS.ReturnCode WriteDisposeWithTimestamp(SetCameraInfo_Request_ instanceData, DDS.Time sourceTimestamp);
-        DDS.ReturnCode WriteDisposeWithTimestamp(SetCameraInfo_Request_ instanceData, DDS.InstanceHandle instanceHandle, DDS.Time sourceTimestamp);
-        DDS.ReturnCode GetKeyValue(ref SetCameraInfo_Request_ key, DDS.InstanceHandle instanceHandle);
-        DDS.InstanceHandle LookupInstance(SetCameraInfo_Request_ instanceData);
-      }
-
-      /// <summary>
       /// Typed writer for calibration-change requests. Every overload forwards to the generic
       /// FooDataWriter, filling in InstanceHandle.Nil or DDS.Time.Current where the caller gives
       /// none.
@@ -156,62 +132,6 @@ namespace sensor_msgs
       #region SetCameraInfo_Response_
 
       #region DataReader
-
-      /// <summary>
-      /// Strongly typed read contract for replies. Overloads without maxSamples or state masks
-      /// default to no limit and to any state.
-      /// </summary>
-      public interface ISetCameraInfo_Response_DataReader : IDataReader
-      {
-        DDS.ReturnCode Read(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos);
-        DDS.ReturnCode Read(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples);
-        DDS.ReturnCode Read(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates);
-        DDS.ReturnCode Read(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates);
-
-        DDS.ReturnCode Take(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos);
-        DDS.ReturnCode Take(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples);
-        DDS.ReturnCode Take(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates);
-        DDS.ReturnCode Take(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates);
-
-        DDS.ReturnCode ReadWithCondition(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.IReadCondition readCondition);
-        DDS.ReturnCode ReadWithCondition(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition);
-        DDS.ReturnCode TakeWithCondition(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.IReadCondition readCondition);
-        DDS.ReturnCode TakeWithCondition(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition);
-
-        DDS.ReturnCode ReadNextSample(ref SetCameraInfo_Response_ dataValue, ref DDS.SampleInfo sampleInfo);
-        DDS.ReturnCode TakeNextSample(ref SetCameraInfo_Response_ dataValue, ref DDS.SampleInfo sampleInfo);
-
-        DDS.ReturnCode ReadInstance(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle);
-        DDS.ReturnCode ReadInstance(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle);
-        DDS.ReturnCode ReadInstance(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates);
-
-        DDS.ReturnCode TakeInstance(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle);
-        DDS.ReturnCode TakeInstance(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle);
-        DDS.ReturnCode TakeInstance(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates);
-
-        DDS.ReturnCode ReadNextInstance(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle);
-        DDS.ReturnCode ReadNextInstance(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle);
-        DDS.ReturnCode ReadNextInstance(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates);
-
-        DDS.ReturnCode TakeNextInstance(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle);
-        DDS.ReturnCode TakeNextInstance(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle);
-        DDS.ReturnCode TakeNextInstance(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates);
-
-        DDS.ReturnCode ReadNextInstanceWithCondition(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition);
-        DDS.ReturnCode ReadNextInstanceWithCondition(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition);
-
-        DDS.ReturnCode TakeNextInstanceWithCondition(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition);
-        DDS.ReturnCode TakeNextInstanceWithCondition(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition);
-
-        /// <summary>
-        /// Arrays filled by Read or Take are loaned from the middleware. Hand them back here once
-        /// they are processed, or the reader's resources stay held.
-        /// </summary>
-        DDS.ReturnCode ReturnLoan(ref SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos);
-
-        DDS.ReturnCode GetKeyValue(ref SetCameraInfo_Response_ key, DDS.InstanceHandle handle);
-        DDS.InstanceHandle LookupInstance(SetCameraInfo_Response_ instance);
-      }
 
       /// <summary>
       /// Typed reply reader. The short overloads chain to the full override, which delegates to
@@ -421,30 +341,6 @@ namespace sensor_msgs
       #endregion
 
       #region DataWriter
-
-      /// <summary>
-      /// Write contract for reply samples. It mirrors the request writer with the same defaulting
-      /// rules.
-      /// </summary>
-      public interface ISetCameraInfo_Response_DataWriter : IDataWriter
-      {
-        DDS.InstanceHandle RegisterInstance(SetCameraInfo_Response_ instanceData);
-        DDS.InstanceHandle RegisterInstanceWithTimestamp(SetCameraInfo_Response_ instanceData, DDS.Time sourceTimestamp);
-        DDS.ReturnCode UnregisterInstance(SetCameraInfo_Response_ instanceData, DDS.InstanceHandle instanceHandle);
-        DDS.ReturnCode UnregisterInstanceWithTimestamp(SetCameraInfo_Response_ instanceData, DDS.InstanceHandle instanceHandle, DDS.Time sourceTimestamp);
-        DDS.ReturnCode Write(SetCameraInfo_Response_ instanceData);
-        DDS.ReturnCode Write(SetCameraInfo_Response_ instanceData, DDS.InstanceHandle instanceHandle);
-        DDS.ReturnCode WriteWithTimestamp(SetCameraInfo_Response_ instanceData, DDS.Time sourceTimestamp);
-        DDS.ReturnCode WriteWithTimestamp(SetCameraInfo_Response_ instanceData, DDS.InstanceHandle instanceHandle, DDS.Time sourceTimestamp);
-        DDS.ReturnCode Dispose(SetCameraInfo_Response_ instanceData, DDS.InstanceHandle instanceHandle);
-        DDS.ReturnCode DisposeWithTimestamp(SetCameraInfo_Response_ instanceData, DDS.InstanceHandle instanceHandle, DDS.Time sourceTimestamp);
-        DDS.ReturnCode WriteDispose(SetCameraInfo_Response_ instanceData);
-        DDS.ReturnCode WriteDispose(SetCameraInfo_Response_ instanceData, DDS.InstanceHandle instanceHandle);
-        DDS.ReturnCode WriteDisposeWithTimestamp(SetCameraInfo_Response_ instanceData, DDS.Time sourceTimestamp);
-        DDS.ReturnCode WriteDisposeWithTimestamp(SetCameraInfo_Response_ instanceData, DDS.InstanceHandle instanceHandle, DDS.Time sourceTimestamp);
-        DDS.ReturnCode GetKeyValue(ref SetCameraInfo_Response_ key, DDS.InstanceHandle instanceHandle);
-        DDS.InstanceHandle LookupInstance(SetCameraInfo_Response_ instanceData);
-      }
 
       /// <summary>
       /// Typed reply writer. Omitted handles become InstanceHandle.Nil and omitted timestamps

@@ -240,6 +240,18 @@ namespace nav_msgs.msg
       Dispose();
     }
 
+    public void Dispose()
+    {
+      if (disposed)
+        return;
+      if (_handle != IntPtr.Zero)
+      {
+        native_destroy_native_message(_handle);
+        _handle = IntPtr.Zero;
+      }
+      disposed = true;
+    }
+
     [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
     private delegate IntPtr NativeGetTypeSupportType();
     private static NativeGetTypeSupportType native_get_typesupport = null;

@@ -393,5 +393,17 @@ namespace rcl_interfaces.msg
       Dispose();
     }
 
+    public void Dispose()
+    {
+      if (disposed)
+        return;
+      if (_handle != System.IntPtr.Zero)
+      {
+        native_destroy_native_message(_handle);
+        _handle = System.IntPtr.Zero;
+      }
+      disposed = true;
+    }
+
   }  // class Log
 }  // namespace rcl_interfaces.msg

@@ -342,3 +342,104 @@ namespace geometry_msgs.msg.dds_
             TwistStamped_ instanceData);     
     }
 }
+namespace geometry_msgs.msg.dds_
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using DDS;
+    using DDS.OpenSplice;
+    using DDS.OpenSplice.CustomMarshalers;
+    using DDS.OpenSplice.Kernel;
+
+    /// <summary>
+    /// A twist with a header giving its time and frame.
+    /// </summary>
+    public class TwistStamped_
+    {
+        public std_msgs.msg.dds_.Header_ header_ = new std_msgs.msg.dds_.Header_();
+        public Twist_ twist_ = new Twist_();
+    }
+
+    /// <summary>
+    /// Copies TwistStamped_ between the managed class and its native struct __TwistStamped_. Nested
+    /// members and sequence elements go through the marshalers of their own types.
+    /// </summary>
+    public sealed class __TwistStamped_Marshaler : FooDatabaseMarshaler<TwistStamped_>
+    {
+        public static readonly string fullyScopedName = "geometry_msgs::msg::dds_::TwistStamped_";
+
+        private std_msgs.msg.dds_.__Header_Marshaler header_Marshaler;
+        private __Twist_Marshaler twist_Marshaler;
+
+        public override void InitEmbeddedMarshalers(IDomainParticipant participant)
+        {
+            if (header_Marshaler == null)
+            {
+                header_Marshaler = new std_msgs.msg.dds_.__Header_Marshaler();
+                header_Marshaler.InitEmbeddedMarshalers(participant);
+            }
+            if (twist_Marshaler == null)
+            {
+                twist_Marshaler = new __Twist_Marshaler();
+                twist_Marshaler.InitEmbeddedMarshalers(participant);
+            }
+        }
+
+        public override V_COPYIN_RESULT CopyIn(IntPtr typePtr, IntPtr from, IntPtr to)
+        {
+            GCHandle objectHandle = GCHandle.FromIntPtr(from);
+            TwistStamped_ f = objectHandle.Target as TwistStamped_;
+            return CopyIn(typePtr, f, to);
+        }
+
+        public V_COPYIN_RESULT CopyIn(IntPtr typePtr, TwistStamped_ from, IntPtr to)
+        {
+            __TwistStamped_ nativeImg = new __TwistStamped_();
+            V_COPYIN_RESULT result = CopyIn(typePtr, from, ref nativeImg);
+            if (result == V_COPYIN_RESULT.OK)
+            {
+                Marshal.StructureToPtr(nativeImg, to, false);
+            }
+            return result;
+        }
+
+        public V_COPYIN_RESULT CopyIn(IntPtr typePtr, TwistStamped_ from, ref __TwistStamped_ to)
+        {
+            if (from == null) return V_COPYIN_RESULT.INVALID;
+            V_COPYIN_RESULT result;
+            result = header_Marshaler.CopyIn(typePtr, from.header_, ref to.header_);
+            if (result != V_COPYIN_RESULT.OK) return result;
+            result = twist_Marshaler.CopyIn(typePtr, from.twist_, ref to.twist_);
+            if (result != V_COPYIN_RESULT.OK) return result;
+            return V_COPYIN_RESULT.OK;
+        }
+
+        public override void CopyOut(IntPtr from, IntPtr to)
+        {
+            __TwistStamped_ nativeImg = (__TwistStamped_)Marshal.PtrToStructure(from, typeof(__TwistStamped_));
+            GCHandle objectHandle = GCHandle.FromIntPtr(to);
+            TwistStamped_ f = objectHandle.Target as TwistStamped_;
+            CopyOut(ref nativeImg, ref f);
+            objectHandle.Target = f;
+        }
+
+        public override void CopyOut(IntPtr from, ref TwistStamped_ to)
+        {
+            __TwistStamped_ nativeImg = (__TwistStamped_)Marshal.PtrToStructure(from, typeof(__TwistStamped_));
+            CopyOut(ref nativeImg, ref to);
+        }
+
+        public static void StaticCopyOut(IntPtr from, ref TwistStamped_ to)
+        {
+            __TwistStamped_ nativeImg = (__TwistStamped_)Marshal.PtrToStructure(from, typeof(__TwistStamped_));
+            CopyOut(ref nativeImg, ref to);
+        }
+
+        public static void CopyOut(ref __TwistStamped_ from, ref TwistStamped_ to)
+        {
+            if (to == null) to = new TwistStamped_();
+            std_msgs.msg.dds_.__Header_Marshaler.CopyOut(ref from.header_, ref to.header_);
+            __Twist_Marshaler.CopyOut(ref from.twist_, ref to.twist_);
+        }
+    }
+}

@@ -346,3 +346,105 @@ namespace geometry_msgs.msg.dds_
             TwistWithCovarianceStamped_ instanceData);     
     }
 }
+namespace geometry_msgs.msg.dds_
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using DDS;
+    using DDS.OpenSplice;
+    using DDS.OpenSplice.CustomMarshalers;
+    using DDS.OpenSplice.Kernel;
+
+    /// <summary>
+    /// A twist with covariance, with a header giving its time and frame.
+    /// </summary>
+    public class TwistWithCovarianceStamped_
+    {
+        public std_msgs.msg.dds_.Header_ header_ = new std_msgs.msg.dds_.Header_();
+        public TwistWithCovariance_ twist_ = new TwistWithCovariance_();
+    }
+
+    /// <summary>
+    /// Copies TwistWithCovarianceStamped_ between the managed class and its native struct
+    /// __TwistWithCovarianceStamped_. Nested members and sequence elements go through the
+    /// marshalers of their own types.
+    /// </summary>
+    public sealed class __TwistWithCovarianceStamped_Marshaler : FooDatabaseMarshaler<TwistWithCovarianceStamped_>
+    {
+        public static readonly string fullyScopedName = "geometry_msgs::msg::dds_::TwistWithCovarianceStamped_";
+
+        private std_msgs.msg.dds_.__Header_Marshaler header_Marshaler;
+        private __TwistWithCovariance_Marshaler twist_Marshaler;
+
+        public override void InitEmbeddedMarshalers(IDomainParticipant participant)
+        {
+            if (header_Marshaler == null)
+            {
+                header_Marshaler = new std_msgs.msg.dds_.__Header_Marshaler();
+                header_Marshaler.InitEmbeddedMarshalers(participant);
+            }
+            if (twist_Marshaler == null)
+            {
+                twist_Marshaler = new __TwistWithCovariance_Marshaler();
+                twist_Marshaler.InitEmbeddedMarshalers(participant);
+            }
+        }
+
+        public override V_COPYIN_RESULT CopyIn(IntPtr typePtr, IntPtr from, IntPtr to)
+        {
+            GCHandle objectHandle = GCHandle.FromIntPtr(from);
+            TwistWithCovarianceStamped_ f = objectHandle.Target as TwistWithCovarianceStamped_;
+            return CopyIn(typePtr, f, to);
+        }
+
+        public V_COPYIN_RESULT CopyIn(IntPtr typePtr, TwistWithCovarianceStamped_ from, IntPtr to)
+        {
+            __TwistWithCovarianceStamped_ nativeImg = new __TwistWithCovarianceStamped_();
+            V_COPYIN_RESULT result = CopyIn(typePtr, from, ref nativeImg);
+            if (result == V_COPYIN_RESULT.OK)
+            {
+                Marshal.StructureToPtr(nativeImg, to, false);
+            }
+            return result;
+        }
+
+        public V_COPYIN_RESULT CopyIn(IntPtr typePtr, TwistWithCovarianceStamped_ from, ref __TwistWithCovarianceStamped_ to)
+        {
+            if (from == null) return V_COPYIN_RESULT.INVALID;
+            V_COPYIN_RESULT result;
+            result = header_Marshaler.CopyIn(typePtr, from.header_, ref to.header_);
+            if (result != V_COPYIN_RESULT.OK) return result;
+            result = twist_Marshaler.CopyIn(typePtr, from.twist_, ref to.twist_);
+            if (result != V_COPYIN_RESULT.OK) return result;
+            return V_COPYIN_RESULT.OK;
+        }
+
+        public override void CopyOut(IntPtr from, IntPtr to)
+        {
+            __TwistWithCovarianceStamped_ nativeImg = (__TwistWithCovarianceStamped_)Marshal.PtrToStructure(from, typeof(__TwistWithCovarianceStamped_));
+            GCHandle objectHandle = GCHandle.FromIntPtr(to);
+            TwistWithCovarianceStamped_ f = objectHandle.Target as TwistWithCovarianceStamped_;
+            CopyOut(ref nativeImg, ref f);
+            objectHandle.Target = f;
+        }
+
+        public override void CopyOut(IntPtr from, ref TwistWithCovarianceStamped_ to)
+        {
+            __TwistWithCovarianceStamped_ nativeImg = (__TwistWithCovarianceStamped_)Marshal.PtrToStructure(from, typeof(__TwistWithCovarianceStamped_));
+            CopyOut(ref nativeImg, ref to);
+        }
+
+        public static void StaticCopyOut(IntPtr from, ref TwistWithCovarianceStamped_ to)
+        {
+            __TwistWithCovarianceStamped_ nativeImg = (__TwistWithCovarianceStamped_)Marshal.PtrToStructure(from, typeof(__TwistWithCovarianceStamped_));
+            CopyOut(ref nativeImg, ref to);
+        }
+
+        public static void CopyOut(ref __TwistWithCovarianceStamped_ from, ref TwistWithCovarianceStamped_ to)
+        {
+            if (to == null) to = new TwistWithCovarianceStamped_();
+            std_msgs.msg.dds_.__Header_Marshaler.CopyOut(ref from.header_, ref to.header_);
+            __TwistWithCovariance_Marshaler.CopyOut(ref from.twist_, ref to.twist_);
+        }
+    }
+}

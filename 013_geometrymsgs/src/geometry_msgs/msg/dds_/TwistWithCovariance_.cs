@@ -356,3 +356,107 @@ namespace geometry_msgs.msg.dds_
             TwistWithCovariance_ instanceData);     
     }
 }
+namespace geometry_msgs.msg.dds_
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using DDS;
+    using DDS.OpenSplice;
+    using DDS.OpenSplice.CustomMarshalers;
+    using DDS.OpenSplice.Kernel;
+
+    /// <summary>
+    /// A twist with its 6x6 covariance, row-major in 36 values.
+    /// </summary>
+    public class TwistWithCovariance_
+    {
+        public Twist_ twist_ = new Twist_();
+        public double[] covariance_ = new double[36];
+    }
+
+    /// <summary>
+    /// Copies TwistWithCovariance_ between the managed class and its native struct
+    /// __TwistWithCovariance_. Nested members and sequence elements go through the marshalers of
+    /// their own types.
+    /// </summary>
+    public sealed class __TwistWithCovariance_Marshaler : FooDatabaseMarshaler<TwistWithCovariance_>
+    {
+        public static readonly string fullyScopedName = "geometry_msgs::msg::dds_::TwistWithCovariance_";
+
+        private __Twist_Marshaler twist_Marshaler;
+
+        public override void InitEmbeddedMarshalers(IDomainParticipant participant)
+        {
+            if (twist_Marshaler == null)
+            {
+                twist_Marshaler = new __Twist_Marshaler();
+                twist_Marshaler.InitEmbeddedMarshalers(participant);
+            }
+        }
+
+        public override V_COPYIN_RESULT CopyIn(IntPtr typePtr, IntPtr from, IntPtr to)
+        {
+            GCHandle objectHandle = GCHandle.FromIntPtr(from);
+            TwistWithCovariance_ f = objectHandle.Target as TwistWithCovariance_;
+            return CopyIn(typePtr, f, to);
+        }
+
+        public V_COPYIN_RESULT CopyIn(IntPtr typePtr, TwistWithCovariance_ from, IntPtr to)
+        {
+            __TwistWithCovariance_ nativeImg = new __TwistWithCovariance_();
+            V_COPYIN_RESULT result = CopyIn(typePtr, from, ref nativeImg);
+            if (result == V_COPYIN_RESULT.OK)
+            {
+                Marshal.StructureToPtr(nativeImg, to, false);
+            }
+            return result;
+        }
+
+        public V_COPYIN_RESULT CopyIn(IntPtr typePtr, TwistWithCovariance_ from, ref __TwistWithCovariance_ to)
+        {
+            if (from == null) return V_COPYIN_RESULT.INVALID;
+            V_COPYIN_RESULT result;
+            result = twist_Marshaler.CopyIn(typePtr, from.twist_, ref to.twist_);
+            if (result != V_COPYIN_RESULT.OK) return result;
+            if (from.covariance_ == null || from.covariance_.Length != 36) return V_COPYIN_RESULT.INVALID;
+            to.covariance_ = new double[36];
+            for (int i = 0; i < 36; i++)
+            {
+                to.covariance_[i] = from.covariance_[i];
+            }
+            return V_COPYIN_RESULT.OK;
+        }
+
+        public override void CopyOut(IntPtr from, IntPtr to)
+        {
+            __TwistWithCovariance_ nativeImg = (__TwistWithCovariance_)Marshal.PtrToStructure(from, typeof(__TwistWithCovariance_));
+            GCHandle objectHandle = GCHandle.FromIntPtr(to);
+            TwistWithCovariance_ f = objectHandle.Target as TwistWithCovariance_;
+            CopyOut(ref nativeImg, ref f);
+            objectHandle.Target = f;
+        }
+
+        public override void CopyOut(IntPtr from, ref TwistWithCovariance_ to)
+        {
+            __TwistWithCovariance_ nativeImg = (__TwistWithCovariance_)Marshal.PtrToStructure(from, typeof(__TwistWithCovariance_));
+            CopyOut(ref nativeImg, ref to);
+        }
+
+        public static void StaticCopyOut(IntPtr from, ref TwistWithCovariance_ to)
+        {
+            __TwistWithCovariance_ nativeImg = (__TwistWithCovariance_)Marshal.PtrToStructure(from, typeof(__TwistWithCovariance_));
+            CopyOut(ref nativeImg, ref to);
+        }
+
+        public static void CopyOut(ref __TwistWithCovariance_ from, ref TwistWithCovariance_ to)
+        {
+            if (to == null) to = new TwistWithCovariance_();
+            __Twist_Marshaler.CopyOut(ref from.twist_, ref to.twist_);
+            if (to.covariance_ == null || to.covariance_.Length != 36) to.covariance_ = new double[36];
+            for (int i = 0; i < 36; i++)
+            {
+                to.covariance_[i] = from.covariance_[i];
+            }
+        }
+    }
+}

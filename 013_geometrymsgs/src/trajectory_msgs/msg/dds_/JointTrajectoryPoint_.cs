@@ -121,3 +121,112 @@ namespace trajectory_msgs.msg.dds_
         global::DDS.InstanceHandle LookupInstance(JointTrajectoryPoint_ instanceData);
     }
 }
+namespace trajectory_msgs.msg.dds_
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using DDS;
+    using DDS.OpenSplice;
+    using DDS.OpenSplice.CustomMarshalers;
+    using DDS.OpenSplice.Kernel;
+
+    /// <summary>
+    /// One point of a joint trajectory: per-joint positions, velocities, accelerations and efforts,
+    /// reached time_from_start_ after the trajectory header time.
+    /// </summary>
+    public class JointTrajectoryPoint_
+    {
+        public double[] positions_ = new double[0];
+        public double[] velocities_ = new double[0];
+        public double[] accelerations_ = new double[0];
+        public double[] effort_ = new double[0];
+        public builtin_interfaces.msg.dds_.Duration_ time_from_start_ = new builtin_interfaces.msg.dds_.Duration_();
+    }
+
+    /// <summary>
+    /// Copies JointTrajectoryPoint_ between the managed class and its native struct
+    /// __JointTrajectoryPoint_. Nested members and sequence elements go through the marshalers of
+    /// their own types.
+    /// </summary>
+    public sealed class __JointTrajectoryPoint_Marshaler : FooDatabaseMarshaler<JointTrajectoryPoint_>
+    {
+        public static readonly string fullyScopedName = "trajectory_msgs::msg::dds_::JointTrajectoryPoint_";
+
+        private builtin_interfaces.msg.dds_.__Duration_Marshaler time_from_start_Marshaler;
+
+        public override void InitEmbeddedMarshalers(IDomainParticipant participant)
+        {
+            if (time_from_start_Marshaler == null)
+            {
+                time_from_start_Marshaler = new builtin_interfaces.msg.dds_.__Duration_Marshaler();
+                time_from_start_Marshaler.InitEmbeddedMarshalers(participant);
+            }
+        }
+
+        public override V_COPYIN_RESULT CopyIn(IntPtr typePtr, IntPtr from, IntPtr to)
+        {
+            GCHandle objectHandle = GCHandle.FromIntPtr(from);
+            JointTrajectoryPoint_ f = objectHandle.Target as JointTrajectoryPoint_;
+            return CopyIn(typePtr, f, to);
+        }
+
+        public V_COPYIN_RESULT CopyIn(IntPtr typePtr, JointTrajectoryPoint_ from, IntPtr to)
+        {
+            __JointTrajectoryPoint_ nativeImg = new __JointTrajectoryPoint_();
+            V_COPYIN_RESULT result = CopyIn(typePtr, from, ref nativeImg);
+            if (result == V_COPYIN_RESULT.OK)
+            {
+                Marshal.StructureToPtr(nativeImg, to, false);
+            }
+            return result;
+        }
+
+        public V_COPYIN_RESULT CopyIn(IntPtr typePtr, JointTrajectoryPoint_ from, ref __JointTrajectoryPoint_ to)
+        {
+            if (from == null) return V_COPYIN_RESULT.INVALID;
+            V_COPYIN_RESULT result;
+            if (from.positions_ == null) return V_COPYIN_RESULT.INVALID;
+            to.positions_ = SequenceMarshalCopy.FromArray(from.positions_);
+            if (from.velocities_ == null) return V_COPYIN_RESULT.INVALID;
+            to.velocities_ = SequenceMarshalCopy.FromArray(from.velocities_);
+            if (from.accelerations_ == null) return V_COPYIN_RESULT.INVALID;
+            to.accelerations_ = SequenceMarshalCopy.FromArray(from.accelerations_);
+            if (from.effort_ == null) return V_COPYIN_RESULT.INVALID;
+            to.effort_ = SequenceMarshalCopy.FromArray(from.effort_);
+            result = time_from_start_Marshaler.CopyIn(typePtr, from.time_from_start_, ref to.time_from_start_);
+            if (result != V_COPYIN_RESULT.OK) return result;
+            return V_COPYIN_RESULT.OK;
+        }
+
+        public override void CopyOut(IntPtr from, IntPtr to)
+        {
+            __JointTrajectoryPoint_ nativeImg = (__JointTrajectoryPoint_)Marshal.PtrToStructure(from, typeof(__JointTrajectoryPoint_));
+            GCHandle objectHandle = GCHandle.FromIntPtr(to);
+            JointTrajectoryPoint_ f = objectHandle.Target as JointTrajectoryPoint_;
+            CopyOut(ref nativeImg, ref f);
+            objectHandle.Target = f;
+        }
+
+        public override void CopyOut(IntPtr from, ref JointTrajectoryPoint_ to)
+        {
+            __JointTrajectoryPoint_ nativeImg = (__JointTrajectoryPoint_)Marshal.PtrToStructure(from, typeof(__JointTrajectoryPoint_));
+            CopyOut(ref nativeImg, ref to);
+        }
+
+        public static void StaticCopyOut(IntPtr from, ref JointTrajectoryPoint_ to)
+        {
+            __JointTrajectoryPoint_ nativeImg = (__JointTrajectoryPoint_)Marshal.PtrToStructure(from, typeof(__JointTrajectoryPoint_));
+            CopyOut(ref nativeImg, ref to);
+        }
+
+        public static void CopyOut(ref __JointTrajectoryPoint_ from, ref JointTrajectoryPoint_ to)
+        {
+            if (to == null) to = new JointTrajectoryPoint_();
+            to.positions_ = SequenceMarshalCopy.ToArray<double>(from.positions_);
+            to.velocities_ = SequenceMarshalCopy.ToArray<double>(from.velocities_);
+            to.accelerations_ = SequenceMarshalCopy.ToArray<double>(from.accelerations_);
+            to.effort_ = SequenceMarshalCopy.ToArray<double>(from.effort_);
+            builtin_interfaces.msg.dds_.__Duration_Marshaler.CopyOut(ref from.time_from_start_, ref to.time_from_start_);
+        }
+    }
+}

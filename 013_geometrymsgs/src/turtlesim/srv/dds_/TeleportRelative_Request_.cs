@@ -265,3 +265,14 @@ namespace turtlesim.srv.dds_
 		}
 	}
 }
+
+namespace turtlesim.srv.dds_
+{
+	/// <summary>
+	/// Managed form of the TeleportRelative_Request_ sample; its marshaler copies it to and from __TeleportRelative_Request_.
+	/// </summary>
+	public class TeleportRelative_Request_ {
+		public float linear_;
+		public float angular_;
+	}
+}

@@ -571,3 +571,13 @@ namespace turtlesim.srv.dds_
 		}
 	}
 }
+
+namespace turtlesim.srv.dds_
+{
+	/// <summary>
+	/// Managed form of the TeleportRelative_Response_ sample; its marshaler copies it to and from __TeleportRelative_Response_.
+	/// </summary>
+	public class TeleportRelative_Response_ {
+		public byte structure_needs_at_least_one_member_;
+	}
+}

@@ -1,0 +1,176 @@
+namespace geometry_msgs.msg.dds_
+{
+    /// <summary>
+    /// Typed reader for Point_ samples. Every overload fills in the defaults the caller leaves
+    /// out and forwards to the generic base, which copies through __Point_Marshaler.
+    /// </summary>
+    public class Point_DataReader : DDS.OpenSplice.FooDataReader<Point_, __Point_Marshaler>, IPoint_DataReader
+    {
+        public Point_DataReader(DDS.OpenSplice.CustomMarshalers.DatabaseMarshaler marshaler) : base(marshaler) { }
+
+        public DDS.ReturnCode Read(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos)
+        {
+            return Read(ref dataValues, ref sampleInfos, DDS.Length.Unlimited);
+        }
+
+        public DDS.ReturnCode Read(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
+        {
+            return Read(ref dataValues, ref sampleInfos, maxSamples, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
+        }
+
+        public DDS.ReturnCode Read(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
+        {
+            return Read(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, sampleStates, viewStates, instanceStates);
+        }
+
+        public override DDS.ReturnCode Read(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
+        {
+            return base.Read(ref dataValues, ref sampleInfos, maxSamples, sampleStates, viewStates, instanceStates);
+        }
+
+        public DDS.ReturnCode Take(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos)
+        {
+            return Take(ref dataValues, ref sampleInfos, DDS.Length.Unlimited);
+        }
+
+        public DDS.ReturnCode Take(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
+        {
+            return Take(ref dataValues, ref sampleInfos, maxSamples, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
+        }
+
+        public DDS.ReturnCode Take(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
+        {
+            return Take(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, sampleStates, viewStates, instanceStates);
+        }
+
+        public override DDS.ReturnCode Take(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
+        {
+            return base.Take(ref dataValues, ref sampleInfos, maxSamples, sampleStates, viewStates, instanceStates);
+        }
+
+        public DDS.ReturnCode ReadWithCondition(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.IReadCondition readCondition)
+        {
+            return ReadWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, readCondition);
+        }
+
+        public override DDS.ReturnCode ReadWithCondition(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
+        {
+            return base.ReadWithCondition(ref dataValues, ref sampleInfos, maxSamples, readCondition);
+        }
+
+        public DDS.ReturnCode TakeWithCondition(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.IReadCondition readCondition)
+        {
+            return TakeWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, readCondition);
+        }
+
+        public override DDS.ReturnCode TakeWithCondition(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
+        {
+            return base.TakeWithCondition(ref dataValues, ref sampleInfos, maxSamples, readCondition);
+        }
+
+        public override DDS.ReturnCode ReadNextSample(ref Point_ dataValue, ref DDS.SampleInfo sampleInfo)
+        {
+            return base.ReadNextSample(ref dataValue, ref sampleInfo);
+        }
+
+        public override DDS.ReturnCode TakeNextSample(ref Point_ dataValue, ref DDS.SampleInfo sampleInfo)
+        {
+            return base.TakeNextSample(ref dataValue, ref sampleInfo);
+        }
+
+        public DDS.ReturnCode ReadInstance(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
+        {
+            return ReadInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
+        }
+
+        public DDS.ReturnCode ReadInstance(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
+        {
+            return ReadInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
+        }
+
+        public override DDS.ReturnCode ReadInstance(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
+        {
+            return base.ReadInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, sampleStates, viewStates, instanceStates);
+        }
+
+        public DDS.ReturnCode TakeInstance(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
+        {
+            return TakeInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
+        }
+
+        public DDS.ReturnCode TakeInstance(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
+        {
+            return TakeInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
+        }
+
+        public override DDS.ReturnCode TakeInstance(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
+        {
+            return base.TakeInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, sampleStates, viewStates, instanceStates);
+        }
+
+        public DDS.ReturnCode ReadNextInstance(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
+        {
+            return ReadNextInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
+        }
+
+        public DDS.ReturnCode ReadNextInstance(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
+        {
+            return ReadNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
+        }
+
+        public override DDS.ReturnCode ReadNextInstance(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
+        {
+            return base.ReadNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, sampleStates, viewStates, instanceStates);
+        }
+
+        public DDS.ReturnCode TakeNextInstance(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
+        {
+            return TakeNextInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
+        }
+
+        public DDS.ReturnCode TakeNextInstance(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
+        {
+            return TakeNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
+        }
+
+        public override DDS.ReturnCode TakeNextInstance(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
+        {
+            return base.TakeNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, sampleStates, viewStates, instanceStates);
+        }
+
+        public DDS.ReturnCode ReadNextInstanceWithCondition(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
+        {
+            return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle, readCondition);
+        }
+
+        public override DDS.ReturnCode ReadNextInstanceWithCondition(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
+        {
+            return base.ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, readCondition);
+        }
+
+        public DDS.ReturnCode TakeNextInstanceWithCondition(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
+        {
+            return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle, readCondition);
+        }
+
+        public override DDS.ReturnCode TakeNextInstanceWithCondition(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
+        {
+            return base.TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, readCondition);
+        }
+
+        public override DDS.ReturnCode ReturnLoan(ref Point_[] dataValues, ref DDS.SampleInfo[] sampleInfos)
+        {
+            return base.ReturnLoan(ref dataValues, ref sampleInfos);
+        }
+
+        public override DDS.ReturnCode GetKeyValue(ref Point_ key, DDS.InstanceHandle handle)
+        {
+            return base.GetKeyValue(ref key, handle);
+        }
+
+        public override DDS.InstanceHandle LookupInstance(Point_ instance)
+        {
+            return base.LookupInstance(instance);
+        }
+    }
+}

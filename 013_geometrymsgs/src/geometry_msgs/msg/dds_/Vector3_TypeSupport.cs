@@ -1,0 +1,41 @@
+using System;
+using DDS;
+using DDS.OpenSplice;
+using DDS.OpenSplice.CustomMarshalers;
+
+namespace geometry_msgs.msg.dds_
+{
+    /// <summary>
+    /// Registers Vector3_ with a participant and builds its typed reader and writer.
+    /// </summary>
+    public class Vector3_TypeSupport : TypeSupport
+    {
+        /// <summary>
+        /// The structs Vector3_ is built from, nested types first; joined in order the pieces form
+        /// one XML text. Member names, order and types follow __Vector3_ and the structs it nests.
+        /// </summary>
+        private static readonly string[] metaDescriptor = {
+            "<MetaData version=\"1.0.0\"><Module name=\"geometry_msgs\"><Module name=\"msg\"><Module name=\"dds_\">",
+            "<Struct name=\"Vector3_\"><Member name=\"x_\"><Double/></Member><Member name=\"y_\"><Double/></Member><Member name=\"z_\"><Double/></Member></Struct></Module></Module></Module></MetaData>"};
+
+        public Vector3_TypeSupport()
+            : base(typeof(Vector3_), metaDescriptor, "geometry_msgs::msg::dds_::Vector3_", "", "")
+        {
+        }
+
+        public override ReturnCode RegisterType(IDomainParticipant participant, String typeName)
+        {
+            return base.RegisterType(participant, typeName, new __Vector3_Marshaler());
+        }
+
+        public override DataWriter CreateDataWriter(DatabaseMarshaler marshaler)
+        {
+            return new Vector3_DataWriter(marshaler);
+        }
+
+        public override DataReader CreateDataReader(DatabaseMarshaler marshaler)
+        {
+            return new Vector3_DataReader(marshaler);
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using DDS;
+using DDS.OpenSplice;
+using DDS.OpenSplice.CustomMarshalers;
+
+namespace sensor_msgs.msg.dds_
+{
+    /// <summary>
+    /// Binds CameraInfo_ to its marshaler and to its typed reader and writer.
+    /// </summary>
+    [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1724")]
+    public class CameraInfo_TypeSupport : DDS.OpenSplice.TypeSupport
+    {
+    
+        /// <summary>
+        /// The fragments form one XML document when joined in array order. The structs of the
+        /// nested types (Time_, Header_, RegionOfInterest_) come first, each inside its own
+        /// modules, and CameraInfo_ last; their members follow the native structs field for field.
+        /// </summary>
+        private static readonly string[] metaDescriptor = new string[] {
+                "<MetaData version=\"1.0.0\"><Module name=\"builtin_interfaces\"><Module name=\"msg\"><Module name=\"dds_\"><Struct name=\"Time_\"><Member name=\"sec_\"><Long/></Member><Member name=\"nanosec_\"><ULong/></Member></Struct>",
+                "</Module></Module></Module><Module name=\"std_msgs\"><Module name=\"msg\"><Module name=\"dds_\"><Struct name=\"Header_\"><Member name=\"stamp_\"><Type name=\"::builtin_interfaces::msg::dds_::Time_\"/></Member><Member name=\"frame_id_\"><String/></Member></Struct>",
+                "</Module></Module></Module><Module name=\"sensor_msgs\"><Module name=\"msg\"><Module name=\"dds_\"><Struct name=\"RegionOfInterest_\"><Member name=\"x_offset_\"><ULong/></Member><Member name=\"y_offset_\"><ULong/></Member><Member name=\"height_\"><ULong/></Member><Member name=\"width_\"><ULong/></Member><Member name=\"do_rectify_\"><Boolean/></Member></Struct>",
+                "<Struct name=\"CameraInfo_\"><Member name=\"header_\"><Type name=\"::std_msgs::msg::dds_::Header_\"/></Member><Member name=\"height_\"><ULong/></Member><Member name=\"width_\"><ULong/></Member><Member name=\"distortion_model_\"><String/></Member><Member name=\"d_\"><Sequence><Double/></Sequence></Member><Member name=\"k_\"><Array size=\"9\"><Double/></Array></Member><Member name=\"r_\"><Array size=\"9\"><Double/></Array></Member><Member name=\"p_\"><Array size=\"12\"><Double/></Array></Member><Member name=\"binning_x_\"><ULong/></Member><Member name=\"binning_y_\"><ULong/></Member><Member name=\"roi_\"><Type name=\"RegionOfInterest_\"/></Member></Struct>",
+                "</Module></Module></Module></MetaData>"};
+    
+        /// <summary>
+        /// The scoped type name mirrors the C# namespace, with :: as the separator.
+        /// </summary>
+        public CameraInfo_TypeSupport()
+            : 
+            base(typeof(CameraInfo_), CameraInfo_TypeSupport.metaDescriptor, "sensor_msgs::msg::dds_::CameraInfo_", "", "")
+        {
+        }
+
+        public override DDS.ReturnCode RegisterType(DDS.IDomainParticipant participant, string typeName)
+        {
+            // Each registration gets its own new marshaler.
+            return RegisterType(participant, typeName, new __CameraInfo_Marshaler());
+        }
+
+        public override DDS.OpenSplice.DataWriter CreateDataWriter(DDS.OpenSplice.CustomMarshalers.DatabaseMarshaler marshaler)
+        {
+            return new sensor_msgs.msg.dds_.CameraInfo_DataWriter(marshaler);
+        }
+
+        public override DDS.OpenSplice.DataReader CreateDataReader(DDS.OpenSplice.CustomMarshalers.DatabaseMarshaler marshaler)
+        {
+            return new sensor_msgs.msg.dds_.CameraInfo_DataReader(marshaler);
+        }
+    }
+}

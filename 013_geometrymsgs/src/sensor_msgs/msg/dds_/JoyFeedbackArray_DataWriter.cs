@@ -1,0 +1,122 @@
+using DDS;
+using DDS.OpenSplice;
+using DDS.OpenSplice.CustomMarshalers;
+
+namespace sensor_msgs.msg.dds_
+{
+    /// <summary>
+    /// Typed writer for JoyFeedbackArray_ samples. The overloads only add a default Nil handle or
+    /// the current time, then forward to FooDataWriter.
+    /// </summary>
+    public class JoyFeedbackArray_DataWriter : 
+        DDS.OpenSplice.FooDataWriter<JoyFeedbackArray_, __JoyFeedbackArray_Marshaler>, 
+        IJoyFeedbackArray_DataWriter
+    {
+    
+        public JoyFeedbackArray_DataWriter(DatabaseMarshaler marshaler)
+            : 
+            base(marshaler)
+        {
+        }
+    
+        public DDS.InstanceHandle RegisterInstance(JoyFeedbackArray_ instanceData)
+        {
+            // Registers with the current time. Keeping the returned handle lets later writes skip
+            // the key lookup.
+            return this.RegisterInstance(instanceData, DDS.Time.Current);
+        }
+    
+        public DDS.InstanceHandle RegisterInstanceWithTimestamp(JoyFeedbackArray_ instanceData, DDS.Time sourceTimestamp)
+        {
+            return this.RegisterInstance(instanceData, sourceTimestamp);
+        }
+    
+        /// <summary>
+        /// Unregistering tells readers this writer no longer updates the instance. It does not
+        /// dispose the instance.
+        /// </summary>
+        public DDS.ReturnCode UnregisterInstance(JoyFeedbackArray_ instanceData, DDS.InstanceHandle instanceHandle)
+        {
+            return this.UnregisterInstance(instanceData, instanceHandle, DDS.Time.Current);
+        }
+    
+        public DDS.ReturnCode UnregisterInstanceWithTimestamp(JoyFeedbackArray_ instanceData, DDS.InstanceHandle instanceHandle, DDS.Time sourceTimestamp)
+        {
+            return this.UnregisterInstance(instanceData, instanceHandle, sourceTimestamp);
+        }
+    
+        public DDS.ReturnCode Write(JoyFeedbackArray_ instanceData)
+        {
+            // Nil handle and current time: the service locates the instance from the key fields.
+            return this.Write(instanceData, DDS.InstanceHandle.Nil, DDS.Time.Current);
+        }
+    
+        public DDS.ReturnCode Write(JoyFeedbackArray_ instanceData, DDS.InstanceHandle instanceHandle)
+        {
+            return this.Write(instanceData, instanceHandle, DDS.Time.Current);
+        }
+    
+        /// <summary>
+        /// Carries a caller-chosen source timestamp. The instance is still found by key because the
+        /// handle is Nil.
+        /// </summary>
+        public DDS.ReturnCode WriteWithTimestamp(JoyFeedbackArray_ instanceData, DDS.Time sourceTimestamp)
+        {
+            return this.Write(instanceData, DDS.InstanceHandle.Nil, sourceTimestamp);
+        }
+    
+        public DDS.ReturnCode WriteWithTimestamp(JoyFeedbackArray_ instanceData, DDS.InstanceHandle instanceHandle, DDS.Time sourceTimestamp)
+        {
+            return this.Write(instanceData, instanceHandle, sourceTimestamp);
+        }
+    
+        /// <summary>
+        /// Disposing marks the instance as gone for readers. Pass Nil to have it found by key.
+        /// </summary>
+        public DDS.ReturnCode Dispose(JoyFeedbackArray_ instanceData, DDS.InstanceHandle instanceHandle)
+        {
+            return this.Dispose(instanceData, instanceHandle, DDS.Time.Current);
+        }
+    
+        public DDS.ReturnCode DisposeWithTimestamp(JoyFeedbackArray_ instanceData, DDS.InstanceHandle instanceHandle, DDS.Time sourceTimestamp)
+        {
+            return this.Dispose(instanceData, instanceHandle, sourceTimestamp);
+        }
+    
+        /// <summary>
+        /// Writes and disposes in one step, with a Nil handle and the current time.
+        /// </summary>
+        public DDS.ReturnCode WriteDispose(JoyFeedbackArray_ instanceData)
+        {
+            return this.WriteDispose(instanceData, DDS.InstanceHandle.Nil, DDS.Time.Current);
+        }
+    
+        public DDS.ReturnCode WriteDispose(JoyFeedbackArray_ instanceData, DDS.InstanceHandle instanceHandle)
+        {
+            return this.WriteDispose(instanceData, instanceHandle, DDS.Time.Current);
+        }
+    
+        public DDS.ReturnCode WriteDisposeWithTimestamp(JoyFeedbackArray_ instanceData, DDS.Time sourceTimestamp)
+        {
+            return this.WriteDispose(instanceData, DDS.InstanceHandle.Nil, sourceTimestamp);
+        }
+    
+        public DDS.ReturnCode WriteDisposeWithTimestamp(JoyFeedbackArray_ instanceData, DDS.InstanceHandle instanceHandle, DDS.Time sourceTimestamp)
+        {
+            return this.WriteDispose(instanceData, instanceHandle, sourceTimestamp);
+        }
+    
+        public override DDS.ReturnCode GetKeyValue(ref JoyFeedbackArray_ key, DDS.InstanceHandle instanceHandle)
+        {
+            return base.GetKeyValue(ref key, instanceHandle);
+        }
+    
+        /// <summary>
+        /// Returns Nil if no instance with the sample's key values is known to this writer.
+        /// </summary>
+        public override DDS.InstanceHandle LookupInstance(JoyFeedbackArray_ instanceData)
+        {
+            return base.LookupInstance(instanceData);
+        }
+    }
+}

@@ -1,0 +1,334 @@
+namespace std_msgs.msg.dds_
+{
+	using System;
+	using System.Runtime.InteropServices;
+	using DDS;
+	using DDS.OpenSplice;
+	using DDS.OpenSplice.CustomMarshalers;
+	using DDS.OpenSplice.Kernel;
+	
+	/// <summary>
+	/// Managed form of the Float64MultiArray_ sample; the marshaler below copies it to and from __Float64MultiArray_.
+	/// </summary>
+	public class Float64MultiArray_ {
+		public MultiArrayLayout_ layout_ = new MultiArrayLayout_();
+		public double[] data_ = new double[0];
+	}
+	
+	public sealed class __Float64MultiArray_Marshaler : FooDatabaseMarshaler<Float64MultiArray_> {
+		public static readonly string fullyScopedName = "std_msgs::msg::dds_::Float64MultiArray_";
+		private __MultiArrayLayout_Marshaler layoutMarshaler;
+		
+		public override void InitEmbeddedMarshalers(IDomainParticipant participant) {
+			if ((layoutMarshaler == null)) {
+				layoutMarshaler = new __MultiArrayLayout_Marshaler();
+				layoutMarshaler.InitEmbeddedMarshalers(participant);
+			}
+		}
+		
+		public override V_COPYIN_RESULT CopyIn(IntPtr typePtr, IntPtr from, IntPtr to) {
+			GCHandle objectHandle = GCHandle.FromIntPtr(from);
+			Float64MultiArray_ f = objectHandle.Target as Float64MultiArray_;
+			return this.CopyIn(typePtr, f, to);
+		}
+		
+		public V_COPYIN_RESULT CopyIn(IntPtr typePtr, Float64MultiArray_ from, IntPtr to) {
+			__Float64MultiArray_ fTemp = new __Float64MultiArray_();
+			V_COPYIN_RESULT result = this.CopyIn(typePtr, from, ref fTemp);
+			if (result == V_COPYIN_RESULT.OK) {
+				Marshal.StructureToPtr(fTemp, to, false);
+			}
+			return result;
+		}
+		
+		public V_COPYIN_RESULT CopyIn(IntPtr typePtr, Float64MultiArray_ from, ref __Float64MultiArray_ to) {
+			if ((from == null)) {
+				return V_COPYIN_RESULT.INVALID;
+			}
+			V_COPYIN_RESULT result;
+			result = layoutMarshaler.CopyIn(typePtr, from.layout_, ref to.layout_);
+			if ((result != V_COPYIN_RESULT.OK)) {
+				return result;
+			}
+			if ((from.data_ == null)) {
+				return V_COPYIN_RESULT.INVALID;
+			}
+			to.data_ = SequenceMarshalCopy.FromArray(from.data_);
+			return V_COPYIN_RESULT.OK;
+		}
+		
+		public override void CopyOut(IntPtr from, IntPtr to) {
+			__Float64MultiArray_ fTemp = (__Float64MultiArray_)(Marshal.PtrToStructure(from, typeof(__Float64MultiArray_)));
+			GCHandle objectHandle = GCHandle.FromIntPtr(to);
+			Float64MultiArray_ f = objectHandle.Target as Float64MultiArray_;
+			__Float64MultiArray_Marshaler.CopyOut(ref fTemp, ref f);
+			objectHandle.Target = f;
+		}
+		
+		public override void CopyOut(IntPtr from, ref Float64MultiArray_ to) {
+			__Float64MultiArray_ fTemp = (__Float64MultiArray_)(Marshal.PtrToStructure(from, typeof(__Float64MultiArray_)));
+			__Float64MultiArray_Marshaler.CopyOut(ref fTemp, ref to);
+		}
+		
+		public static void StaticCopyOut(IntPtr from, ref Float64MultiArray_ to) {
+			__Float64MultiArray_ fTemp = (__Float64MultiArray_)(Marshal.PtrToStructure(from, typeof(__Float64MultiArray_)));
+			__Float64MultiArray_Marshaler.CopyOut(ref fTemp, ref to);
+		}
+		
+		public static void CopyOut(ref __Float64MultiArray_ from, ref Float64MultiArray_ to) {
+			if ((to == null)) {
+				to = new Float64MultiArray_();
+			}
+			__MultiArrayLayout_Marshaler.CopyOut(ref from.layout_, ref to.layout_);
+			to.data_ = SequenceMarshalCopy.ToArray<double>(from.data_);
+		}
+	}
+	
+	/// <summary>
+	/// Registers Float64MultiArray_ with a participant and builds the typed reader and writer the
+	/// middleware uses for it.
+	/// </summary>
+	public class Float64MultiArray_TypeSupport : TypeSupport {
+		
+		public Float64MultiArray_TypeSupport() : 
+			base(typeof(Float64MultiArray_), Float64MultiArray_TypeSupport.metaDescriptor, "std_msgs::msg::dds_::Float64MultiArray_", "", "") {
+		}
+		
+		/// <summary>
+		/// Member names, order and types match __Float64MultiArray_ and the registered type name.
+		/// </summary>
+		private static readonly string[] metaDescriptor = {"<MetaData version=\"1.0.0\"><Module name=\"std_msgs\"><Module name=\"msg\"><Module name=\"dds_\">",
+"<Struct name=\"MultiArrayDimension_\"><Member name=\"label_\"><String/></Member><Member name=\"size_\"><ULong/></Member><Member name=\"stride_\"><ULong/></Member></Struct>",
+"<Struct name=\"MultiArrayLayout_\"><Member name=\"dim_\"><Sequence><Type name=\"MultiArrayDimension_\"/></Sequence></Member><Member name=\"data_offset_\"><ULong/></Member></Struct>",
+"<Struct name=\"Float64MultiArray_\"><Member name=\"layout_\"><Type name=\"MultiArrayLayout_\"/></Member><Member name=\"data_\"><Sequence><Double/></Sequence></Member></Struct>",
+"</Module></Module></Module></MetaData>"};
+		
+		public override ReturnCode RegisterType(IDomainParticipant participant, string typeName) {
+			return base.RegisterType(participant, typeName, new __Float64MultiArray_Marshaler());
+		}
+		
+		public override DataWriter CreateDataWriter(DatabaseMarshaler marshaler) {
+			return new Float64MultiArray_DataWriter(marshaler);
+		}
+		
+		public override DataReader CreateDataReader(DatabaseMarshaler marshaler) {
+			return new Float64MultiArray_DataReader(marshaler);
+		}
+	}
+	
+	/// <summary>
+	/// Typed writer for Float64MultiArray_. Every overload only fills in the handle or timestamp it leaves
+	/// out and forwards to the generic base.
+	/// </summary>
+	public class Float64MultiArray_DataWriter : FooDataWriter<Float64MultiArray_, __Float64MultiArray_Marshaler>, IFloat64MultiArray_DataWriter {
+		
+		public Float64MultiArray_DataWriter(DatabaseMarshaler marshaler) : base(marshaler) {
+		}
+		
+		public InstanceHandle RegisterInstance(Float64MultiArray_ instanceData) {
+			return base.RegisterInstance(instanceData, Time.Current);
+		}
+		
+		public InstanceHandle RegisterInstanceWithTimestamp(Float64MultiArray_ instanceData, Time sourceTimestamp) {
+			return base.RegisterInstance(instanceData, sourceTimestamp);
+		}
+		
+		public ReturnCode UnregisterInstance(Float64MultiArray_ instanceData, InstanceHandle instanceHandle) {
+			return base.UnregisterInstance(instanceData, instanceHandle, Time.Current);
+		}
+		
+		public ReturnCode UnregisterInstanceWithTimestamp(Float64MultiArray_ instanceData, InstanceHandle instanceHandle, Time sourceTimestamp) {
+			return base.UnregisterInstance(instanceData, instanceHandle, sourceTimestamp);
+		}
+		
+		public ReturnCode Write(Float64MultiArray_ instanceData) {
+			return base.Write(instanceData, InstanceHandle.Nil, Time.Current);
+		}
+		
+		public ReturnCode Write(Float64MultiArray_ instanceData, InstanceHandle instanceHandle) {
+			return base.Write(instanceData, instanceHandle, Time.Current);
+		}
+		
+		public ReturnCode WriteWithTimestamp(Float64MultiArray_ instanceData, Time sourceTimestamp) {
+			return base.Write(instanceData, InstanceHandle.Nil, sourceTimestamp);
+		}
+		
+		public ReturnCode WriteWithTimestamp(Float64MultiArray_ instanceData, InstanceHandle instanceHandle, Time sourceTimestamp) {
+			return base.Write(instanceData, instanceHandle, sourceTimestamp);
+		}
+		
+		public ReturnCode Dispose(Float64MultiArray_ instanceData, InstanceHandle instanceHandle) {
+			return base.Dispose(instanceData, instanceHandle, Time.Current);
+		}
+		
+		public ReturnCode DisposeWithTimestamp(Float64MultiArray_ instanceData, InstanceHandle instanceHandle, Time sourceTimestamp) {
+			return base.Dispose(instanceData, instanceHandle, sourceTimestamp);
+		}
+		
+		public ReturnCode WriteDispose(Float64MultiArray_ instanceData) {
+			return base.WriteDispose(instanceData, InstanceHandle.Nil, Time.Current);
+		}
+		
+		public ReturnCode WriteDispose(Float64MultiArray_ instanceData, InstanceHandle instanceHandle) {
+			return base.WriteDispose(instanceData, instanceHandle, Time.Current);
+		}
+		
+		public ReturnCode WriteDisposeWithTimestamp(Float64MultiArray_ instanceData, Time sourceTimestamp) {
+			return base.WriteDispose(instanceData, InstanceHandle.Nil, sourceTimestamp);
+		}
+		
+		public ReturnCode WriteDisposeWithTimestamp(Float64MultiArray_ instanceData, InstanceHandle instanceHandle, Time sourceTimestamp) {
+			return base.WriteDispose(instanceData, instanceHandle, sourceTimestamp);
+		}
+		
+		public override ReturnCode GetKeyValue(ref Float64MultiArray_ key, InstanceHandle instanceHandle) {
+			return base.GetKeyValue(ref key, instanceHandle);
+		}
+		
+		public override InstanceHandle LookupInstance(Float64MultiArray_ instanceData) {
+			return base.LookupInstance(instanceData);
+		}
+	}
+	
+	/// <summary>
+	/// Typed reader for Float64MultiArray_. The shorter overloads fill in -1 (no cap) for the sample limit
+	/// and Any for the state masks.
+	/// </summary>
+	public class Float64MultiArray_DataReader : FooDataReader<Float64MultiArray_, __Float64MultiArray_Marshaler>, IFloat64MultiArray_DataReader {
+		
+		public Float64MultiArray_DataReader(DatabaseMarshaler marshaler) : base(marshaler) {
+		}
+		
+		public ReturnCode Read(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos) {
+			return Read(ref dataValues, ref sampleInfos, -1);
+		}
+		
+		public ReturnCode Read(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples) {
+			return Read(ref dataValues, ref sampleInfos, maxSamples, SampleStateKind.Any, ViewStateKind.Any, InstanceStateKind.Any);
+		}
+		
+		public ReturnCode Read(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
+			return Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+		}
+		
+		public override ReturnCode Read(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
+			return base.Read(ref dataValues, ref sampleInfos, maxSamples, sampleStates, viewStates, instanceStates);
+		}
+		
+		public ReturnCode Take(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos) {
+			return Take(ref dataValues, ref sampleInfos, -1);
+		}
+		
+		public ReturnCode Take(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples) {
+			return Take(ref dataValues, ref sampleInfos, maxSamples, SampleStateKind.Any, ViewStateKind.Any, InstanceStateKind.Any);
+		}
+		
+		public ReturnCode Take(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
+			return Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+		}
+		
+		public override ReturnCode Take(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
+			return base.Take(ref dataValues, ref sampleInfos, maxSamples, sampleStates, viewStates, instanceStates);
+		}
+		
+		public ReturnCode ReadWithCondition(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition) {
+			return ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+		}
+		
+		public override ReturnCode ReadWithCondition(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, IReadCondition readCondition) {
+			return base.ReadWithCondition(ref dataValues, ref sampleInfos, maxSamples, readCondition);
+		}
+		
+		public ReturnCode TakeWithCondition(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition) {
+			return TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+		}
+		
+		public override ReturnCode TakeWithCondition(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, IReadCondition readCondition) {
+			return base.TakeWithCondition(ref dataValues, ref sampleInfos, maxSamples, readCondition);
+		}
+		
+		public override ReturnCode ReadNextSample(ref Float64MultiArray_ dataValue, ref SampleInfo sampleInfo) {
+			return base.ReadNextSample(ref dataValue, ref sampleInfo);
+		}
+		
+		public override ReturnCode TakeNextSample(ref Float64MultiArray_ dataValue, ref SampleInfo sampleInfo) {
+			return base.TakeNextSample(ref dataValue, ref sampleInfo);
+		}
+		
+		public ReturnCode ReadInstance(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
+			return ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+		}
+		
+		public ReturnCode ReadInstance(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
+			return ReadInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, SampleStateKind.Any, ViewStateKind.Any, InstanceStateKind.Any);
+		}
+		
+		public override ReturnCode ReadInstance(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
+			return base.ReadInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, sampleStates, viewStates, instanceStates);
+		}
+		
+		public ReturnCode TakeInstance(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
+			return TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+		}
+		
+		public ReturnCode TakeInstance(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
+			return TakeInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, SampleStateKind.Any, ViewStateKind.Any, InstanceStateKind.Any);
+		}
+		
+		public override ReturnCode TakeInstance(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
+			return base.TakeInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, sampleStates, viewStates, instanceStates);
+		}
+		
+		public ReturnCode ReadNextInstance(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
+			return ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+		}
+		
+		public ReturnCode ReadNextInstance(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
+			return ReadNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, SampleStateKind.Any, ViewStateKind.Any, InstanceStateKind.Any);
+		}
+		
+		public override ReturnCode ReadNextInstance(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
+			return base.ReadNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, sampleStates, viewStates, instanceStates);
+		}
+		
+		public ReturnCode TakeNextInstance(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
+			return TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+		}
+		
+		public ReturnCode TakeNextInstance(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
+			return TakeNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, SampleStateKind.Any, ViewStateKind.Any, InstanceStateKind.Any);
+		}
+		
+		public override ReturnCode TakeNextInstance(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
+			return base.TakeNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, sampleStates, viewStates, instanceStates);
+		}
+		
+		public ReturnCode ReadNextInstanceWithCondition(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition) {
+			return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+		}
+		
+		public override ReturnCode ReadNextInstanceWithCondition(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition) {
+			return base.ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, readCondition);
+		}
+		
+		public ReturnCode TakeNextInstanceWithCondition(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition) {
+			return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+		}
+		
+		public override ReturnCode TakeNextInstanceWithCondition(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition) {
+			return base.TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, readCondition);
+		}
+		
+		public override ReturnCode ReturnLoan(ref Float64MultiArray_[] dataValues, ref SampleInfo[] sampleInfos) {
+			return base.ReturnLoan(ref dataValues, ref sampleInfos);
+		}
+		
+		public override ReturnCode GetKeyValue(ref Float64MultiArray_ key, InstanceHandle handle) {
+			return base.GetKeyValue(ref key, handle);
+		}
+		
+		public override InstanceHandle LookupInstance(Float64MultiArray_ instance) {
+			return base.LookupInstance(instance);
+		}
+	}
+}

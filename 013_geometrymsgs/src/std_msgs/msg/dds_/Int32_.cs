@@ -1,0 +1,317 @@
+namespace std_msgs.msg.dds_
+{
+	using System;
+	using System.Runtime.InteropServices;
+	using DDS;
+	using DDS.OpenSplice;
+	using DDS.OpenSplice.CustomMarshalers;
+	using DDS.OpenSplice.Kernel;
+	
+	/// <summary>
+	/// Managed form of the Int32_ sample; the marshaler below copies it to and from __Int32_.
+	/// </summary>
+	public class Int32_ {
+		public int data_;
+	}
+	
+	public sealed class __Int32_Marshaler : FooDatabaseMarshaler<Int32_> {
+		public static readonly string fullyScopedName = "std_msgs::msg::dds_::Int32_";
+		
+		public override void InitEmbeddedMarshalers(IDomainParticipant participant) {
+		}
+		
+		public override V_COPYIN_RESULT CopyIn(IntPtr typePtr, IntPtr from, IntPtr to) {
+			GCHandle objectHandle = GCHandle.FromIntPtr(from);
+			Int32_ f = objectHandle.Target as Int32_;
+			return this.CopyIn(typePtr, f, to);
+		}
+		
+		public V_COPYIN_RESULT CopyIn(IntPtr typePtr, Int32_ from, IntPtr to) {
+			__Int32_ fTemp = new __Int32_();
+			V_COPYIN_RESULT result = this.CopyIn(typePtr, from, ref fTemp);
+			if (result == V_COPYIN_RESULT.OK) {
+				Marshal.StructureToPtr(fTemp, to, false);
+			}
+			return result;
+		}
+		
+		public V_COPYIN_RESULT CopyIn(IntPtr typePtr, Int32_ from, ref __Int32_ to) {
+			if ((from == null)) {
+				return V_COPYIN_RESULT.INVALID;
+			}
+			to.data_ = from.data_;
+			return V_COPYIN_RESULT.OK;
+		}
+		
+		public override void CopyOut(IntPtr from, IntPtr to) {
+			__Int32_ fTemp = (__Int32_)(Marshal.PtrToStructure(from, typeof(__Int32_)));
+			GCHandle objectHandle = GCHandle.FromIntPtr(to);
+			Int32_ f = objectHandle.Target as Int32_;
+			__Int32_Marshaler.CopyOut(ref fTemp, ref f);
+			objectHandle.Target = f;
+		}
+		
+		public override void CopyOut(IntPtr from, ref Int32_ to) {
+			__Int32_ fTemp = (__Int32_)(Marshal.PtrToStructure(from, typeof(__Int32_)));
+			__Int32_Marshaler.CopyOut(ref fTemp, ref to);
+		}
+		
+		public static void StaticCopyOut(IntPtr from, ref Int32_ to) {
+			__Int32_ fTemp = (__Int32_)(Marshal.PtrToStructure(from, typeof(__Int32_)));
+			__Int32_Marshaler.CopyOut(ref fTemp, ref to);
+		}
+		
+		public static void CopyOut(ref __Int32_ from, ref Int32_ to) {
+			if ((to == null)) {
+				to = new Int32_();
+			}
+			to.data_ = from.data_;
+		}
+	}
+	
+	/// <summary>
+	/// Registers Int32_ with a participant and builds the typed reader and writer the
+	/// middleware uses for it.
+	/// </summary>
+	public class Int32_TypeSupport : TypeSupport {
+		
+		public Int32_TypeSupport() : 
+			base(typeof(Int32_), Int32_TypeSupport.metaDescriptor, "std_msgs::msg::dds_::Int32_", "", "") {
+		}
+		
+		/// <summary>
+		/// Member names, order and types match __Int32_ and the registered type name.
+		/// </summary>
+		private static readonly string[] metaDescriptor = {"<MetaData version=\"1.0.0\"><Module name=\"std_msgs\"><Module name=\"msg\"><Module name=\"dds_\">",
+"<Struct name=\"Int32_\"><Member name=\"data_\"><Long/></Member></Struct>",
+"</Module></Module></Module></MetaData>"};
+		
+		public override ReturnCode RegisterType(IDomainParticipant participant, string typeName) {
+			return base.RegisterType(participant, typeName, new __Int32_Marshaler());
+		}
+		
+		public override DataWriter CreateDataWriter(DatabaseMarshaler marshaler) {
+			return new Int32_DataWriter(marshaler);
+		}
+		
+		public override DataReader CreateDataReader(DatabaseMarshaler marshaler) {
+			return new Int32_DataReader(marshaler);
+		}
+	}
+	
+	/// <summary>
+	/// Typed writer for Int32_. Every overload only fills in the handle or timestamp it leaves
+	/// out and forwards to the generic base.
+	/// </summary>
+	public class Int32_DataWriter : FooDataWriter<Int32_, __Int32_Marshaler>, IInt32_DataWriter {
+		
+		public Int32_DataWriter(DatabaseMarshaler marshaler) : base(marshaler) {
+		}
+		
+		public InstanceHandle RegisterInstance(Int32_ instanceData) {
+			return base.RegisterInstance(instanceData, Time.Current);
+		}
+		
+		public InstanceHandle RegisterInstanceWithTimestamp(Int32_ instanceData, Time sourceTimestamp) {
+			return base.RegisterInstance(instanceData, sourceTimestamp);
+		}
+		
+		public ReturnCode UnregisterInstance(Int32_ instanceData, InstanceHandle instanceHandle) {
+			return base.UnregisterInstance(instanceData, instanceHandle, Time.Current);
+		}
+		
+		public ReturnCode UnregisterInstanceWithTimestamp(Int32_ instanceData, InstanceHandle instanceHandle, Time sourceTimestamp) {
+			return base.UnregisterInstance(instanceData, instanceHandle, sourceTimestamp);
+		}
+		
+		public ReturnCode Write(Int32_ instanceData) {
+			return base.Write(instanceData, InstanceHandle.Nil, Time.Current);
+		}
+		
+		public ReturnCode Write(Int32_ instanceData, InstanceHandle instanceHandle) {
+			return base.Write(instanceData, instanceHandle, Time.Current);
+		}
+		
+		public ReturnCode WriteWithTimestamp(Int32_ instanceData, Time sourceTimestamp) {
+			return base.Write(instanceData, InstanceHandle.Nil, sourceTimestamp);
+		}
+		
+		public ReturnCode WriteWithTimestamp(Int32_ instanceData, InstanceHandle instanceHandle, Time sourceTimestamp) {
+			return base.Write(instanceData, instanceHandle, sourceTimestamp);
+		}
+		
+		public ReturnCode Dispose(Int32_ instanceData, InstanceHandle instanceHandle) {
+			return base.Dispose(instanceData, instanceHandle, Time.Current);
+		}
+		
+		public ReturnCode DisposeWithTimestamp(Int32_ instanceData, InstanceHandle instanceHandle, Time sourceTimestamp) {
+			return base.Dispose(instanceData, instanceHandle, sourceTimestamp);
+		}
+		
+		public ReturnCode WriteDispose(Int32_ instanceData) {
+			return base.WriteDispose(instanceData, InstanceHandle.Nil, Time.Current);
+		}
+		
+		public ReturnCode WriteDispose(Int32_ instanceData, InstanceHandle instanceHandle) {
+			return base.WriteDispose(instanceData, instanceHandle, Time.Current);
+		}
+		
+		public ReturnCode WriteDisposeWithTimestamp(Int32_ instanceData, Time sourceTimestamp) {
+			return base.WriteDispose(instanceData, InstanceHandle.Nil, sourceTimestamp);
+		}
+		
+		public ReturnCode WriteDisposeWithTimestamp(Int32_ instanceData, InstanceHandle instanceHandle, Time sourceTimestamp) {
+			return base.WriteDispose(instanceData, instanceHandle, sourceTimestamp);
+		}
+		
+		public override ReturnCode GetKeyValue(ref Int32_ key, InstanceHandle instanceHandle) {
+			return base.GetKeyValue(ref key, instanceHandle);
+		}
+		
+		public override InstanceHandle LookupInstance(Int32_ instanceData) {
+			return base.LookupInstance(instanceData);
+		}
+	}
+	
+	/// <summary>
+	/// Typed reader for Int32_. The shorter overloads fill in -1 (no cap) for the sample limit
+	/// and Any for the state masks.
+	/// </summary>
+	public class Int32_DataReader : FooDataReader<Int32_, __Int32_Marshaler>, IInt32_DataReader {
+		
+		public Int32_DataReader(DatabaseMarshaler marshaler) : base(marshaler) {
+		}
+		
+		public ReturnCode Read(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos) {
+			return Read(ref dataValues, ref sampleInfos, -1);
+		}
+		
+		public ReturnCode Read(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples) {
+			return Read(ref dataValues, ref sampleInfos, maxSamples, SampleStateKind.Any, ViewStateKind.Any, InstanceStateKind.Any);
+		}
+		
+		public ReturnCode Read(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
+			return Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+		}
+		
+		public override ReturnCode Read(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
+			return base.Read(ref dataValues, ref sampleInfos, maxSamples, sampleStates, viewStates, instanceStates);
+		}
+		
+		public ReturnCode Take(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos) {
+			return Take(ref dataValues, ref sampleInfos, -1);
+		}
+		
+		public ReturnCode Take(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples) {
+			return Take(ref dataValues, ref sampleInfos, maxSamples, SampleStateKind.Any, ViewStateKind.Any, InstanceStateKind.Any);
+		}
+		
+		public ReturnCode Take(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
+			return Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+		}
+		
+		public override ReturnCode Take(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
+			return base.Take(ref dataValues, ref sampleInfos, maxSamples, sampleStates, viewStates, instanceStates);
+		}
+		
+		public ReturnCode ReadWithCondition(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition) {
+			return ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+		}
+		
+		public override ReturnCode ReadWithCondition(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, IReadCondition readCondition) {
+			return base.ReadWithCondition(ref dataValues, ref sampleInfos, maxSamples, readCondition);
+		}
+		
+		public ReturnCode TakeWithCondition(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition) {
+			return TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+		}
+		
+		public override ReturnCode TakeWithCondition(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, IReadCondition readCondition) {
+			return base.TakeWithCondition(ref dataValues, ref sampleInfos, maxSamples, readCondition);
+		}
+		
+		public override ReturnCode ReadNextSample(ref Int32_ dataValue, ref SampleInfo sampleInfo) {
+			return base.ReadNextSample(ref dataValue, ref sampleInfo);
+		}
+		
+		public override ReturnCode TakeNextSample(ref Int32_ dataValue, ref SampleInfo sampleInfo) {
+			return base.TakeNextSample(ref dataValue, ref sampleInfo);
+		}
+		
+		public ReturnCode ReadInstance(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
+			return ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+		}
+		
+		public ReturnCode ReadInstance(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
+			return ReadInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, SampleStateKind.Any, ViewStateKind.Any, InstanceStateKind.Any);
+		}
+		
+		public override ReturnCode ReadInstance(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
+			return base.ReadInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, sampleStates, viewStates, instanceStates);
+		}
+		
+		public ReturnCode TakeInstance(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
+			return TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+		}
+		
+		public ReturnCode TakeInstance(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
+			return TakeInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, SampleStateKind.Any, ViewStateKind.Any, InstanceStateKind.Any);
+		}
+		
+		public override ReturnCode TakeInstance(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
+			return base.TakeInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, sampleStates, viewStates, instanceStates);
+		}
+		
+		public ReturnCode ReadNextInstance(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
+			return ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+		}
+		
+		public ReturnCode ReadNextInstance(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
+			return ReadNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, SampleStateKind.Any, ViewStateKind.Any, InstanceStateKind.Any);
+		}
+		
+		public override ReturnCode ReadNextInstance(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
+			return base.ReadNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, sampleStates, viewStates, instanceStates);
+		}
+		
+		public ReturnCode TakeNextInstance(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
+			return TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+		}
+		
+		public ReturnCode TakeNextInstance(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
+			return TakeNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, SampleStateKind.Any, ViewStateKind.Any, InstanceStateKind.Any);
+		}
+		
+		public override ReturnCode TakeNextInstance(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
+			return base.TakeNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, sampleStates, viewStates, instanceStates);
+		}
+		
+		public ReturnCode ReadNextInstanceWithCondition(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition) {
+			return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+		}
+		
+		public override ReturnCode ReadNextInstanceWithCondition(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition) {
+			return base.ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, readCondition);
+		}
+		
+		public ReturnCode TakeNextInstanceWithCondition(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition) {
+			return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+		}
+		
+		public override ReturnCode TakeNextInstanceWithCondition(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition) {
+			return base.TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, readCondition);
+		}
+		
+		public override ReturnCode ReturnLoan(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos) {
+			return base.ReturnLoan(ref dataValues, ref sampleInfos);
+		}
+		
+		public override ReturnCode GetKeyValue(ref Int32_ key, InstanceHandle handle) {
+			return base.GetKeyValue(ref key, handle);
+		}
+		
+		public override InstanceHandle LookupInstance(Int32_ instance) {
+			return base.LookupInstance(instance);
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using System;
+using DDS;
+using DDS.OpenSplice;
+using DDS.OpenSplice.CustomMarshalers;
+
+#pragma warning disable 1591
+
+namespace turtlesim.srv.dds_
+{
+/// <summary>
+/// Registers TeleportRelative_Request_ with a participant and builds its typed reader and writer.
+/// </summary>
+public class TeleportRelative_Request_TypeSupport : TypeSupport
+{
+    public TeleportRelative_Request_TypeSupport()
+        : base(typeof(TeleportRelative_Request_), metaDescriptor, "turtlesim::srv::dds_::TeleportRelative_Request_", "", "")
+    {
+    }
+
+    public override ReturnCode RegisterType(IDomainParticipant participant, String typeName)
+    {
+        return base.RegisterType(participant, typeName, new __TeleportRelative_Request_Marshaler());
+    }
+
+    public override DataWriter CreateDataWriter(DatabaseMarshaler marshaler)
+    {
+        return new TeleportRelative_Request_DataWriter(marshaler);
+    }
+
+    public override DataReader CreateDataReader(DatabaseMarshaler marshaler)
+    {
+        return new TeleportRelative_Request_DataReader(marshaler);
+    }
+
+    private static readonly String[] metaDescriptor = {
+"<MetaData version=\"1.0.0\"><Module name=\"turtlesim\"><Module name=\"srv\"><Module name=\"dds_\">",
+"<Struct name=\"TeleportRelative_Request_\"><Member name=\"linear_\"><Float/></Member>",
+"<Member name=\"angular_\"><Float/></Member></Struct></Module></Module></Module></MetaData>"};
+}
+
+}

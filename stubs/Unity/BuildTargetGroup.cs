@@ -1,0 +1,9 @@
+// Stands in for the Unity editor's BuildTargetGroup enum.
+namespace UnityEditor
+{
+  public enum BuildTargetGroup
+  {
+    Standalone,
+    Android,
+  }
+}
