@@ -10,13 +10,12 @@ using Xunit;
 // One round trip per message package: fill every field, write it to the native side, read the handle into a fresh instance.
 public class Ros2MessageTests
 {
-    static T RoundTrip<T>(T sent) where T : MessageInternals, new()
+    static void RoundTrip<T>(T sent) where T : MessageInternals, new()
     {
         sent.WriteNativeMessage();
         var received = new T();
         received.ReadNativeMessage(sent.Handle);
         AssertSame(sent, received, typeof(T).Name);
-        return received;
     }
 
     // Compares every public member, into nested messages and sequences. Every value sent outside an
@@ -36,7 +35,7 @@ public class Ros2MessageTests
             case MessageInternals message:
                 AssertSame(message, received, path);
                 break;
-            case IList list when sent is not string:
+            case IList list:
                 var got = (IList)received;
                 Assert.True(list.Count > 0 && got.Count == list.Count, $"{path}: sent {list.Count} items, read {got.Count}");
                 for (int i = 0; i < list.Count; i++)
@@ -304,6 +303,7 @@ public class Ros2MessageTests
     [Fact]
     public void EveryDisposeReleasesTheNativeMessageOnce()
     {
+        Assert.NotEmpty(MessageClasses);
         foreach (var type in MessageClasses)
         {
             dynamic message = Activator.CreateInstance(type);

@@ -102,12 +102,8 @@ namespace ROS2
           return Call("ReadArray", handle, field, size);
         if (arity == 2 && number != null && result == typeof(IntPtr))
           return Call("ReadTextAt", handle, field, number);
-        if (arity == 2 && number != null && result == typeof(string))
-          return Call("ReadStringAt", handle, field, number);
         if (arity == 1 && result == typeof(IntPtr))
           return Call("ReadText", handle, field);
-        if (arity == 1 && result == typeof(string))
-          return Call("ReadString", handle, field);
         if (arity == 1 && result.IsPrimitive)
           return Generic("Read", result, handle, field);
       }

@@ -149,11 +149,6 @@ namespace ROS2
       }
     }
 
-    public static string ReadString(IntPtr handle, string name)
-    {
-      return Marshal.PtrToStringAnsi(ReadText(handle, name));
-    }
-
     public static void WriteText(IntPtr handle, string name, string value)
     {
       lock (gate)
@@ -173,11 +168,6 @@ namespace ROS2
           throw new IndexOutOfRangeException(name + "[" + index + "] is outside the native sequence");
         return texts[index] != IntPtr.Zero ? texts[index] : empty;
       }
-    }
-
-    public static string ReadStringAt(IntPtr handle, string name, int index)
-    {
-      return Marshal.PtrToStringAnsi(ReadTextAt(handle, name, index));
     }
 
     public static bool WriteTextAt(IntPtr handle, string name, int index, string value)

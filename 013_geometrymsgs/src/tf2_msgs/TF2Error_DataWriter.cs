@@ -1,8 +1,8 @@
 namespace tf2_msgs.msg.dds_
 {
     /// <summary>
-    /// Typed writer for TF2Error_ samples. Overloads without a handle pass DDS.InstanceHandle.Nil and
-    /// overloads without a timestamp pass DDS.Time.Current to the generic base.
+    /// Typed writer for TF2Error_ samples. Overloads without a handle pass DDS.InstanceHandle.Nil
+    /// and overloads without a timestamp pass DDS.Time.Current to the generic base.
     /// </summary>
     public class TF2Error_DataWriter : DDS.OpenSplice.FooDataWriter<TF2Error_, __TF2Error_Marshaler>, ITF2Error_DataWriter
     {

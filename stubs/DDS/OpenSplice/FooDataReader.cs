@@ -63,6 +63,27 @@ namespace DDS.OpenSplice
             return InstanceFollows(instanceHandle) ? Access(ref dataValues, ref sampleInfos, true, maxSamples, sampleStates, viewStates, instanceStates) : ReturnCode.NoData;
         }
 
+        /// <summary>The per-instance calls without state masks take samples in any state.</summary>
+        public ReturnCode ReadInstance(ref T[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle)
+        {
+            return ReadInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, SampleStateKind.Any, ViewStateKind.Any, InstanceStateKind.Any);
+        }
+
+        public ReturnCode TakeInstance(ref T[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle)
+        {
+            return TakeInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, SampleStateKind.Any, ViewStateKind.Any, InstanceStateKind.Any);
+        }
+
+        public ReturnCode ReadNextInstance(ref T[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle)
+        {
+            return ReadNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, SampleStateKind.Any, ViewStateKind.Any, InstanceStateKind.Any);
+        }
+
+        public ReturnCode TakeNextInstance(ref T[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle)
+        {
+            return TakeNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, SampleStateKind.Any, ViewStateKind.Any, InstanceStateKind.Any);
+        }
+
         public virtual ReturnCode ReadNextInstanceWithCondition(ref T[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition)
         {
             return InstanceFollows(instanceHandle) ? AccessWithCondition(ref dataValues, ref sampleInfos, false, maxSamples, readCondition) : ReturnCode.NoData;

@@ -1,8 +1,9 @@
 namespace geometry_msgs.msg.dds_
 {
     /// <summary>
-    /// Typed reader for AccelWithCovariance_ samples. Every overload fills in the defaults the caller leaves
-    /// out and forwards to the generic base, which copies through __AccelWithCovariance_Marshaler.
+    /// Typed reader for AccelWithCovariance_ samples. Every overload fills in the defaults the
+    /// caller leaves out and forwards to the generic base, which copies through
+    /// __AccelWithCovariance_Marshaler.
     /// </summary>
     public class AccelWithCovariance_DataReader : DDS.OpenSplice.FooDataReader<AccelWithCovariance_, __AccelWithCovariance_Marshaler>, IAccelWithCovariance_DataReader
     {

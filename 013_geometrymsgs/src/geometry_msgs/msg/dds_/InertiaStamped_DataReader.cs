@@ -1,8 +1,9 @@
 namespace geometry_msgs.msg.dds_
 {
     /// <summary>
-    /// Typed reader for InertiaStamped_ samples. Every overload fills in the defaults the caller leaves
-    /// out and forwards to the generic base, which copies through __InertiaStamped_Marshaler.
+    /// Typed reader for InertiaStamped_ samples. Every overload fills in the defaults the caller
+    /// leaves out and forwards to the generic base, which copies through
+    /// __InertiaStamped_Marshaler.
     /// </summary>
     public class InertiaStamped_DataReader : DDS.OpenSplice.FooDataReader<InertiaStamped_, __InertiaStamped_Marshaler>, IInertiaStamped_DataReader
     {

@@ -1,8 +1,9 @@
 namespace geometry_msgs.msg.dds_
 {
     /// <summary>
-    /// Typed writer for InertiaStamped_ samples. Overloads without a handle pass DDS.InstanceHandle.Nil and
-    /// overloads without a timestamp pass DDS.Time.Current to the generic base.
+    /// Typed writer for InertiaStamped_ samples. Overloads without a handle pass
+    /// DDS.InstanceHandle.Nil and overloads without a timestamp pass DDS.Time.Current to the
+    /// generic base.
     /// </summary>
     public class InertiaStamped_DataWriter : DDS.OpenSplice.FooDataWriter<InertiaStamped_, __InertiaStamped_Marshaler>, IInertiaStamped_DataWriter
     {

@@ -1,8 +1,8 @@
 namespace geometry_msgs.msg.dds_
 {
     /// <summary>
-    /// Typed writer for Point32_ samples. Overloads without a handle pass DDS.InstanceHandle.Nil and
-    /// overloads without a timestamp pass DDS.Time.Current to the generic base.
+    /// Typed writer for Point32_ samples. Overloads without a handle pass DDS.InstanceHandle.Nil
+    /// and overloads without a timestamp pass DDS.Time.Current to the generic base.
     /// </summary>
     public class Point32_DataWriter : DDS.OpenSplice.FooDataWriter<Point32_, __Point32_Marshaler>, IPoint32_DataWriter
     {

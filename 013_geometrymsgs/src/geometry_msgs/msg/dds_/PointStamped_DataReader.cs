@@ -1,8 +1,8 @@
 namespace geometry_msgs.msg.dds_
 {
     /// <summary>
-    /// Typed reader for PointStamped_ samples. Every overload fills in the defaults the caller leaves
-    /// out and forwards to the generic base, which copies through __PointStamped_Marshaler.
+    /// Typed reader for PointStamped_ samples. Every overload fills in the defaults the caller
+    /// leaves out and forwards to the generic base, which copies through __PointStamped_Marshaler.
     /// </summary>
     public class PointStamped_DataReader : DDS.OpenSplice.FooDataReader<PointStamped_, __PointStamped_Marshaler>, IPointStamped_DataReader
     {

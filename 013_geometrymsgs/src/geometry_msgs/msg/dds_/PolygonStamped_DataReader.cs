@@ -1,8 +1,9 @@
 namespace geometry_msgs.msg.dds_
 {
     /// <summary>
-    /// Typed reader for PolygonStamped_ samples. Every overload fills in the defaults the caller leaves
-    /// out and forwards to the generic base, which copies through __PolygonStamped_Marshaler.
+    /// Typed reader for PolygonStamped_ samples. Every overload fills in the defaults the caller
+    /// leaves out and forwards to the generic base, which copies through
+    /// __PolygonStamped_Marshaler.
     /// </summary>
     public class PolygonStamped_DataReader : DDS.OpenSplice.FooDataReader<PolygonStamped_, __PolygonStamped_Marshaler>, IPolygonStamped_DataReader
     {

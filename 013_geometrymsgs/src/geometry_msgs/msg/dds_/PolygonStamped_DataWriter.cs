@@ -1,8 +1,9 @@
 namespace geometry_msgs.msg.dds_
 {
     /// <summary>
-    /// Typed writer for PolygonStamped_ samples. Overloads without a handle pass DDS.InstanceHandle.Nil and
-    /// overloads without a timestamp pass DDS.Time.Current to the generic base.
+    /// Typed writer for PolygonStamped_ samples. Overloads without a handle pass
+    /// DDS.InstanceHandle.Nil and overloads without a timestamp pass DDS.Time.Current to the
+    /// generic base.
     /// </summary>
     public class PolygonStamped_DataWriter : DDS.OpenSplice.FooDataWriter<PolygonStamped_, __PolygonStamped_Marshaler>, IPolygonStamped_DataWriter
     {

@@ -1,8 +1,8 @@
 namespace geometry_msgs.msg.dds_
 {
     /// <summary>
-    /// Typed writer for PoseArray_ samples. Overloads without a handle pass DDS.InstanceHandle.Nil and
-    /// overloads without a timestamp pass DDS.Time.Current to the generic base.
+    /// Typed writer for PoseArray_ samples. Overloads without a handle pass DDS.InstanceHandle.Nil
+    /// and overloads without a timestamp pass DDS.Time.Current to the generic base.
     /// </summary>
     public class PoseArray_DataWriter : DDS.OpenSplice.FooDataWriter<PoseArray_, __PoseArray_Marshaler>, IPoseArray_DataWriter
     {

@@ -1,8 +1,8 @@
 namespace geometry_msgs.msg.dds_
 {
     /// <summary>
-    /// Typed reader for PoseStamped_ samples. Every overload fills in the defaults the caller leaves
-    /// out and forwards to the generic base, which copies through __PoseStamped_Marshaler.
+    /// Typed reader for PoseStamped_ samples. Every overload fills in the defaults the caller
+    /// leaves out and forwards to the generic base, which copies through __PoseStamped_Marshaler.
     /// </summary>
     public class PoseStamped_DataReader : DDS.OpenSplice.FooDataReader<PoseStamped_, __PoseStamped_Marshaler>, IPoseStamped_DataReader
     {

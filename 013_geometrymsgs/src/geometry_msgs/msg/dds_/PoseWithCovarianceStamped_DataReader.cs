@@ -1,8 +1,9 @@
 namespace geometry_msgs.msg.dds_
 {
     /// <summary>
-    /// Typed reader for PoseWithCovarianceStamped_ samples. Every overload fills in the defaults the caller leaves
-    /// out and forwards to the generic base, which copies through __PoseWithCovarianceStamped_Marshaler.
+    /// Typed reader for PoseWithCovarianceStamped_ samples. Every overload fills in the defaults
+    /// the caller leaves out and forwards to the generic base, which copies through
+    /// __PoseWithCovarianceStamped_Marshaler.
     /// </summary>
     public class PoseWithCovarianceStamped_DataReader : DDS.OpenSplice.FooDataReader<PoseWithCovarianceStamped_, __PoseWithCovarianceStamped_Marshaler>, IPoseWithCovarianceStamped_DataReader
     {

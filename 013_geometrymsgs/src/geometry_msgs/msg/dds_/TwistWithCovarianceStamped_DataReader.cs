@@ -1,8 +1,9 @@
 namespace geometry_msgs.msg.dds_
 {
     /// <summary>
-    /// Typed reader for TwistWithCovarianceStamped_ samples. Every overload fills in the defaults the caller leaves
-    /// out and forwards to the generic base, which copies through __TwistWithCovarianceStamped_Marshaler.
+    /// Typed reader for TwistWithCovarianceStamped_ samples. Every overload fills in the defaults
+    /// the caller leaves out and forwards to the generic base, which copies through
+    /// __TwistWithCovarianceStamped_Marshaler.
     /// </summary>
     public class TwistWithCovarianceStamped_DataReader : DDS.OpenSplice.FooDataReader<TwistWithCovarianceStamped_, __TwistWithCovarianceStamped_Marshaler>, ITwistWithCovarianceStamped_DataReader
     {

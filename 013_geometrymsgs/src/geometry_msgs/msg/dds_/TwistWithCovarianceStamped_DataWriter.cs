@@ -1,8 +1,9 @@
 namespace geometry_msgs.msg.dds_
 {
     /// <summary>
-    /// Typed writer for TwistWithCovarianceStamped_ samples. Overloads without a handle pass DDS.InstanceHandle.Nil and
-    /// overloads without a timestamp pass DDS.Time.Current to the generic base.
+    /// Typed writer for TwistWithCovarianceStamped_ samples. Overloads without a handle pass
+    /// DDS.InstanceHandle.Nil and overloads without a timestamp pass DDS.Time.Current to the
+    /// generic base.
     /// </summary>
     public class TwistWithCovarianceStamped_DataWriter : DDS.OpenSplice.FooDataWriter<TwistWithCovarianceStamped_, __TwistWithCovarianceStamped_Marshaler>, ITwistWithCovarianceStamped_DataWriter
     {

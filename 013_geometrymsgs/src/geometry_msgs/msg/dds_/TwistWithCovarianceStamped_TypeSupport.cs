@@ -6,13 +6,15 @@ using DDS.OpenSplice.CustomMarshalers;
 namespace geometry_msgs.msg.dds_
 {
     /// <summary>
-    /// Registers TwistWithCovarianceStamped_ with a participant and builds its typed reader and writer.
+    /// Registers TwistWithCovarianceStamped_ with a participant and builds its typed reader and
+    /// writer.
     /// </summary>
     public class TwistWithCovarianceStamped_TypeSupport : TypeSupport
     {
         /// <summary>
-        /// The structs TwistWithCovarianceStamped_ is built from, nested types first; joined in order the pieces form
-        /// one XML text. Member names, order and types follow __TwistWithCovarianceStamped_ and the structs it nests.
+        /// The structs TwistWithCovarianceStamped_ is built from, nested types first; joined in
+        /// order the pieces form one XML text. Member names, order and types follow
+        /// __TwistWithCovarianceStamped_ and the structs it nests.
         /// </summary>
         private static readonly string[] metaDescriptor = {
             "<MetaData version=\"1.0.0\"><Module name=\"builtin_interfaces\"><Module name=\"msg\"><Module name=\"dds_\">",

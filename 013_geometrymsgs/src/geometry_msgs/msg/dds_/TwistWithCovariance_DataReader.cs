@@ -1,8 +1,9 @@
 namespace geometry_msgs.msg.dds_
 {
     /// <summary>
-    /// Typed reader for TwistWithCovariance_ samples. Every overload fills in the defaults the caller leaves
-    /// out and forwards to the generic base, which copies through __TwistWithCovariance_Marshaler.
+    /// Typed reader for TwistWithCovariance_ samples. Every overload fills in the defaults the
+    /// caller leaves out and forwards to the generic base, which copies through
+    /// __TwistWithCovariance_Marshaler.
     /// </summary>
     public class TwistWithCovariance_DataReader : DDS.OpenSplice.FooDataReader<TwistWithCovariance_, __TwistWithCovariance_Marshaler>, ITwistWithCovariance_DataReader
     {

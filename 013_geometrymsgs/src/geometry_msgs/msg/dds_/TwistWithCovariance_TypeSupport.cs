@@ -11,8 +11,9 @@ namespace geometry_msgs.msg.dds_
     public class TwistWithCovariance_TypeSupport : TypeSupport
     {
         /// <summary>
-        /// The structs TwistWithCovariance_ is built from, nested types first; joined in order the pieces form
-        /// one XML text. Member names, order and types follow __TwistWithCovariance_ and the structs it nests.
+        /// The structs TwistWithCovariance_ is built from, nested types first; joined in order the
+        /// pieces form one XML text. Member names, order and types follow __TwistWithCovariance_
+        /// and the structs it nests.
         /// </summary>
         private static readonly string[] metaDescriptor = {
             "<MetaData version=\"1.0.0\"><Module name=\"geometry_msgs\"><Module name=\"msg\"><Module name=\"dds_\">",

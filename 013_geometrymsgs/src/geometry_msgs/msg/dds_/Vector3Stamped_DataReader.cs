@@ -1,8 +1,9 @@
 namespace geometry_msgs.msg.dds_
 {
     /// <summary>
-    /// Typed reader for Vector3Stamped_ samples. Every overload fills in the defaults the caller leaves
-    /// out and forwards to the generic base, which copies through __Vector3Stamped_Marshaler.
+    /// Typed reader for Vector3Stamped_ samples. Every overload fills in the defaults the caller
+    /// leaves out and forwards to the generic base, which copies through
+    /// __Vector3Stamped_Marshaler.
     /// </summary>
     public class Vector3Stamped_DataReader : DDS.OpenSplice.FooDataReader<Vector3Stamped_, __Vector3Stamped_Marshaler>, IVector3Stamped_DataReader
     {

@@ -1,8 +1,9 @@
 namespace geometry_msgs.msg.dds_
 {
     /// <summary>
-    /// Typed writer for Vector3Stamped_ samples. Overloads without a handle pass DDS.InstanceHandle.Nil and
-    /// overloads without a timestamp pass DDS.Time.Current to the generic base.
+    /// Typed writer for Vector3Stamped_ samples. Overloads without a handle pass
+    /// DDS.InstanceHandle.Nil and overloads without a timestamp pass DDS.Time.Current to the
+    /// generic base.
     /// </summary>
     public class Vector3Stamped_DataWriter : DDS.OpenSplice.FooDataWriter<Vector3Stamped_, __Vector3Stamped_Marshaler>, IVector3Stamped_DataWriter
     {

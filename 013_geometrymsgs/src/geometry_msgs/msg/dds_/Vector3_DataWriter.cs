@@ -1,8 +1,8 @@
 namespace geometry_msgs.msg.dds_
 {
     /// <summary>
-    /// Typed writer for Vector3_ samples. Overloads without a handle pass DDS.InstanceHandle.Nil and
-    /// overloads without a timestamp pass DDS.Time.Current to the generic base.
+    /// Typed writer for Vector3_ samples. Overloads without a handle pass DDS.InstanceHandle.Nil
+    /// and overloads without a timestamp pass DDS.Time.Current to the generic base.
     /// </summary>
     public class Vector3_DataWriter : DDS.OpenSplice.FooDataWriter<Vector3_, __Vector3_Marshaler>, IVector3_DataWriter
     {

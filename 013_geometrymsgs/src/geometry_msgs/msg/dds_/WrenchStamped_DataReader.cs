@@ -1,8 +1,8 @@
 namespace geometry_msgs.msg.dds_
 {
     /// <summary>
-    /// Typed reader for WrenchStamped_ samples. Every overload fills in the defaults the caller leaves
-    /// out and forwards to the generic base, which copies through __WrenchStamped_Marshaler.
+    /// Typed reader for WrenchStamped_ samples. Every overload fills in the defaults the caller
+    /// leaves out and forwards to the generic base, which copies through __WrenchStamped_Marshaler.
     /// </summary>
     public class WrenchStamped_DataReader : DDS.OpenSplice.FooDataReader<WrenchStamped_, __WrenchStamped_Marshaler>, IWrenchStamped_DataReader
     {

@@ -11,8 +11,9 @@ namespace geometry_msgs.msg.dds_
     public class WrenchStamped_TypeSupport : TypeSupport
     {
         /// <summary>
-        /// The structs WrenchStamped_ is built from, nested types first; joined in order the pieces form
-        /// one XML text. Member names, order and types follow __WrenchStamped_ and the structs it nests.
+        /// The structs WrenchStamped_ is built from, nested types first; joined in order the pieces
+        /// form one XML text. Member names, order and types follow __WrenchStamped_ and the structs
+        /// it nests.
         /// </summary>
         private static readonly string[] metaDescriptor = {
             "<MetaData version=\"1.0.0\"><Module name=\"builtin_interfaces\"><Module name=\"msg\"><Module name=\"dds_\">",

@@ -6,7 +6,7 @@ namespace sensor_msgs.srv.dds_
     
     /// <summary>
     /// Typed reader for camera calibration update requests; every method forwards to the generic
-    /// OpenSplice reader, which does the marshaling through
+    /// typed reader base, which does the marshaling through
     /// __SetCameraInfo_Request_Marshaler.
     /// </summary>
     public class SetCameraInfo_Request_DataReader : DDS.OpenSplice.FooDataReader<SetCameraInfo_Request_, __SetCameraInfo_Request_Marshaler>, ISetCameraInfo_Request_DataReader, DDS.IDataReader, DDS.IEntity

@@ -6,13 +6,15 @@ using DDS.OpenSplice.CustomMarshalers;
 namespace trajectory_msgs.msg.dds_
 {
     /// <summary>
-    /// Registers MultiDOFJointTrajectoryPoint_ with a participant and builds its typed reader and writer.
+    /// Registers MultiDOFJointTrajectoryPoint_ with a participant and builds its typed reader and
+    /// writer.
     /// </summary>
     public class MultiDOFJointTrajectoryPoint_TypeSupport : TypeSupport
     {
         /// <summary>
-        /// The structs MultiDOFJointTrajectoryPoint_ is built from, nested types first; joined in order the pieces form
-        /// one XML text. Member names, order and types follow __MultiDOFJointTrajectoryPoint_ and the structs it nests.
+        /// The structs MultiDOFJointTrajectoryPoint_ is built from, nested types first; joined in
+        /// order the pieces form one XML text. Member names, order and types follow
+        /// __MultiDOFJointTrajectoryPoint_ and the structs it nests.
         /// </summary>
         private static readonly string[] metaDescriptor = {
             "<MetaData version=\"1.0.0\"><Module name=\"geometry_msgs\"><Module name=\"msg\"><Module name=\"dds_\">",

@@ -1,8 +1,9 @@
 namespace trajectory_msgs.msg.dds_
 {
     /// <summary>
-    /// Typed reader for MultiDOFJointTrajectory_ samples. Every overload fills in the defaults the caller leaves
-    /// out and forwards to the generic base, which copies through __MultiDOFJointTrajectory_Marshaler.
+    /// Typed reader for MultiDOFJointTrajectory_ samples. Every overload fills in the defaults the
+    /// caller leaves out and forwards to the generic base, which copies through
+    /// __MultiDOFJointTrajectory_Marshaler.
     /// </summary>
     public class MultiDOFJointTrajectory_DataReader : DDS.OpenSplice.FooDataReader<MultiDOFJointTrajectory_, __MultiDOFJointTrajectory_Marshaler>, IMultiDOFJointTrajectory_DataReader
     {

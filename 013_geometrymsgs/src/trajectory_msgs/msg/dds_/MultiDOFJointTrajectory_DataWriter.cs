@@ -1,8 +1,9 @@
 namespace trajectory_msgs.msg.dds_
 {
     /// <summary>
-    /// Typed writer for MultiDOFJointTrajectory_ samples. Overloads without a handle pass DDS.InstanceHandle.Nil and
-    /// overloads without a timestamp pass DDS.Time.Current to the generic base.
+    /// Typed writer for MultiDOFJointTrajectory_ samples. Overloads without a handle pass
+    /// DDS.InstanceHandle.Nil and overloads without a timestamp pass DDS.Time.Current to the
+    /// generic base.
     /// </summary>
     public class MultiDOFJointTrajectory_DataWriter : DDS.OpenSplice.FooDataWriter<MultiDOFJointTrajectory_, __MultiDOFJointTrajectory_Marshaler>, IMultiDOFJointTrajectory_DataWriter
     {

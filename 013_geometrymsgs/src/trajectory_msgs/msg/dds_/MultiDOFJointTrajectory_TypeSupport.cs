@@ -6,13 +6,15 @@ using DDS.OpenSplice.CustomMarshalers;
 namespace trajectory_msgs.msg.dds_
 {
     /// <summary>
-    /// Registers MultiDOFJointTrajectory_ with a participant and builds its typed reader and writer.
+    /// Registers MultiDOFJointTrajectory_ with a participant and builds its typed reader and
+    /// writer.
     /// </summary>
     public class MultiDOFJointTrajectory_TypeSupport : TypeSupport
     {
         /// <summary>
-        /// The structs MultiDOFJointTrajectory_ is built from, nested types first; joined in order the pieces form
-        /// one XML text. Member names, order and types follow __MultiDOFJointTrajectory_ and the structs it nests.
+        /// The structs MultiDOFJointTrajectory_ is built from, nested types first; joined in order
+        /// the pieces form one XML text. Member names, order and types follow
+        /// __MultiDOFJointTrajectory_ and the structs it nests.
         /// </summary>
         private static readonly string[] metaDescriptor = {
             "<MetaData version=\"1.0.0\"><Module name=\"builtin_interfaces\"><Module name=\"msg\"><Module name=\"dds_\">",

@@ -1,0 +1,43 @@
+namespace nav_msgs.srv.dds_
+{
+    /// <summary>
+    /// Type support for the GetPlan request: it registers the type with a participant
+    /// and builds the typed reader and writer.
+    /// </summary>
+    public class GetPlan_Request_TypeSupport : DDS.OpenSplice.TypeSupport
+    {
+
+        public GetPlan_Request_TypeSupport() : 
+                base(typeof(GetPlan_Request_), metaDescriptor, "nav_msgs::srv::dds_::GetPlan_Request_", "", "")
+        {
+        }
+
+        public override DDS.ReturnCode RegisterType(DDS.IDomainParticipant participant, string typeName)
+        {
+            return this.RegisterType(participant, typeName, new __GetPlan_Request_Marshaler());
+        }
+
+        public override DDS.OpenSplice.DataWriter CreateDataWriter(DDS.OpenSplice.CustomMarshalers.DatabaseMarshaler marshaler)
+        {
+            return new GetPlan_Request_DataWriter(marshaler);
+        }
+
+        public override DDS.OpenSplice.DataReader CreateDataReader(DDS.OpenSplice.CustomMarshalers.DatabaseMarshaler marshaler)
+        {
+            return new GetPlan_Request_DataReader(marshaler);
+        }
+
+        /// <summary>
+        /// Describes the same layout that __GetPlan_Request_Marshaler reads and writes, nested
+        /// structs first.
+        /// </summary>
+        private static readonly string[] metaDescriptor = new string[] {
+                "<MetaData version=\"1.0.0\"><Module name=\"builtin_interfaces\"><Module name=\"msg\"><Module name=\"dds_\"><Struct name=\"Time_\"><Member name=\"sec_\"><Long/></Member><Member name=\"nanosec_\"><ULong/></Member></Struct>",
+                "</Module></Module></Module><Module name=\"std_msgs\"><Module name=\"msg\"><Module name=\"dds_\"><Struct name=\"Header_\"><Member name=\"stamp_\"><Type name=\"::builtin_interfaces::msg::dds_::Time_\"/></Member><Member name=\"frame_id_\"><String/></Member></Struct>",
+                "</Module></Module></Module><Module name=\"geometry_msgs\"><Module name=\"msg\"><Module name=\"dds_\"><Struct name=\"Point_\"><Member name=\"x_\"><Double/></Member><Member name=\"y_\"><Double/></Member><Member name=\"z_\"><Double/></Member></Struct>",
+                "<Struct name=\"Quaternion_\"><Member name=\"x_\"><Double/></Member><Member name=\"y_\"><Double/></Member><Member name=\"z_\"><Double/></Member><Member name=\"w_\"><Double/></Member></Struct>",
+                "<Struct name=\"Pose_\"><Member name=\"position_\"><Type name=\"Point_\"/></Member><Member name=\"orientation_\"><Type name=\"Quaternion_\"/></Member></Struct>",
+                "<Struct name=\"PoseStamped_\"><Member name=\"header_\"><Type name=\"::std_msgs::msg::dds_::Header_\"/></Member><Member name=\"pose_\"><Type name=\"Pose_\"/></Member></Struct>",
+                "</Module></Module></Module><Module name=\"nav_msgs\"><Module name=\"srv\"><Module name=\"dds_\"><Struct name=\"GetPlan_Request_\"><Member name=\"start_\"><Type name=\"::geometry_msgs::msg::dds_::PoseStamped_\"/></Member><Member name=\"goal_\"><Type name=\"::geometry_msgs::msg::dds_::PoseStamped_\"/></Member><Member name=\"tolerance_\"><Float/></Member></Struct></Module></Module></Module></MetaData>"};
+    }
+}
