@@ -3,7 +3,7 @@ public static class Program
 {
     public static void Main()
     {
-        // parts: each example adds its line here
+        // one line per part
         Ros2Example.Run();
         DdsExample.Run();
         UnityEditorExample.Run();
