@@ -420,15 +420,18 @@ public partial class MetricsMessage : ROS2.Internal.MessageInternals, ROS2.Messa
   /// </summary>
   private static NativeGetNestedHandleStatisticsType native_get_nested_message_handle_statistics = null;
   
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate System.IntPtr NativeGetNestedHandleStatisticsType(
     System.IntPtr messageHandle, int index);
   
   private static NativeGetArraySizeStatisticsType native_get_array_size_statistics = null;
   
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeStatisticsType(System.IntPtr messageHandle);
   
   private static NativeInitSequenceStatisticsType native_init_sequence_statistics = null;
   
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceStatisticsType(System.IntPtr messageHandle, int size);
 
   #endregion
