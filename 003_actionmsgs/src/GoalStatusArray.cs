@@ -51,10 +51,13 @@ public partial class GoalStatusArray : MessageInternals, Message, IExtendedDispo
     /// <summary>
     /// Elements are reached by a zero-based int index into the native sequence.
     /// </summary>
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
     private delegate IntPtr NativeGetNestedHandleStatus_listType(
       IntPtr messageHandle, int index);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
     private delegate int NativeGetArraySizeStatus_listType(
       IntPtr messageHandle);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
     private delegate bool NativeInitSequenceStatus_listType(
       IntPtr messageHandle, int size);
 
