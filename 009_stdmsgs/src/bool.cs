@@ -155,6 +155,7 @@ public partial class Bool : MessageInternals, Message
   delegate void NativeDestroyNativeMessageType(IntPtr messageHandle);
   static NativeDestroyNativeMessageType native_destroy_native_message = null;
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+  [return: MarshalAs(UnmanagedType.I1)]
   delegate bool NativeReadFieldDataType(IntPtr messageHandle);
   static NativeReadFieldDataType native_read_field_data = null;
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
