@@ -138,7 +138,8 @@ namespace nav_msgs.msg
         Data = new System.SByte[__data_size];
         var native_data = new byte[__data_size];
         int __data_offset = 0;
-        System.Runtime.InteropServices.Marshal.Copy(pData_, native_data, __data_offset, __data_size);
+        if (__data_size > 0)
+          System.Runtime.InteropServices.Marshal.Copy(pData_, native_data, __data_offset, __data_size);
         for (uint i = 0; i < __data_size; ++i)
         {
           // Each byte is reinterpreted as signed in the default unchecked context: 100 stays 100,
