@@ -410,11 +410,17 @@ public partial class InteractiveMarker : MessageInternals, MessageWithHeader
   private delegate void NativeWriteFieldScaleType(
     IntPtr messageHandle, float value);
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleMenu_entriesType(IntPtr messageHandle, int index);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeMenu_entriesType(IntPtr messageHandle);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceMenu_entriesType(IntPtr messageHandle, int size);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleControlsType(IntPtr messageHandle, int index);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeControlsType(IntPtr messageHandle);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceControlsType(IntPtr messageHandle, int size);
 };  // class InteractiveMarker
 }  // namespace msg
