@@ -265,12 +265,15 @@ public partial class InteractiveMarkerInit : MessageInternals, Message
   delegate ulong NativeReadFieldSeq_numType(IntPtr messageHandle);
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   delegate void NativeWriteFieldSeq_numType(IntPtr messageHandle, ulong value);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   delegate IntPtr NativeGetNestedHandleMarkersType(
     IntPtr messageHandle, int index);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   delegate int NativeGetArraySizeMarkersType(IntPtr messageHandle);
   /// <summary>
   /// A false result stops the write with InvalidOperationException, before any element is touched.
   /// </summary>
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   delegate bool NativeInitSequenceMarkersType(IntPtr messageHandle, int size);
 
   /// <summary>
