@@ -245,7 +245,8 @@ public partial class Image : MessageInternals, MessageWithHeader, IExtendedDispo
       Data = new byte[arraySize];
       byte[] byteVals = new byte[arraySize];
       System.Int32 offset = 0;
-      Marshal.Copy(pStr, byteVals, offset, arraySize);
+      if (arraySize > 0)
+        Marshal.Copy(pStr, byteVals, offset, arraySize);
       for (int i = 0; i < arraySize; ++i) {
         Data[i] = byteVals[i];
       }
