@@ -201,6 +201,7 @@ namespace rcl_interfaces
         private delegate System.IntPtr NativeReadFieldReasonType(System.IntPtr messageHandle);
       
         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         private delegate bool NativeReadFieldSuccessfulType(System.IntPtr messageHandle);
       
         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
