@@ -175,6 +175,7 @@ public partial class BoundedSequences : MessageInternals, Message
   /// Gives the element count of the native string sequence, which sizes String_values before
   /// reading.
   /// </summary>
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private unsafe delegate int NativeGetArraySizeString_valuesType(nint messageHandle);
   static NativeGetArraySizeString_valuesType native_get_array_size_string_values = null;
 
@@ -182,6 +183,7 @@ public partial class BoundedSequences : MessageInternals, Message
   /// Sets the native sequence to size elements. The writer treats a false return as a failure and
   /// throws.
   /// </summary>
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private unsafe delegate bool NativeInitSequenceString_valuesType(nint messageHandle, int size);
   static NativeInitSequenceString_valuesType native_init_sequence_string_values = null;
 
@@ -189,27 +191,36 @@ public partial class BoundedSequences : MessageInternals, Message
   /// Gives the handle of element index inside this message's sequence. It is used for both reading
   /// and writing the nested message.
   /// </summary>
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private unsafe delegate nint NativeGetNestedHandleBasic_types_valuesType(nint messageHandle, int index);
   static NativeGetNestedHandleBasic_types_valuesType native_get_nested_message_handle_basic_types_values = null;
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private unsafe delegate int NativeGetArraySizeBasic_types_valuesType(nint messageHandle);
   static NativeGetArraySizeBasic_types_valuesType native_get_array_size_basic_types_values = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private unsafe delegate bool NativeInitSequenceBasic_types_valuesType(nint messageHandle, int size);
   static NativeInitSequenceBasic_types_valuesType native_init_sequence_basic_types_values = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private unsafe delegate nint NativeGetNestedHandleConstants_valuesType(nint messageHandle, int index);
   static NativeGetNestedHandleConstants_valuesType native_get_nested_message_handle_constants_values = null;
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private unsafe delegate int NativeGetArraySizeConstants_valuesType(nint messageHandle);
   static NativeGetArraySizeConstants_valuesType native_get_array_size_constants_values = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private unsafe delegate bool NativeInitSequenceConstants_valuesType(nint messageHandle, int size);
   static NativeInitSequenceConstants_valuesType native_init_sequence_constants_values = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private unsafe delegate nint NativeGetNestedHandleDefaults_valuesType(nint messageHandle, int index);
   static NativeGetNestedHandleDefaults_valuesType native_get_nested_message_handle_defaults_values = null;
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private unsafe delegate int NativeGetArraySizeDefaults_valuesType(nint messageHandle);
   static NativeGetArraySizeDefaults_valuesType native_get_array_size_defaults_values = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private unsafe delegate bool NativeInitSequenceDefaults_valuesType(nint messageHandle, int size);
   static NativeInitSequenceDefaults_valuesType native_init_sequence_defaults_values = null;
 
@@ -339,9 +350,11 @@ public partial class BoundedSequences : MessageInternals, Message
   internal unsafe delegate bool NativeWriteFieldString_values_defaultType(
     [MarshalAs (UnmanagedType.LPStr)] string value, int index, nint messageHandle);
   static NativeWriteFieldString_values_defaultType native_write_field_string_values_default = null;
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private unsafe delegate int NativeGetArraySizeString_values_defaultType(nint messageHandle);
   static NativeGetArraySizeString_values_defaultType native_get_array_size_string_values_default = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private unsafe delegate bool NativeInitSequenceString_values_defaultType(nint messageHandle, int size);
   static NativeInitSequenceString_values_defaultType native_init_sequence_string_values_default = null;
 

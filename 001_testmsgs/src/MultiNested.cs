@@ -74,6 +74,7 @@ public partial class MultiNested : MessageInternals, Message
   private static NativeDestroyNativeMessageType native_destroy_native_message = null;
 
 // get array size for "Array_of_arrays" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeArray_of_arraysType(IntPtr messageHandle);
   /// <summary>
   /// Returns the native length of this field. ReadNativeMessage uses it to size the managed array.
@@ -81,6 +82,7 @@ public partial class MultiNested : MessageInternals, Message
   private static NativeGetArraySizeArray_of_arraysType native_get_array_size_array_of_arrays = null;
 
 // get nested byte msg handle for "Array_of_arrays" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleArray_of_arraysType(IntPtr messageHandle, int index);
   /// <summary>
   /// The index must be below the current native size of the field. No bounds check is made on the
@@ -89,6 +91,7 @@ public partial class MultiNested : MessageInternals, Message
   private static NativeGetNestedHandleArray_of_arraysType native_get_nested_message_handle_array_of_arrays = null;
 
 // init sequence for "Array_of_arrays" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceArray_of_arraysType(IntPtr messageHandle, int size);
   /// <summary>
   /// Returns false when the native side cannot size the field. WriteNativeMessage turns that result
@@ -97,98 +100,122 @@ public partial class MultiNested : MessageInternals, Message
   private static NativeInitSequenceArray_of_arraysType native_init_sequence_array_of_arrays = null;
 
 // get array size for "Array_of_bounded_sequences" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeArray_of_bounded_sequencesType(IntPtr messageHandle);
   private static NativeGetArraySizeArray_of_bounded_sequencesType native_get_array_size_array_of_bounded_sequences = null;
 
 // get nested byte msg handle for "Array_of_bounded_sequences" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleArray_of_bounded_sequencesType(IntPtr messageHandle, int index);
   private static NativeGetNestedHandleArray_of_bounded_sequencesType native_get_nested_message_handle_array_of_bounded_sequences = null;
 
 // init sequence for "Array_of_bounded_sequences" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceArray_of_bounded_sequencesType(IntPtr messageHandle, int size);
   private static NativeInitSequenceArray_of_bounded_sequencesType native_init_sequence_array_of_bounded_sequences = null;
 
 // get array size for "Array_of_unbounded_sequences" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeArray_of_unbounded_sequencesType(IntPtr messageHandle);
   private static NativeGetArraySizeArray_of_unbounded_sequencesType native_get_array_size_array_of_unbounded_sequences = null;
 
 // get nested byte msg handle for "Array_of_unbounded_sequences" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleArray_of_unbounded_sequencesType(IntPtr messageHandle, int index);
   private static NativeGetNestedHandleArray_of_unbounded_sequencesType native_get_nested_message_handle_array_of_unbounded_sequences = null;
 
 // init sequence for "Array_of_unbounded_sequences" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceArray_of_unbounded_sequencesType(IntPtr messageHandle, int size);
   private static NativeInitSequenceArray_of_unbounded_sequencesType native_init_sequence_array_of_unbounded_sequences = null;
 
 // get array size for "Bounded_sequence_of_arrays" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeBounded_sequence_of_arraysType(IntPtr messageHandle);
   private static NativeGetArraySizeBounded_sequence_of_arraysType native_get_array_size_bounded_sequence_of_arrays = null;
 
 // get nested byte msg handle for "Bounded_sequence_of_arrays" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleBounded_sequence_of_arraysType(IntPtr messageHandle, int index);
   private static NativeGetNestedHandleBounded_sequence_of_arraysType native_get_nested_message_handle_bounded_sequence_of_arrays = null;
 
 // init sequence for "Bounded_sequence_of_arrays" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceBounded_sequence_of_arraysType(IntPtr messageHandle, int size);
   private static NativeInitSequenceBounded_sequence_of_arraysType native_init_sequence_bounded_sequence_of_arrays = null;
 
 // get array size for "Bounded_sequence_of_bounded_sequences" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeBounded_sequence_of_bounded_sequencesType(IntPtr messageHandle);
   private static NativeGetArraySizeBounded_sequence_of_bounded_sequencesType native_get_array_size_bounded_sequence_of_bounded_sequences = null;
 
 // get nested byte msg handle for "Bounded_sequence_of_bounded_sequences" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleBounded_sequence_of_bounded_sequencesType(IntPtr messageHandle, int index);
   private static NativeGetNestedHandleBounded_sequence_of_bounded_sequencesType native_get_nested_message_handle_bounded_sequence_of_bounded_sequences = null;
 
 // init sequence for "Bounded_sequence_of_bounded_sequences" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceBounded_sequence_of_bounded_sequencesType(IntPtr messageHandle, int size);
   private static NativeInitSequenceBounded_sequence_of_bounded_sequencesType native_init_sequence_bounded_sequence_of_bounded_sequences = null;
 
 // get array size for "Bounded_sequence_of_unbounded_sequences" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeBounded_sequence_of_unbounded_sequencesType(IntPtr messageHandle);
   private static NativeGetArraySizeBounded_sequence_of_unbounded_sequencesType native_get_array_size_bounded_sequence_of_unbounded_sequences = null;
 
 // get nested byte msg handle for "Bounded_sequence_of_unbounded_sequences" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleBounded_sequence_of_unbounded_sequencesType(IntPtr messageHandle, int index);
   private static NativeGetNestedHandleBounded_sequence_of_unbounded_sequencesType native_get_nested_message_handle_bounded_sequence_of_unbounded_sequences = null;
 
 // init sequence for "Bounded_sequence_of_unbounded_sequences" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceBounded_sequence_of_unbounded_sequencesType(IntPtr messageHandle, int size);
   private static NativeInitSequenceBounded_sequence_of_unbounded_sequencesType native_init_sequence_bounded_sequence_of_unbounded_sequences = null;
 
 // get array size for "Unbounded_sequence_of_arrays" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeUnbounded_sequence_of_arraysType(IntPtr messageHandle);
   private static NativeGetArraySizeUnbounded_sequence_of_arraysType native_get_array_size_unbounded_sequence_of_arrays = null;
 
 // get nested byte msg handle for "Unbounded_sequence_of_arrays" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleUnbounded_sequence_of_arraysType(IntPtr messageHandle, int index);
   private static NativeGetNestedHandleUnbounded_sequence_of_arraysType native_get_nested_message_handle_unbounded_sequence_of_arrays = null;
 
 // init sequence for "Unbounded_sequence_of_arrays" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceUnbounded_sequence_of_arraysType(IntPtr messageHandle, int size);
   private static NativeInitSequenceUnbounded_sequence_of_arraysType native_init_sequence_unbounded_sequence_of_arrays = null;
 
 // get array size for "Unbounded_sequence_of_bounded_sequences" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeUnbounded_sequence_of_bounded_sequencesType(IntPtr messageHandle);
   private static NativeGetArraySizeUnbounded_sequence_of_bounded_sequencesType native_get_array_size_unbounded_sequence_of_bounded_sequences = null;
 
 // get nested byte msg handle for "Unbounded_sequence_of_bounded_sequences" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleUnbounded_sequence_of_bounded_sequencesType(IntPtr messageHandle, int index);
   private static NativeGetNestedHandleUnbounded_sequence_of_bounded_sequencesType native_get_nested_message_handle_unbounded_sequence_of_bounded_sequences = null;
 
 // init sequence for "Unbounded_sequence_of_bounded_sequences" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceUnbounded_sequence_of_bounded_sequencesType(IntPtr messageHandle, int size);
   private static NativeInitSequenceUnbounded_sequence_of_bounded_sequencesType native_init_sequence_unbounded_sequence_of_bounded_sequences = null;
 
 // get array size for "Unbounded_sequence_of_unbounded_sequences" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeUnbounded_sequence_of_unbounded_sequencesType(IntPtr messageHandle);
   private static NativeGetArraySizeUnbounded_sequence_of_unbounded_sequencesType native_get_array_size_unbounded_sequence_of_unbounded_sequences = null;
 
 // get nested byte msg handle for "Unbounded_sequence_of_unbounded_sequences" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleUnbounded_sequence_of_unbounded_sequencesType(IntPtr messageHandle, int index);
   private static NativeGetNestedHandleUnbounded_sequence_of_unbounded_sequencesType native_get_nested_message_handle_unbounded_sequence_of_unbounded_sequences = null;
 
 // init sequence for "Unbounded_sequence_of_unbounded_sequences" array
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceUnbounded_sequence_of_unbounded_sequencesType(IntPtr messageHandle, int size);
   private static NativeInitSequenceUnbounded_sequence_of_unbounded_sequencesType native_init_sequence_unbounded_sequence_of_unbounded_sequences = null;
 

@@ -248,16 +248,22 @@ public partial class Mesh : MessageInternals, Message
   private delegate void NativeDestroyNativeMessageType(IntPtr messageHandle);
   private static NativeCreateNativeMessageType native_create_native_message = null;
   private static NativeDestroyNativeMessageType native_destroy_native_message = null;
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleTrianglesType(IntPtr messageHandle, int index);
   private static NativeGetNestedHandleTrianglesType native_get_nested_message_handle_triangles = null;
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeTrianglesType(IntPtr messageHandle);
   private static NativeGetArraySizeTrianglesType native_get_array_size_triangles = null;
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceTrianglesType(IntPtr messageHandle, int size);
   private static NativeInitSequenceTrianglesType native_init_sequence_triangles = null;
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleVerticesType(IntPtr messageHandle, int index);
   private static NativeGetNestedHandleVerticesType native_get_nested_message_handle_vertices = null;
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeVerticesType(IntPtr messageHandle);
   private static NativeGetArraySizeVerticesType native_get_array_size_vertices = null;
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceVerticesType(IntPtr messageHandle, int size);
   private static NativeInitSequenceVerticesType native_init_sequence_vertices = null;
   #endregion

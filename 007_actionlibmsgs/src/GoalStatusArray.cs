@@ -60,12 +60,15 @@ public partial class GoalStatusArray : MessageInternals, MessageWithHeader, Mess
     private delegate System.IntPtr NativeGetNestedHandleHeaderType(IntPtr messageHandle);
     private static NativeGetNestedHandleHeaderType native_get_nested_message_handle_header = null;
 
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
     private delegate System.IntPtr NativeGetNestedHandleStatus_listType(IntPtr messageHandle, int index);
     private static NativeGetNestedHandleStatus_listType native_get_nested_message_handle_status_list = null;
 
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
     private delegate int NativeGetArraySizeStatus_listType(IntPtr messageHandle);
     private static NativeGetArraySizeStatus_listType native_get_array_size_status_list = null;
 
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
     private delegate bool NativeInitSequenceStatus_listType(IntPtr messageHandle, int size);
     private static NativeInitSequenceStatus_listType native_init_sequence_status_list = null;
 

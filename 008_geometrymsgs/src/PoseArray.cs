@@ -112,10 +112,13 @@ public partial class PoseArray : MessageInternals, MessageWithHeader, Message
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleHeaderType(
     IntPtr messageHandle);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandlePosesType(
     IntPtr messageHandle, int index);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizePosesType(
     IntPtr messageHandle);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequencePosesType(
     IntPtr messageHandle, int size);
 

@@ -46,12 +46,15 @@ public partial class MultiArrayLayout : MessageInternals, Message
   
   
   private static NativeGetNestedHandleDimType native_get_nested_message_handle_dim = null;
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleDimType( IntPtr messageHandle, int index);
   
   private static NativeGetArraySizeDimType native_get_array_size_dim = null;
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeDimType( IntPtr messageHandle);
   
   private static NativeInitSequenceDimType native_init_sequence_dim = null;
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceDimType(
     IntPtr messageHandle,
     int size);

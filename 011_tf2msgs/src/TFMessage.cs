@@ -30,10 +30,13 @@ public partial class TFMessage : MessageInternals, Message
   /// parent native message.
   /// </summary>
   private static NativeGetNestedHandleTransformsType native_get_nested_message_handle_transforms = null;
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleTransformsType(IntPtr messageHandle, int index);
   private static NativeGetArraySizeTransformsType native_get_array_size_transforms = null;
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeTransformsType(IntPtr messageHandle);
   private static NativeInitSequenceTransformsType native_init_sequence_transforms = null;
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceTransformsType(IntPtr messageHandle, int size);
 
   static readonly DllLoadUtils dllLoadUtils;

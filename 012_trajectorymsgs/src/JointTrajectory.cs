@@ -33,7 +33,9 @@ public partial class JointTrajectory : MessageInternals, MessageWithHeader, Mess
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   internal delegate IntPtr NativeReadFieldJoint_namesType(
     int index, IntPtr messageHandle);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   internal delegate int NativeGetArraySizeJoint_namesType(IntPtr messageHandle);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   internal delegate bool NativeInitSequenceJoint_namesType(IntPtr messageHandle, int size);
 
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -44,9 +46,12 @@ public partial class JointTrajectory : MessageInternals, MessageWithHeader, Mess
   static NativeWriteFieldJoint_namesType native_write_field_joint_names = null;
   static NativeGetArraySizeJoint_namesType native_get_array_size_joint_names = null;
   static NativeInitSequenceJoint_namesType native_init_sequence_joint_names = null;
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   internal delegate IntPtr NativeGetNestedHandlePointsType(
     IntPtr messageHandle, int index);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   internal delegate int NativeGetArraySizePointsType(IntPtr messageHandle);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   internal delegate bool NativeInitSequencePointsType(IntPtr messageHandle, int size);
 
   static NativeGetNestedHandlePointsType native_get_nested_message_handle_points = null;

@@ -88,21 +88,26 @@ public partial class MultiDOFJointTrajectory : ROS2.Internal.MessageInternals,  
   private static NativeReadFieldJoint_namesType native_read_field_joint_names = null;
   private static NativeWriteFieldJoint_namesType native_write_field_joint_names = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeJoint_namesType(IntPtr messageHandle);
   private static NativeGetArraySizeJoint_namesType native_get_array_size_joint_names = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceJoint_namesType(
     IntPtr messageHandle, int size);
   private static NativeInitSequenceJoint_namesType native_init_sequence_joint_names = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandlePointsType(
     IntPtr messageHandle, int index
   );
   private static NativeGetNestedHandlePointsType native_get_nested_message_handle_points = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizePointsType(IntPtr messageHandle);
   private static NativeGetArraySizePointsType native_get_array_size_points = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequencePointsType(
     IntPtr messageHandle, int size);
   private static NativeInitSequencePointsType native_init_sequence_points = null;

@@ -52,38 +52,47 @@ public partial class MultiDOFJointTrajectoryPoint : ROS2.Internal.MessageInterna
   /// Returns a pointer to the sequence element at the given index and takes the handle first, then
   /// the index. The write path calls it only after the matching init call has sized the sequence.
   /// </summary>
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleTransformsType(
     IntPtr messageHandle, int index
   );
   private static NativeGetNestedHandleTransformsType native_get_nested_message_handle_transforms = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeTransformsType(IntPtr messageHandle);
   private static NativeGetArraySizeTransformsType native_get_array_size_transforms = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceTransformsType(
     IntPtr messageHandle, int size);
   private static NativeInitSequenceTransformsType native_init_sequence_transforms = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleVelocitiesType(
     IntPtr messageHandle, int index
   );
   private static NativeGetNestedHandleVelocitiesType native_get_nested_message_handle_velocities = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeVelocitiesType(IntPtr messageHandle);
   private static NativeGetArraySizeVelocitiesType native_get_array_size_velocities = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceVelocitiesType(
     IntPtr messageHandle, int size);
   private static NativeInitSequenceVelocitiesType native_init_sequence_velocities = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleAccelerationsType(
     IntPtr messageHandle, int index
   );
   private static NativeGetNestedHandleAccelerationsType native_get_nested_message_handle_accelerations = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeAccelerationsType(IntPtr messageHandle);
   private static NativeGetArraySizeAccelerationsType native_get_array_size_accelerations = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceAccelerationsType(
     IntPtr messageHandle, int size);
   private static NativeInitSequenceAccelerationsType native_init_sequence_accelerations = null;

@@ -209,12 +209,15 @@ public partial class Path : MessageInternals, MessageWithHeader
   private delegate IntPtr NativeGetNestedHandleHeaderType(
     IntPtr messageHandle);
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandlePosesType(
     IntPtr messageHandle, int index);
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizePosesType(
     IntPtr messageHandle);
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequencePosesType(
     IntPtr messageHandle, int size);
 

@@ -143,16 +143,22 @@ public partial class ImageMarker : MessageInternals, MessageWithHeader, Message,
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleLifetimeType(IntPtr messageHandle);
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandlePointsType(IntPtr messageHandle, int index);
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizePointsType(IntPtr messageHandle);
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequencePointsType(IntPtr messageHandle, int size);
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleOutline_colorsType(IntPtr messageHandle, int index);
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeOutline_colorsType(IntPtr messageHandle);
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceOutline_colorsType(IntPtr messageHandle, int size);
   #endregion
 

@@ -369,8 +369,11 @@ public partial class InteractiveMarkerControl : MessageInternals, Message
   private delegate void NativeWriteFieldAlways_visibleType(
     IntPtr messageHandle, bool value);
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleMarkersType(IntPtr messageHandle, int index);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeMarkersType(IntPtr messageHandle);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceMarkersType(IntPtr messageHandle, int size);
 
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]

@@ -87,6 +87,7 @@ public partial class InteractiveMarkerUpdate : MessageInternals, Message
   
   static NativeWriteFieldTypeType native_write_field_type = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleMarkersType(
     IntPtr messageHandle, int index);
   static NativeGetNestedHandleMarkersType native_get_nested_message_handle_markers = null;
@@ -94,6 +95,7 @@ public partial class InteractiveMarkerUpdate : MessageInternals, Message
   /// <summary>
   /// Sizes cross the boundary as int, so array lengths above int.MaxValue cannot be represented.
   /// </summary>
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeMarkersType(IntPtr messageHandle);
   static NativeGetArraySizeMarkersType native_get_array_size_markers = null;
 
@@ -101,16 +103,20 @@ public partial class InteractiveMarkerUpdate : MessageInternals, Message
   /// Returns false when the native sequence cannot be sized. The write methods turn that into an
   /// exception.
   /// </summary>
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceMarkersType(
     IntPtr messageHandle, int size);
   static NativeInitSequenceMarkersType native_init_sequence_markers = null;
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandlePosesType(
     IntPtr messageHandle, int index);
   static NativeGetNestedHandlePosesType native_get_nested_message_handle_poses = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizePosesType(IntPtr messageHandle);
   static NativeGetArraySizePosesType native_get_array_size_poses = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequencePosesType(
     IntPtr messageHandle, int size);
   static NativeInitSequencePosesType native_init_sequence_poses = null;
@@ -123,9 +129,11 @@ public partial class InteractiveMarkerUpdate : MessageInternals, Message
     [MarshalAs(UnmanagedType.LPStr)] string value, int index, IntPtr messageHandle);
   static NativeReadFieldErasesType native_read_field_erases = null;
   static NativeWriteFieldErasesType native_write_field_erases = null;
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeErasesType(IntPtr messageHandle);
   static NativeGetArraySizeErasesType native_get_array_size_erases = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceErasesType(
     IntPtr messageHandle, int size);
   static NativeInitSequenceErasesType native_init_sequence_erases = null;

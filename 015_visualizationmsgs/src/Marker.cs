@@ -206,32 +206,38 @@ public partial class Marker : ROS2.Internal.MessageInternals, ROS2.MessageWithHe
   /// delegate type for function that returns message handle for nested message, given
   /// nested message type and message handle. One function for each nested message
   /// 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate nint NativeGetNestedHandlePointsType(nint messageHandle, int index);
 
   ///
   /// delegate type for function that returns array size for sequence type field
   /// 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizePointsType(nint messageHandle);
 
   ///
   /// delegate type for function that initializes sequence fields
   /// 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequencePointsType(nint messageHandle, int size);
 
   ///
   /// delegate type for function that returns message handle for nested message, given
   /// nested message type and message handle. One function for each nested message
   /// 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate nint NativeGetNestedHandleColorsType(nint messageHandle, int index);
 
   ///
   /// delegate type for function that returns array size for sequence type field
   /// 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeColorsType(nint messageHandle);
 
   ///
   /// delegate type for function that initializes sequence fields
   /// 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceColorsType(nint messageHandle, int size);
 
   ///

@@ -106,10 +106,13 @@ public partial class MarkerArray : MessageInternals, Message
   private delegate void NativeDestroyNativeMessageType(IntPtr messageHandle);
   private static NativeDestroyNativeMessageType native_destroy_native_message = null;
 
+  [UnmanagedFunctionPointerAttribute(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleMarkersType(System.IntPtr messageHandle, int index);
   private static NativeGetNestedHandleMarkersType native_get_nested_message_handle_markers = null;
+  [UnmanagedFunctionPointerAttribute(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeMarkersType(System.IntPtr messageHandle);
   private static NativeGetArraySizeMarkersType native_get_array_size_markers = null;
+  [UnmanagedFunctionPointerAttribute(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceMarkersType(System.IntPtr messageHandle, int size);
   private static NativeInitSequenceMarkersType native_init_sequence_markers = null;
   

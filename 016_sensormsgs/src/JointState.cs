@@ -36,8 +36,10 @@ public partial class JointState : ROS2.Internal.MessageInternals, ROS2.MessageWi
   internal delegate bool NativeWriteFieldNameType(
     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string value, int index, System.IntPtr messageHandle);
 
+  [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeNameType(System.IntPtr messageHandle);
 
+  [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceNameType(System.IntPtr messageHandle, int size);
 
   //Delegate Functions for setting and getting position (publish and subscribe)

@@ -48,27 +48,38 @@ public partial class MultiDOFJointState : MessageInternals, MessageWithHeader, M
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   internal delegate bool NativeWriteFieldJoint_namesType(
     [MarshalAs (UnmanagedType.LPStr)] string value, int index, IntPtr messageHandle);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeJoint_namesType(IntPtr messageHandle);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceJoint_namesType(IntPtr messageHandle, int size);
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleTransformsType(
     IntPtr messageHandle,
     int index);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeTransformsType(IntPtr messageHandle);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceTransformsType(
     IntPtr message,
     int size);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleTwistType(
     IntPtr messageHandle,
     int index);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeTwistType(IntPtr messageHandle);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceTwistType(
     IntPtr message,
     int size);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleWrenchType(
     IntPtr messageHandle,
     int index);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeWrenchType(IntPtr messageHandle);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceWrenchType(
     IntPtr message,
     int size);

@@ -140,9 +140,11 @@ public partial class MultiEchoLaserScan : MessageInternals, MessageWithHeader, M
   /// The sequence delegates take an element index that must be below the size last set by the
   /// matching init call.
   /// </summary>
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleRangesType(IntPtr messageHandle, int index);
   static NativeGetNestedHandleRangesType native_get_nested_message_handle_ranges = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeRangesType(IntPtr messageHandle);
   static NativeGetArraySizeRangesType native_get_array_size_ranges = null;
 
@@ -150,15 +152,19 @@ public partial class MultiEchoLaserScan : MessageInternals, MessageWithHeader, M
   /// Returns false when the native sequence cannot be sized; WriteNativeMessage turns that into an
   /// exception.
   /// </summary>
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceRangesType(IntPtr messageHandle, int size);
   static NativeInitSequenceRangesType native_init_sequence_ranges = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleIntensitiesType(IntPtr messageHandle, int index);
   static NativeGetNestedHandleIntensitiesType native_get_nested_message_handle_intensities = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeIntensitiesType(IntPtr messageHandle);
   private static NativeGetArraySizeIntensitiesType native_get_array_size_intensities = null;
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceIntensitiesType(IntPtr messageHandle, int size);
   static NativeInitSequenceIntensitiesType native_init_sequence_intensities = null;
 

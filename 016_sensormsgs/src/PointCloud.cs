@@ -241,21 +241,27 @@ public partial class PointCloud : ROS2.Internal.MessageInternals, ROS2.MessageWi
   private static NativeGetNestedHandleHeaderType native_get_nested_message_handle_header = null;
 
 
+  [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandlePointsType
     (IntPtr messageHandle,
     int index
   );
+  [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizePointsType (IntPtr messageHandle);
+  [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
   private delegate bool NativeInitSequencePointsType (IntPtr messageHandle, int size);
   private static NativeGetNestedHandlePointsType native_get_nested_message_handle_points = null;
   private static NativeGetArraySizePointsType native_get_array_size_points = null;
   private static NativeInitSequencePointsType native_init_sequence_points = null;
 
+  [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleChannelsType
     (IntPtr messageHandle,
     int index
   );
+  [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeChannelsType (IntPtr messageHandle);
+  [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceChannelsType (IntPtr messageHandle, int size);
   private static NativeGetNestedHandleChannelsType native_get_nested_message_handle_channels = null;
   private static NativeGetArraySizeChannelsType native_get_array_size_channels = null;

@@ -343,11 +343,14 @@ public partial class PointCloud2 : ROS2.Internal.MessageInternals, ROS2.MessageW
   [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
   private delegate void NativeWriteFieldWidthType(IntPtr messageHandle, UInt32 value);
 
+  [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleFieldsType
     (IntPtr messageHandle,
     int index
   );
+  [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeFieldsType (IntPtr messageHandle);
+  [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceFieldsType (IntPtr messageHandle, int size);
   private static NativeGetNestedHandleFieldsType native_get_nested_message_handle_fields = null;
   private static NativeGetArraySizeFieldsType native_get_array_size_fields = null;

@@ -34,17 +34,21 @@ public partial class ListParametersResult : MessageInternals, Message, IExtended
   /// </summary>
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   internal delegate bool NativeWriteFieldNamesType([MarshalAs(UnmanagedType.LPStr)] string value, int index, IntPtr messageHandle);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeNamesType(IntPtr messageHandle);
   /// <summary>
   /// Sizes the native sequence. It must run before any element write, because elements are
   /// addressed by index.
   /// </summary>
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceNamesType(IntPtr messageHandle, int size);
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   internal delegate IntPtr NativeReadFieldPrefixesType(int index, IntPtr messageHandle);
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   internal delegate bool NativeWriteFieldPrefixesType([MarshalAs(UnmanagedType.LPStr)] string value, int index, IntPtr messageHandle);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizePrefixesType(IntPtr messageHandle);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequencePrefixesType(IntPtr messageHandle, int size);
 
   private static NativeGetTypeSupportType native_get_typesupport;

@@ -92,13 +92,16 @@ public partial class ParameterDescriptor : MessageInternals, Message, IExtendedD
     IntPtr messageHandle, bool value);
   static NativeReadFieldDynamic_typingType native_read_field_dynamic_typing = null;
   static NativeWriteFieldDynamic_typingType native_write_field_dynamic_typing = null;
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   delegate IntPtr NativeGetNestedHandleFloating_point_rangeType(
     IntPtr messageHandle,
     int index);
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   delegate int NativeGetArraySizeFloating_point_rangeType(
     IntPtr messageHandle);
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   delegate bool NativeInitSequenceFloating_point_rangeType(
     IntPtr messageHandle,
     int size);
@@ -108,13 +111,16 @@ public partial class ParameterDescriptor : MessageInternals, Message, IExtendedD
   static private NativeGetArraySizeFloating_point_rangeType native_get_array_size_floating_point_range =
     null;
   static private NativeInitSequenceFloating_point_rangeType native_init_sequence_floating_point_range = null;
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   delegate IntPtr NativeGetNestedHandleInteger_rangeType(
     IntPtr messageHandle,
     int index);
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   delegate int NativeGetArraySizeInteger_rangeType(
     IntPtr messageHandle);
 
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   delegate bool NativeInitSequenceInteger_rangeType(
     IntPtr messageHandle,
     int size);

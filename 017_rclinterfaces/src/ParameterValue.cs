@@ -142,10 +142,12 @@ public partial class ParameterValue : MessageInternals, Message, IExtendedDispos
   internal delegate bool NativeWriteFieldString_array_valueType(
     [MarshalAs (UnmanagedType.LPStr)] string value, int index,
     IntPtr messageHandle);
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate int NativeGetArraySizeString_array_valueType(IntPtr messageHandle);
   /// <summary>
   /// Sizes the native string sequence to the given count. It returns false on failure.
   /// </summary>
+  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceString_array_valueType(IntPtr messageHandle, int size);
   static NativeReadFieldString_array_valueType native_read_field_string_array_value = null;
   static NativeWriteFieldString_array_valueType native_write_field_string_array_value = null;

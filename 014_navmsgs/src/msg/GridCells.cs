@@ -276,10 +276,13 @@ namespace nav_msgs.msg
     private delegate void NativeWriteFieldCell_heightType(IntPtr messageHandle, float value);
     private static NativeReadFieldCell_heightType native_read_field_cell_height = null;
     private static NativeWriteFieldCell_heightType native_write_field_cell_height = null;
+    [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
     private delegate IntPtr NativeGetNestedHandleCellsType(IntPtr messageHandle, int index);
     private static NativeGetNestedHandleCellsType native_get_nested_message_handle_cells = null;
+    [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
     private delegate int NativeGetArraySizeCellsType(IntPtr messageHandle);
     private static NativeGetArraySizeCellsType native_get_array_size_cells = null;
+    [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
     private delegate bool NativeInitSequenceCellsType(IntPtr messageHandle, int size);
     private static NativeInitSequenceCellsType native_init_sequence_cells = null;
   };  // class GridCells
