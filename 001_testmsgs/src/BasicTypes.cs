@@ -81,6 +81,7 @@ public partial class BasicTypes : MessageInternals, Message, IExtendedDisposable
   private static readonly DllLoadUtils dllLoadUtils;
 
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+  [return: MarshalAs(UnmanagedType.U1)]
   private delegate bool NativeReadFieldBool_valueType(
     IntPtr messageHandle);
 

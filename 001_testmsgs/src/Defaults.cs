@@ -86,6 +86,7 @@ public partial class Defaults : MessageInternals, Message, IExtendedDisposable, 
   /// ReadNativeMessage and WriteNativeMessage.
   /// </summary>
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+  [return: MarshalAs(UnmanagedType.U1)]
   private delegate bool NativeReadFieldBool_valueType(nint messageHandle);
   private static NativeReadFieldBool_valueType native_read_field_bool_value = null;
 

@@ -363,6 +363,7 @@ public partial class InteractiveMarkerControl : MessageInternals, Message
     IntPtr messageHandle, byte value);
 
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+  [return: MarshalAs(UnmanagedType.U1)]
   private delegate bool NativeReadFieldAlways_visibleType(IntPtr messageHandle);
 
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -377,6 +378,7 @@ public partial class InteractiveMarkerControl : MessageInternals, Message
   private delegate bool NativeInitSequenceMarkersType(IntPtr messageHandle, int size);
 
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+  [return: MarshalAs(UnmanagedType.U1)]
   private delegate bool NativeReadFieldIndependent_marker_orientationType(IntPtr messageHandle);
 
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]

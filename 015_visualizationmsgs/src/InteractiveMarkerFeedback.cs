@@ -476,6 +476,7 @@ public partial class InteractiveMarkerFeedback : MessageInternals, MessageWithHe
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   delegate IntPtr NativeGetNestedHandleMouse_pointType(IntPtr messageHandle);
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+  [return: MarshalAs(UnmanagedType.U1)]
   delegate bool NativeReadFieldMouse_point_validType(IntPtr messageHandle);
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   delegate void NativeWriteFieldMouse_point_validType(IntPtr messageHandle, bool value);

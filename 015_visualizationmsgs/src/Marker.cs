@@ -194,6 +194,7 @@ public partial class Marker : ROS2.Internal.MessageInternals, ROS2.MessageWithHe
   /// delegate type for function that reads from primitive native field
   /// 
    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+  [return: MarshalAs(UnmanagedType.U1)]
   private delegate bool NativeReadFieldFrame_lockedType(nint messageHandle);
 
   ///
@@ -272,6 +273,7 @@ public partial class Marker : ROS2.Internal.MessageInternals, ROS2.MessageWithHe
   /// delegate type for function that reads from primitive native field
   /// 
    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+  [return: MarshalAs(UnmanagedType.U1)]
   private delegate bool NativeReadFieldMesh_use_embedded_materialsType(nint messageHandle);
 
   ///

@@ -166,6 +166,7 @@ namespace sensor_msgs
       private static NativeWriteFieldPower_supply_technologyType native_write_field_power_supply_technology = null;
       
       [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
+      [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
       private delegate bool NativeReadFieldPresentType(
         IntPtr messageHandle);
 

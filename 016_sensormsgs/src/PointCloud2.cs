@@ -357,6 +357,7 @@ public partial class PointCloud2 : ROS2.Internal.MessageInternals, ROS2.MessageW
   private static NativeInitSequenceFieldsType native_init_sequence_fields = null;
 
   [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
+  [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
   private delegate bool NativeReadFieldIs_bigendianType (IntPtr messageHandle);
   [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
   private delegate void NativeWriteFieldIs_bigendianType(IntPtr messageHandle, bool value);
@@ -381,6 +382,7 @@ public partial class PointCloud2 : ROS2.Internal.MessageInternals, ROS2.MessageW
     int array_size,
     IntPtr messageHandle);
   [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
+  [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
   private delegate bool NativeReadFieldIs_denseType (IntPtr messageHandle);
   [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
   private delegate void NativeWriteFieldIs_denseType(IntPtr messageHandle, bool value);

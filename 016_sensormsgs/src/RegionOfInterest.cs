@@ -64,6 +64,7 @@ public partial class RegionOfInterest : MessageInternals, Message
   private delegate uint NativeReadFieldWidthType(IntPtr messageHandle);
   private static new NativeReadFieldDo_rectifyType native_read_field_do_rectify = null;
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+  [return: MarshalAs(UnmanagedType.U1)]
   private delegate bool NativeReadFieldDo_rectifyType(IntPtr messageHandle);
 
 

@@ -75,6 +75,7 @@ public partial class ParameterDescriptor : MessageInternals, Message, IExtendedD
   static NativeReadFieldAdditional_constraintsType native_read_field_additional_constraints = null;
   static NativeWriteFieldAdditional_constraintsType native_write_field_additional_constraints = null;
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+  [return: MarshalAs(UnmanagedType.U1)]
   delegate bool NativeReadFieldRead_onlyType(
     IntPtr messageHandle);
 
@@ -84,6 +85,7 @@ public partial class ParameterDescriptor : MessageInternals, Message, IExtendedD
   static NativeReadFieldRead_onlyType native_read_field_read_only = null;
   static NativeWriteFieldRead_onlyType native_write_field_read_only = null;
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+  [return: MarshalAs(UnmanagedType.U1)]
   delegate bool NativeReadFieldDynamic_typingType(
     IntPtr messageHandle);
 

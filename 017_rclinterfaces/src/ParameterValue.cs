@@ -65,6 +65,7 @@ public partial class ParameterValue : MessageInternals, Message, IExtendedDispos
   static NativeWriteFieldTypeType native_write_field_type = null;
 
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+  [return: MarshalAs(UnmanagedType.U1)]
   private delegate bool NativeReadFieldBool_valueType(IntPtr messageHandle);
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate void NativeWriteFieldBool_valueType(
