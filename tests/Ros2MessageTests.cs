@@ -301,6 +301,21 @@ public class Ros2MessageTests
     }
 
     [Fact]
+    public void EveryMessageWithEmptySequencesReadsBack()
+    {
+        // An empty native sequence has no buffer: its data pointer is null. MultiNested starts with
+        // null slots in its fixed arrays of messages, which a write refuses.
+        foreach (var type in MessageClasses.Where(t => t != typeof(test_msgs.msg.MultiNested)))
+        {
+            var sent = (MessageInternals)Activator.CreateInstance(type);
+            sent.WriteNativeMessage();
+            var received = (MessageInternals)Activator.CreateInstance(type);
+            var error = Record.Exception(() => received.ReadNativeMessage(sent.Handle));
+            Assert.True(error == null, type.FullName + ": " + error);
+        }
+    }
+
+    [Fact]
     public void EveryDisposeReleasesTheNativeMessageOnce()
     {
         Assert.NotEmpty(MessageClasses);

@@ -731,7 +731,8 @@ public partial class BoundedSequences : MessageInternals, Message
       // they are copied as bytes and converted afterwards.
       byte[] __Bool_values_values = new byte[__Bool_values_array_size];
       int __Bool_values_i = 0;
-      Marshal.Copy(__Bool_values_ptr, __Bool_values_values, __Bool_values_i, (int)__Bool_values_array_size);
+      if (__Bool_values_array_size > 0)
+        Marshal.Copy(__Bool_values_ptr, __Bool_values_values, __Bool_values_i, (int)__Bool_values_array_size);
       for (int i = 0; i < __Bool_values_array_size; ++i) {
         // Any nonzero byte reads as true, not just 1, so a byte of 2 still gives true.
         bool __Bool_values_value_tmp = (bool)(__Bool_values_values[i] != 0);
@@ -745,7 +746,8 @@ public partial class BoundedSequences : MessageInternals, Message
       Byte_values = new byte[__Byte_values_array_size];
       byte[] __Byte_values_values = new byte[__Byte_values_array_size];
       int __Byte_values_i = 0;
-      Marshal.Copy(__Byte_values_ptr, __Byte_values_values, __Byte_values_i, (int)__Byte_values_array_size);
+      if (__Byte_values_array_size > 0)
+        Marshal.Copy(__Byte_values_ptr, __Byte_values_values, __Byte_values_i, (int)__Byte_values_array_size);
       for (int i = 0; i < __Byte_values_array_size; ++i) {
         Byte_values[i] = __Byte_values_values[i];
       }  // for i
@@ -757,7 +759,8 @@ public partial class BoundedSequences : MessageInternals, Message
       Char_values = new byte[__Char_values_array_size];
       byte[] __Char_values_values = new byte[__Char_values_array_size];
       int __Char_values_i = 0;
-      Marshal.Copy(__Char_values_ptr, __Char_values_values, __Char_values_i, (int)__Char_values_array_size);
+      if (__Char_values_array_size > 0)
+        Marshal.Copy(__Char_values_ptr, __Char_values_values, __Char_values_i, (int)__Char_values_array_size);
       for (int i = 0; i < __Char_values_array_size; ++i) {
         Char_values[i] = __Char_values_values[i];
       }  // for i
@@ -771,7 +774,8 @@ public partial class BoundedSequences : MessageInternals, Message
       int __Float32_values_i = 0;
       // The length argument counts elements, not bytes. For a count of 3 floats this copies 12
       // bytes.
-      Marshal.Copy(__Float32_values_ptr, __Float32_values_values, __Float32_values_i, (int)__Float32_values_array_size);
+      if (__Float32_values_array_size > 0)
+        Marshal.Copy(__Float32_values_ptr, __Float32_values_values, __Float32_values_i, (int)__Float32_values_array_size);
       for (int i = 0; i < __Float32_values_array_size; ++i) {
         float __Float32_values_value_tmp = (float)(__Float32_values_values[i]);
         Float32_values[i] = (float)(__Float32_values_value_tmp);
@@ -784,7 +788,8 @@ public partial class BoundedSequences : MessageInternals, Message
       Float64_values = new double[__Float64_values_array_size];
       double[] __Float64_values_values = new double[__Float64_values_array_size];
       int __Float64_values_i = 0;
-      Marshal.Copy(__Float64_values_ptr, __Float64_values_values, __Float64_values_i, (int)__Float64_values_array_size);
+      if (__Float64_values_array_size > 0)
+        Marshal.Copy(__Float64_values_ptr, __Float64_values_values, __Float64_values_i, (int)__Float64_values_array_size);
       for (int i = 0; i < __Float64_values_array_size; ++i) {
         double __Float64_values_value_tmp = (double)(__Float64_values_values[i]);
         Float64_values[i] = (double)(__Float64_values_value_tmp);
@@ -799,7 +804,8 @@ public partial class BoundedSequences : MessageInternals, Message
       // element at a time.
       byte[] __Int8_values_values = new byte[__Int8_values_array_size];
       int __Int8_values_i = 0;
-      Marshal.Copy(__Int8_values_ptr, __Int8_values_values, __Int8_values_i, (int)__Int8_values_array_size);
+      if (__Int8_values_array_size > 0)
+        Marshal.Copy(__Int8_values_ptr, __Int8_values_values, __Int8_values_i, (int)__Int8_values_array_size);
       for (int i = 0; i < __Int8_values_array_size; ++i) {
         // Bytes up to 127 keep their value. Byte 128 becomes -128 and byte 255 becomes -1.
         sbyte __Int8_values_value_tmp = (sbyte)(__Int8_values_values[i]);
@@ -813,7 +819,8 @@ public partial class BoundedSequences : MessageInternals, Message
       Uint8_values = new byte[__Uint8_values_array_size];
       byte[] __Uint8_values_values = new byte[__Uint8_values_array_size];
       int __Uint8_values_i = 0;
-      Marshal.Copy(__Uint8_values_ptr, __Uint8_values_values, __Uint8_values_i, (int)__Uint8_values_array_size);
+      if (__Uint8_values_array_size > 0)
+        Marshal.Copy(__Uint8_values_ptr, __Uint8_values_values, __Uint8_values_i, (int)__Uint8_values_array_size);
       for (int i = 0; i < __Uint8_values_array_size; ++i) {
         Uint8_values[i] = __Uint8_values_values[i];
       }  // for i
@@ -825,7 +832,8 @@ public partial class BoundedSequences : MessageInternals, Message
       Int16_values = new short[__Int16_values_array_size];
       short[] __Int16_values_values = new short[__Int16_values_array_size];
       int __Int16_values_i = 0;
-      Marshal.Copy(__Int16_values_ptr, __Int16_values_values, __Int16_values_i, (int)__Int16_values_array_size);
+      if (__Int16_values_array_size > 0)
+        Marshal.Copy(__Int16_values_ptr, __Int16_values_values, __Int16_values_i, (int)__Int16_values_array_size);
       for (int i = 0; i < __Int16_values_array_size; ++i) {
         Int16_values[i] = __Int16_values_values[i];
       }  // for i
@@ -837,7 +845,8 @@ public partial class BoundedSequences : MessageInternals, Message
       Uint16_values = new ushort[__Uint16_values_array_size];
       short[] __Uint16_values_values = new short[__Uint16_values_array_size];
       int __Uint16_values_i = 0;
-      Marshal.Copy(__Uint16_values_ptr, __Uint16_values_values, __Uint16_values_i, (int)__Uint16_values_array_size);
+      if (__Uint16_values_array_size > 0)
+        Marshal.Copy(__Uint16_values_ptr, __Uint16_values_values, __Uint16_values_i, (int)__Uint16_values_array_size);
       for (int i = 0; i < __Uint16_values_array_size; ++i) {
         // Marshal.Copy has no overload for unsigned element types, so the 16-bit values are copied
         // into a short buffer and reinterpreted here. In the default unchecked context the cast
@@ -854,7 +863,8 @@ public partial class BoundedSequences : MessageInternals, Message
       Int32_values = new int[__Int32_values_array_size];
       int[] __Int32_values_values = new int[__Int32_values_array_size];
       int __Int32_values_i = 0;
-      Marshal.Copy(__Int32_values_ptr, __Int32_values_values, __Int32_values_i, (int)__Int32_values_array_size);
+      if (__Int32_values_array_size > 0)
+        Marshal.Copy(__Int32_values_ptr, __Int32_values_values, __Int32_values_i, (int)__Int32_values_array_size);
       for (int i = 0; i < __Int32_values_array_size; ++i) {
         Int32_values[i] = __Int32_values_values[i];
       }  // for i
@@ -868,7 +878,8 @@ public partial class BoundedSequences : MessageInternals, Message
       // are reinterpreted as uint in the loop below.
       int[] __Uint32_values_values = new int[__Uint32_values_array_size];
       int __Uint32_values_i = 0;
-      Marshal.Copy(__Uint32_values_ptr, __Uint32_values_values, __Uint32_values_i, (int)__Uint32_values_array_size);
+      if (__Uint32_values_array_size > 0)
+        Marshal.Copy(__Uint32_values_ptr, __Uint32_values_values, __Uint32_values_i, (int)__Uint32_values_array_size);
       for (int i = 0; i < __Uint32_values_array_size; ++i) {
         // This cast keeps the bits and does not convert the value. Int -1 becomes 4294967295 and
         // int.MinValue becomes 2147483648, so values above int.MaxValue survive the trip through
@@ -884,7 +895,8 @@ public partial class BoundedSequences : MessageInternals, Message
       Int64_values = new long[__Int64_values_array_size];
       long[] __Int64_values_values = new long[__Int64_values_array_size];
       int __Int64_values_i = 0;
-      Marshal.Copy(__Int64_values_ptr, __Int64_values_values, __Int64_values_i, (int)__Int64_values_array_size);
+      if (__Int64_values_array_size > 0)
+        Marshal.Copy(__Int64_values_ptr, __Int64_values_values, __Int64_values_i, (int)__Int64_values_array_size);
       for (int i = 0; i < __Int64_values_array_size; ++i) {
         Int64_values[i] = __Int64_values_values[i];
       }  // for i
@@ -898,7 +910,8 @@ public partial class BoundedSequences : MessageInternals, Message
       // bits are reinterpreted as ulong in the loop below.
       long[] __Uint64_values_values = new long[__Uint64_values_array_size];
       int __Uint64_values_i = 0;
-      Marshal.Copy(__Uint64_values_ptr, __Uint64_values_values, __Uint64_values_i, (int)__Uint64_values_array_size);
+      if (__Uint64_values_array_size > 0)
+        Marshal.Copy(__Uint64_values_ptr, __Uint64_values_values, __Uint64_values_i, (int)__Uint64_values_array_size);
       for (int i = 0; i < __Uint64_values_array_size; ++i) {
         // This cast keeps the bits. Long -1 becomes 18446744073709551615 (ulong.MaxValue), so the
         // full unsigned range survives the trip through the long buffer.
@@ -959,7 +972,8 @@ public partial class BoundedSequences : MessageInternals, Message
       Bool_values_default = new bool[__Bool_values_default_array_size];
       byte[] __Bool_values_default_values = new byte[__Bool_values_default_array_size];
       int __Bool_values_default_i = 0;
-      Marshal.Copy(__Bool_values_default_ptr, __Bool_values_default_values, __Bool_values_default_i, (int)__Bool_values_default_array_size);
+      if (__Bool_values_default_array_size > 0)
+        Marshal.Copy(__Bool_values_default_ptr, __Bool_values_default_values, __Bool_values_default_i, (int)__Bool_values_default_array_size);
       for (int i = 0; i < __Bool_values_default_array_size; ++i) {
         bool __Bool_values_default_value_tmp = (bool)(__Bool_values_default_values[i] != 0);
         Bool_values_default[i] = (bool)(__Bool_values_default_value_tmp);
@@ -972,7 +986,8 @@ public partial class BoundedSequences : MessageInternals, Message
       Byte_values_default = new byte[__Byte_values_default_array_size];
       byte[] __Byte_values_default_values = new byte[__Byte_values_default_array_size];
       int __Byte_values_default_i = 0;
-      Marshal.Copy(__Byte_values_default_ptr, __Byte_values_default_values, __Byte_values_default_i, (int)__Byte_values_default_array_size);
+      if (__Byte_values_default_array_size > 0)
+        Marshal.Copy(__Byte_values_default_ptr, __Byte_values_default_values, __Byte_values_default_i, (int)__Byte_values_default_array_size);
       for (int i = 0; i < __Byte_values_default_array_size; ++i) {
         Byte_values_default[i] = __Byte_values_default_values[i];
       }  // for i
@@ -984,7 +999,8 @@ public partial class BoundedSequences : MessageInternals, Message
       Char_values_default = new byte[__Char_values_default_array_size];
       byte[] __Char_values_default_values = new byte[__Char_values_default_array_size];
       int __Char_values_default_i = 0;
-      Marshal.Copy(__Char_values_default_ptr, __Char_values_default_values, __Char_values_default_i, (int)__Char_values_default_array_size);
+      if (__Char_values_default_array_size > 0)
+        Marshal.Copy(__Char_values_default_ptr, __Char_values_default_values, __Char_values_default_i, (int)__Char_values_default_array_size);
       for (int i = 0; i < __Char_values_default_array_size; ++i) {
         Char_values_default[i] = __Char_values_default_values[i];
       }  // for i
@@ -996,7 +1012,8 @@ public partial class BoundedSequences : MessageInternals, Message
       Float32_values_default = new float[__Float32_values_default_array_size];
       float[] __Float32_values_default_values = new float[__Float32_values_default_array_size];
       int __Float32_values_default_i = 0;
-      Marshal.Copy(__Float32_values_default_ptr, __Float32_values_default_values, __Float32_values_default_i, (int)__Float32_values_default_array_size);
+      if (__Float32_values_default_array_size > 0)
+        Marshal.Copy(__Float32_values_default_ptr, __Float32_values_default_values, __Float32_values_default_i, (int)__Float32_values_default_array_size);
       for (int i = 0; i < __Float32_values_default_array_size; ++i) {
         float __Float32_values_default_value_tmp = (float)(__Float32_values_default_values[i]);
         Float32_values_default[i] = (float)(__Float32_values_default_value_tmp);
@@ -1009,7 +1026,8 @@ public partial class BoundedSequences : MessageInternals, Message
       Float64_values_default = new double[__Float64_values_default_array_size];
       double[] __Float64_values_default_values = new double[__Float64_values_default_array_size];
       int __Float64_values_default_i = 0;
-      Marshal.Copy(__Float64_values_default_ptr, __Float64_values_default_values, __Float64_values_default_i, (int)__Float64_values_default_array_size);
+      if (__Float64_values_default_array_size > 0)
+        Marshal.Copy(__Float64_values_default_ptr, __Float64_values_default_values, __Float64_values_default_i, (int)__Float64_values_default_array_size);
       for (int i = 0; i < __Float64_values_default_array_size; ++i) {
         double __Float64_values_default_value_tmp = (double)(__Float64_values_default_values[i]);
         Float64_values_default[i] = (double)(__Float64_values_default_value_tmp);
@@ -1023,7 +1041,8 @@ public partial class BoundedSequences : MessageInternals, Message
       // Copied through byte[] for the same reason as Int8_values: there is no sbyte overload.
       byte[] __Int8_values_default_values = new byte[__Int8_values_default_array_size];
       int __Int8_values_default_i = 0;
-      Marshal.Copy(__Int8_values_default_ptr, __Int8_values_default_values, __Int8_values_default_i, (int)__Int8_values_default_array_size);
+      if (__Int8_values_default_array_size > 0)
+        Marshal.Copy(__Int8_values_default_ptr, __Int8_values_default_values, __Int8_values_default_i, (int)__Int8_values_default_array_size);
       for (int i = 0; i < __Int8_values_default_array_size; ++i) {
         sbyte __Int8_values_default_value_tmp = (sbyte)(__Int8_values_default_values[i]);
         Int8_values_default[i] = (sbyte)(__Int8_values_default_value_tmp);
@@ -1036,7 +1055,8 @@ public partial class BoundedSequences : MessageInternals, Message
       Uint8_values_default = new byte[__Uint8_values_default_array_size];
       byte[] __Uint8_values_default_values = new byte[__Uint8_values_default_array_size];
       int __Uint8_values_default_i = 0;
-      Marshal.Copy(__Uint8_values_default_ptr, __Uint8_values_default_values, __Uint8_values_default_i, (int)__Uint8_values_default_array_size);
+      if (__Uint8_values_default_array_size > 0)
+        Marshal.Copy(__Uint8_values_default_ptr, __Uint8_values_default_values, __Uint8_values_default_i, (int)__Uint8_values_default_array_size);
       for (int i = 0; i < __Uint8_values_default_array_size; ++i) {
         Uint8_values_default[i] = __Uint8_values_default_values[i];
       }  // for i
@@ -1048,7 +1068,8 @@ public partial class BoundedSequences : MessageInternals, Message
       Int16_values_default = new short[__Int16_values_default_array_size];
       short[] __Int16_values_default_values = new short[__Int16_values_default_array_size];
       int __Int16_values_default_i = 0;
-      Marshal.Copy(__Int16_values_default_ptr, __Int16_values_default_values, __Int16_values_default_i, (int)__Int16_values_default_array_size);
+      if (__Int16_values_default_array_size > 0)
+        Marshal.Copy(__Int16_values_default_ptr, __Int16_values_default_values, __Int16_values_default_i, (int)__Int16_values_default_array_size);
       for (int i = 0; i < __Int16_values_default_array_size; ++i) {
         Int16_values_default[i] = __Int16_values_default_values[i];
       }  // for i
@@ -1061,7 +1082,8 @@ public partial class BoundedSequences : MessageInternals, Message
       // Copied through short[] for the same reason as Uint16_values: there is no ushort overload.
       short[] __Uint16_values_default_values = new short[__Uint16_values_default_array_size];
       int __Uint16_values_default_i = 0;
-      Marshal.Copy(__Uint16_values_default_ptr, __Uint16_values_default_values, __Uint16_values_default_i, (int)__Uint16_values_default_array_size);
+      if (__Uint16_values_default_array_size > 0)
+        Marshal.Copy(__Uint16_values_default_ptr, __Uint16_values_default_values, __Uint16_values_default_i, (int)__Uint16_values_default_array_size);
       for (int i = 0; i < __Uint16_values_default_array_size; ++i) {
         ushort __Uint16_values_default_value_tmp = (ushort)(__Uint16_values_default_values[i]);
         Uint16_values_default[i] = (ushort)(__Uint16_values_default_value_tmp);
@@ -1074,7 +1096,8 @@ public partial class BoundedSequences : MessageInternals, Message
       Int32_values_default = new int[__Int32_values_default_array_size];
       int[] __Int32_values_default_values = new int[__Int32_values_default_array_size];
       int __Int32_values_default_i = 0;
-      Marshal.Copy(__Int32_values_default_ptr, __Int32_values_default_values, __Int32_values_default_i, (int)__Int32_values_default_array_size);
+      if (__Int32_values_default_array_size > 0)
+        Marshal.Copy(__Int32_values_default_ptr, __Int32_values_default_values, __Int32_values_default_i, (int)__Int32_values_default_array_size);
       for (int i = 0; i < __Int32_values_default_array_size; ++i) {
         Int32_values_default[i] = __Int32_values_default_values[i];
       }  // for i
@@ -1087,7 +1110,8 @@ public partial class BoundedSequences : MessageInternals, Message
       // Copied through int[] for the same reason as Uint32_values; the loop keeps the bits.
       int[] __Uint32_values_default_values = new int[__Uint32_values_default_array_size];
       int __Uint32_values_default_i = 0;
-      Marshal.Copy(__Uint32_values_default_ptr, __Uint32_values_default_values, __Uint32_values_default_i, (int)__Uint32_values_default_array_size);
+      if (__Uint32_values_default_array_size > 0)
+        Marshal.Copy(__Uint32_values_default_ptr, __Uint32_values_default_values, __Uint32_values_default_i, (int)__Uint32_values_default_array_size);
       for (int i = 0; i < __Uint32_values_default_array_size; ++i) {
         uint __Uint32_values_default_value_tmp = (uint)(__Uint32_values_default_values[i]);
         Uint32_values_default[i] = (uint)(__Uint32_values_default_value_tmp);
@@ -1100,7 +1124,8 @@ public partial class BoundedSequences : MessageInternals, Message
       Int64_values_default = new long[__Int64_values_default_array_size];
       long[] __Int64_values_default_values = new long[__Int64_values_default_array_size];
       int __Int64_values_default_i = 0;
-      Marshal.Copy(__Int64_values_default_ptr, __Int64_values_default_values, __Int64_values_default_i, (int)__Int64_values_default_array_size);
+      if (__Int64_values_default_array_size > 0)
+        Marshal.Copy(__Int64_values_default_ptr, __Int64_values_default_values, __Int64_values_default_i, (int)__Int64_values_default_array_size);
       for (int i = 0; i < __Int64_values_default_array_size; ++i) {
         Int64_values_default[i] = __Int64_values_default_values[i];
       }  // for i
@@ -1113,7 +1138,8 @@ public partial class BoundedSequences : MessageInternals, Message
       // Copied through long[] for the same reason as Uint64_values; the loop keeps the bits.
       long[] __Uint64_values_default_values = new long[__Uint64_values_default_array_size];
       int __Uint64_values_default_i = 0;
-      Marshal.Copy(__Uint64_values_default_ptr, __Uint64_values_default_values, __Uint64_values_default_i, (int)__Uint64_values_default_array_size);
+      if (__Uint64_values_default_array_size > 0)
+        Marshal.Copy(__Uint64_values_default_ptr, __Uint64_values_default_values, __Uint64_values_default_i, (int)__Uint64_values_default_array_size);
       for (int i = 0; i < __Uint64_values_default_array_size; ++i) {
         ulong __Uint64_values_default_value_tmp = (ulong)(__Uint64_values_default_values[i]);
         Uint64_values_default[i] = (ulong)(__Uint64_values_default_value_tmp);

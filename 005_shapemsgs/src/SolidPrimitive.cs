@@ -151,7 +151,8 @@ public partial class SolidPrimitive : MessageInternals, Message
     this.Dimensions = new double[__dimensions_array_size];
     double[] __Dimensions_values = new double[__dimensions_array_size];
     int __pos1 = 0;
-    Marshal.Copy(__dimensions_ptr, __Dimensions_values, __pos1, __dimensions_array_size);
+    if (__dimensions_array_size > 0)
+      Marshal.Copy(__dimensions_ptr, __Dimensions_values, __pos1, __dimensions_array_size);
     for (int i = 0; i < __dimensions_array_size; ++i)
     {
       this.Dimensions[i] = (double)__Dimensions_values[i];

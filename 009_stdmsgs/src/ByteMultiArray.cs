@@ -119,7 +119,8 @@ public partial class ByteMultiArray : MessageInternals, Message
       Data = new System.Byte[arraySize0];
       byte[] dataArray1 = new byte[arraySize0];
       int offset2 = 0;
-      Marshal.Copy(pArray1, dataArray1, offset2, arraySize0);
+      if (arraySize0 > 0)
+        Marshal.Copy(pArray1, dataArray1, offset2, arraySize0);
       for (int i1 = 0; i1 < arraySize0; ++i1) {
         Data[i1] = dataArray1[i1];
       }

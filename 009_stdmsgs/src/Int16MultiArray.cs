@@ -156,7 +156,8 @@ public partial class Int16MultiArray : MessageInternals, Message
       Data = new System.Int16[length];
       System.Int16[] dataArray = new System.Int16[length];
       int doffset = 0;
-      Marshal.Copy(pStr, dataArray, doffset, length);
+      if (length > 0)
+        Marshal.Copy(pStr, dataArray, doffset, length);
       for (int i = 0; i < length; ++i){
         Data[i] = dataArray[i];
       }

@@ -156,7 +156,8 @@ public partial class Int32MultiArray : MessageInternals, Message
       Data = new System.Int32[length];
       System.Int32[] dataArray = new System.Int32[length];
       int doffset = 0;
-      Marshal.Copy(pStr, dataArray, doffset, length);
+      if (length > 0)
+        Marshal.Copy(pStr, dataArray, doffset, length);
       for (int i = 0; i < length; ++i){
         Data[i] = dataArray[i];
       }

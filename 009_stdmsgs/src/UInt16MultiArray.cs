@@ -120,7 +120,8 @@ public partial class UInt16MultiArray : MessageInternals, Message
       // the same 2-byte width and cast back below.
       short[] values = new short[arraySize];
       int startIndex = 0;
-      Marshal.Copy(pData, values, startIndex, arraySize);
+      if (arraySize > 0)
+        Marshal.Copy(pData, values, startIndex, arraySize);
       for (int i = 0; i < arraySize; ++i) {
         // In the default unchecked context the cast keeps the bit pattern, so a value read as
         // short -1 becomes 65535.

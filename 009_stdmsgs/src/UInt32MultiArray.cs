@@ -120,7 +120,8 @@ public partial class UInt32MultiArray : MessageInternals, Message
       // same 4-byte width and cast back below.
       int[] values = new int[arraySize];
       int startIndex = 0;
-      Marshal.Copy(pData, values, startIndex, arraySize);
+      if (arraySize > 0)
+        Marshal.Copy(pData, values, startIndex, arraySize);
       for (int i = 0; i < arraySize; ++i) {
         // In the default unchecked context the cast keeps the bit pattern, so a value read as int
         // -1 becomes 4294967295.

@@ -235,7 +235,8 @@ public partial class JointTrajectoryPoint : MessageInternals, Message
       double[] dest = new double[__native_array_size];
       int start = 0;
 
-      Marshal.Copy(pArray, dest, start, __native_array_size);
+      if (__native_array_size > 0)
+        Marshal.Copy(pArray, dest, start, __native_array_size);
       for (int i = 0; i < __native_array_size; ++i)
       {
         Positions[i] = dest[i];
@@ -248,7 +249,8 @@ public partial class JointTrajectoryPoint : MessageInternals, Message
       double[] dest = new double[__native_array_size];
       int start = 0;
 
-      Marshal.Copy(pArray, dest, start, __native_array_size);
+      if (__native_array_size > 0)
+        Marshal.Copy(pArray, dest, start, __native_array_size);
       for (int i = 0; i < __native_array_size; ++i)
       {
         Velocities[i] = dest[i];
@@ -261,7 +263,8 @@ public partial class JointTrajectoryPoint : MessageInternals, Message
       double[] dest = new double[__native_array_size];
       int start = 0;
 
-      Marshal.Copy(pArray, dest, start, __native_array_size);
+      if (__native_array_size > 0)
+        Marshal.Copy(pArray, dest, start, __native_array_size);
       for (int i = 0; i < __native_array_size; ++i)
       {
         Accelerations[i] = dest[i];
@@ -274,7 +277,8 @@ public partial class JointTrajectoryPoint : MessageInternals, Message
       double[] dest = new double[__native_array_size];
       int start = 0;
 
-      Marshal.Copy(pArray, dest, start, __native_array_size);
+      if (__native_array_size > 0)
+        Marshal.Copy(pArray, dest, start, __native_array_size);
       for (int i = 0; i < __native_array_size; ++i)
       {
         Effort[i] = dest[i];

@@ -750,7 +750,8 @@ namespace sensor_msgs
           int start = 0;
           // Copies __cell_voltage_len floats, 4 bytes each. For example, a 3-cell pack copies 12
           // bytes. A length of 0 copies nothing.
-          Marshal.Copy(pStr, dst, start, __cell_voltage_len);
+          if (__cell_voltage_len > 0)
+            Marshal.Copy(pStr, dst, start, __cell_voltage_len);
           for (int i = 0; i < __cell_voltage_len; ++i)
           {
             Cell_voltage[i] = (float)dst[i];
@@ -766,7 +767,8 @@ namespace sensor_msgs
           float[] dst = new float[__cell_temperature_len];
           int start = 0;
           // Copies __cell_temperature_len 4-byte floats. For example, 4 cells copy 16 bytes.
-          Marshal.Copy(pStr, dst, start, __cell_temperature_len);
+          if (__cell_temperature_len > 0)
+            Marshal.Copy(pStr, dst, start, __cell_temperature_len);
           for (int i = 0; i < __cell_temperature_len; ++i)
           {
             Cell_temperature[i] = (float)dst[i];

@@ -318,7 +318,8 @@ public partial class CameraInfo : ROS2.Internal.MessageInternals, ROS2.MessageWi
       IntPtr pArray = native_read_field_d(out arraySize0, handle);
       D = new double[arraySize0];
       double[] managedArray = new double[arraySize0];
-      Marshal.Copy(pArray, managedArray, 0 /* start index */, arraySize0);
+      if (arraySize0 > 0)
+        Marshal.Copy(pArray, managedArray, 0 /* start index */, arraySize0);
       for (int i = 0; i < arraySize0; ++i)
       {
         D[i] = (double)managedArray[i];

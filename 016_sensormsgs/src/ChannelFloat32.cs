@@ -147,7 +147,8 @@ public partial class ChannelFloat32 : ROS2.Internal.MessageInternals, ROS2.Messa
       IntPtr pArray = native_read_field_values(out arraySize0, handle);
       Values = new float[arraySize0];
       float[] managedArray = new float[arraySize0];
-      Marshal.Copy(pArray, managedArray, 0 /* start index */, arraySize0);
+      if (arraySize0 > 0)
+        Marshal.Copy(pArray, managedArray, 0 /* start index */, arraySize0);
 
       for (int i = 0; i < arraySize0; ++i)
       {

@@ -238,7 +238,8 @@ byte[] values,
     Data = new byte[Data_arraySize];
     byte[] Data_values = new byte[Data_arraySize];
     int Data_initial = 0;
-    Marshal.Copy(Data_pArr, Data_values, Data_initial, Data_arraySize);
+    if (Data_arraySize > 0)
+      Marshal.Copy(Data_pArr, Data_values, Data_initial, Data_arraySize);
     for (int Data_i = 0; Data_i < Data_arraySize; ++Data_i)
     {
       Data[Data_i] = Data_values[Data_i];

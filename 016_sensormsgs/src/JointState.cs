@@ -318,7 +318,8 @@ public partial class JointState : ROS2.Internal.MessageInternals, ROS2.MessageWi
     // each value unchanged.
     double[] __position_raw_managed = new double[__position_raw_arraySize];
     int start = 0;
-    System.Runtime.InteropServices.Marshal.Copy(__position_raw_pointer, __position_raw_managed, start, __position_raw_arraySize);
+    if (__position_raw_arraySize > 0)
+      System.Runtime.InteropServices.Marshal.Copy(__position_raw_pointer, __position_raw_managed, start, __position_raw_arraySize);
     for (int i = 0; i < __position_raw_arraySize; ++i)
     {
      Position[i] = (double)(__position_raw_managed[i]);
@@ -329,7 +330,8 @@ public partial class JointState : ROS2.Internal.MessageInternals, ROS2.MessageWi
     Velocity = new double[__velocity_raw_arraySize];
     double[] __velocity_raw_managed = new double[__velocity_raw_arraySize];
     start = 0;
-    System.Runtime.InteropServices.Marshal.Copy(__velocity_raw_pointer, __velocity_raw_managed, start, __velocity_raw_arraySize);
+    if (__velocity_raw_arraySize > 0)
+      System.Runtime.InteropServices.Marshal.Copy(__velocity_raw_pointer, __velocity_raw_managed, start, __velocity_raw_arraySize);
     for (int i = 0; i < __velocity_raw_arraySize; ++i)
     {
      Velocity[i] = (double)(__velocity_raw_managed[i]);
@@ -340,7 +342,8 @@ public partial class JointState : ROS2.Internal.MessageInternals, ROS2.MessageWi
     Effort = new double[__effort_raw_arraySize];
     double[] __effort_raw_managed = new double[__effort_raw_arraySize];
     start = 0;
-    System.Runtime.InteropServices.Marshal.Copy(__effort_raw_pointer, __effort_raw_managed, start, __effort_raw_arraySize);
+    if (__effort_raw_arraySize > 0)
+      System.Runtime.InteropServices.Marshal.Copy(__effort_raw_pointer, __effort_raw_managed, start, __effort_raw_arraySize);
     for (int i = 0; i < __effort_raw_arraySize; ++i)
     {
      Effort[i] = (double)(__effort_raw_managed[i]);

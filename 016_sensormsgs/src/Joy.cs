@@ -212,7 +212,8 @@ public partial class Joy : ROS2.Internal.MessageInternals, ROS2.MessageWithHeade
     Axes = new float[__axes_raw_arraySize];
     float[] __axes_raw_managed = new float[__axes_raw_arraySize];
     int start = 0;
-    System.Runtime.InteropServices.Marshal.Copy(__axes_raw_pointer, __axes_raw_managed, start, __axes_raw_arraySize);
+    if (__axes_raw_arraySize > 0)
+      System.Runtime.InteropServices.Marshal.Copy(__axes_raw_pointer, __axes_raw_managed, start, __axes_raw_arraySize);
     for (int i = 0; i < __axes_raw_arraySize; ++i)
     {
      Axes[i] = (float)(__axes_raw_managed[i]);
@@ -223,7 +224,8 @@ public partial class Joy : ROS2.Internal.MessageInternals, ROS2.MessageWithHeade
     Buttons = new int[__buttons_raw_arraySize];
     int[] __buttons_raw_managed = new int[__buttons_raw_arraySize];
     start = 0;
-    System.Runtime.InteropServices.Marshal.Copy(__buttons_raw_pointer, __buttons_raw_managed, start, __buttons_raw_arraySize);
+    if (__buttons_raw_arraySize > 0)
+      System.Runtime.InteropServices.Marshal.Copy(__buttons_raw_pointer, __buttons_raw_managed, start, __buttons_raw_arraySize);
     for (int i = 0; i < __buttons_raw_arraySize; ++i)
     {
      Buttons[i] = (int)(__buttons_raw_managed[i]);

@@ -110,7 +110,8 @@ public partial class LaserEcho : ROS2.Internal.MessageInternals, ROS2.Message, R
       IntPtr pArray = native_read_field_echoes(out arraySize0, handle);
       Echoes = new float[arraySize0];
       float[] managedArray = new float[arraySize0];
-      Marshal.Copy(pArray, managedArray, 0 /* start index */, arraySize0);
+      if (arraySize0 > 0)
+        Marshal.Copy(pArray, managedArray, 0 /* start index */, arraySize0);
 
       for (int i = 0; i < arraySize0; ++i)
       {

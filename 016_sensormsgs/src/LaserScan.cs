@@ -297,7 +297,8 @@ public partial class LaserScan : MessageInternals, MessageWithHeader
       float[] virtual_array = new float[__ranges_array_size];
       int startIndex = 0;
       // startIndex is the offset into the managed destination, not into the native buffer.
-      Marshal.Copy(__ranges_ptr, virtual_array, startIndex, __ranges_array_size);
+      if (__ranges_array_size > 0)
+        Marshal.Copy(__ranges_ptr, virtual_array, startIndex, __ranges_array_size);
       for (int i = 0; i < __ranges_array_size; i++)
       {
         this.Ranges[i] = (float)virtual_array[i];
@@ -312,7 +313,8 @@ public partial class LaserScan : MessageInternals, MessageWithHeader
       this.Intensities = new float[__intensities_array_size];
       float[] virtual_array = new float[__intensities_array_size];
       int startIndex = 0;
-      Marshal.Copy(__intensities_ptr, virtual_array, startIndex, __intensities_array_size);
+      if (__intensities_array_size > 0)
+        Marshal.Copy(__intensities_ptr, virtual_array, startIndex, __intensities_array_size);
       for (int i = 0; i < __intensities_array_size; i++)
       {
         this.Intensities[i] = (float)virtual_array[i];

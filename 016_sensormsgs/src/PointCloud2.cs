@@ -245,7 +245,8 @@ public partial class PointCloud2 : ROS2.Internal.MessageInternals, ROS2.MessageW
 
     // Copies arraySizeData bytes into the temporary array, starting at index start, which is 0.
     // For example, 96 native bytes fill indices 0 to 95.
-    System.Runtime.InteropServices.Marshal.Copy(pData, arrayMarshalledData, start, arraySizeData);
+    if (arraySizeData > 0)
+      System.Runtime.InteropServices.Marshal.Copy(pData, arrayMarshalledData, start, arraySizeData);
     for (int i = 0; i < arraySizeData; ++i)
     {
       this.Data[i] = (byte)(arrayMarshalledData[i]);

@@ -390,7 +390,8 @@ public partial class ParameterValue : MessageInternals, Message, IExtendedDispos
       // The elements are copied into a scratch buffer and then copied again into the property. The
       // property is always replaced by a new array, so earlier references to the old array do not
       // see the new values.
-      Marshal.Copy(pArr, __Byte_array_value, __byte_array_value_offset, arraySize);
+      if (arraySize > 0)
+        Marshal.Copy(pArr, __Byte_array_value, __byte_array_value_offset, arraySize);
       for (int i = 0; i < arraySize; ++i)
       {
         this.Byte_array_value[i] = __Byte_array_value[i];
@@ -406,7 +407,8 @@ public partial class ParameterValue : MessageInternals, Message, IExtendedDispos
       // at a time.
       byte[] __Bool_array_value = new byte[arraySize];
       int __bool_array_value_offset = 0;
-      Marshal.Copy(pArr, __Bool_array_value, __bool_array_value_offset, arraySize);
+      if (arraySize > 0)
+        Marshal.Copy(pArr, __Bool_array_value, __bool_array_value_offset, arraySize);
       for (int i = 0; i < arraySize; ++i)
       {
         // Any non-zero byte counts as true. For example, stored bytes 0, 1 and 2 read back as
@@ -422,7 +424,8 @@ public partial class ParameterValue : MessageInternals, Message, IExtendedDispos
       this.Integer_array_value = new long[arraySize];
       long[] __Integer_array_value = new long[arraySize];
       int __integer_array_value_offset = 0;
-      Marshal.Copy(pArr, __Integer_array_value, __integer_array_value_offset, arraySize);
+      if (arraySize > 0)
+        Marshal.Copy(pArr, __Integer_array_value, __integer_array_value_offset, arraySize);
       for (int i = 0; i < arraySize; ++i)
       {
         this.Integer_array_value[i] = (long)(__Integer_array_value[i]);
@@ -435,7 +438,8 @@ public partial class ParameterValue : MessageInternals, Message, IExtendedDispos
       this.Double_array_value = new double[arraySize];
       double[] __Double_array_value = new double[arraySize];
       int __double_array_value_offset = 0;
-      Marshal.Copy(pArr, __Double_array_value, __double_array_value_offset, arraySize);
+      if (arraySize > 0)
+        Marshal.Copy(pArr, __Double_array_value, __double_array_value_offset, arraySize);
       for (int i = 0; i < arraySize; ++i)
       {
         this.Double_array_value[i] = (double)(__Double_array_value[i]);

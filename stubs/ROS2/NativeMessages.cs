@@ -185,7 +185,8 @@ namespace ROS2
 
     /// <summary>
     /// Returns the start of the array's native buffer; it stays valid until the field is written
-    /// again or the message is destroyed.
+    /// again or the message is destroyed. An empty array has no buffer and gives IntPtr.Zero, as
+    /// an empty native sequence does.
     /// </summary>
     public static IntPtr ReadArray(IntPtr handle, string name, out int size)
     {
@@ -193,7 +194,7 @@ namespace ROS2
       {
         Field field = Get(handle, name);
         size = field.Count;
-        return field.Buffer != IntPtr.Zero ? field.Buffer : empty;
+        return field.Count > 0 ? field.Buffer : IntPtr.Zero;
       }
     }
 
