@@ -23,13 +23,13 @@ public partial class GoalStatus : MessageInternals, Message, IExtendedDisposable
   public bool IsDisposed { get { return disposed; } }
   private bool disposed;
   // constant declarations
-  public const sbyte STATUS_UNKNOWN = (sbyte)0;
-  public const sbyte STATUS_ACCEPTED = (sbyte)1;
-  public const sbyte STATUS_EXECUTING = (sbyte)2;
-  public const sbyte STATUS_CANCELING = (sbyte)3;
-  public const sbyte STATUS_SUCCEEDED = (sbyte)4;
-  public const sbyte STATUS_CANCELED = (sbyte)5;
-  public const sbyte STATUS_ABORTED = (sbyte)6;
+  public const sbyte STATUS_UNKNOWN = 0;
+  public const sbyte STATUS_ACCEPTED = 1;
+  public const sbyte STATUS_EXECUTING = 2;
+  public const sbyte STATUS_CANCELING = 3;
+  public const sbyte STATUS_SUCCEEDED = 4;
+  public const sbyte STATUS_CANCELED = 5;
+  public const sbyte STATUS_ABORTED = 6;
 
   // members
   public GoalInfo Goal_info { get; set; }

@@ -164,7 +164,7 @@ public partial class PoseWithCovariance : MessageInternals, Message
       Marshal.Copy(pStr, valueArray, start, length);
 
       for (int i = 0; i < length; ++i)
-        Covariance[i] = (double)valueArray[i];
+        Covariance[i] = valueArray[i];
     }
   }   // ReadNativeMessage()
 

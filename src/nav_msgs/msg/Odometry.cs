@@ -172,7 +172,7 @@ public partial class Odometry : MessageInternals, MessageWithHeader
       IntPtr pStr = native_read_field_child_frame_id(handle);
       // Marshal.PtrToStringAnsi returns null for a null pointer, so Child_frame_id can end up null
       // even though the constructor sets it to empty.
-      Child_frame_id = (string)Marshal.PtrToStringAnsi(pStr);
+      Child_frame_id = Marshal.PtrToStringAnsi(pStr);
     }
     {
       IntPtr pStr = native_get_nested_message_handle_pose(handle);

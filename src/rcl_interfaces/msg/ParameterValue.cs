@@ -428,7 +428,7 @@ public partial class ParameterValue : MessageInternals, Message, IExtendedDispos
         Marshal.Copy(pArr, __Integer_array_value, __integer_array_value_offset, arraySize);
       for (int i = 0; i < arraySize; ++i)
       {
-        this.Integer_array_value[i] = (long)(__Integer_array_value[i]);
+        this.Integer_array_value[i] = __Integer_array_value[i];
       }
     }
 
@@ -442,7 +442,7 @@ public partial class ParameterValue : MessageInternals, Message, IExtendedDispos
         Marshal.Copy(pArr, __Double_array_value, __double_array_value_offset, arraySize);
       for (int i = 0; i < arraySize; ++i)
       {
-        this.Double_array_value[i] = (double)(__Double_array_value[i]);
+        this.Double_array_value[i] = __Double_array_value[i];
       }
     }
 

@@ -754,7 +754,7 @@ namespace sensor_msgs
             Marshal.Copy(pStr, dst, start, __cell_voltage_len);
           for (int i = 0; i < __cell_voltage_len; ++i)
           {
-            Cell_voltage[i] = (float)dst[i];
+            Cell_voltage[i] = dst[i];
           }
         }
             
@@ -771,7 +771,7 @@ namespace sensor_msgs
             Marshal.Copy(pStr, dst, start, __cell_temperature_len);
           for (int i = 0; i < __cell_temperature_len; ++i)
           {
-            Cell_temperature[i] = (float)dst[i];
+            Cell_temperature[i] = dst[i];
           }
         }
             

@@ -322,7 +322,7 @@ public partial class CameraInfo : ROS2.Internal.MessageInternals, ROS2.MessageWi
         Marshal.Copy(pArray, managedArray, 0 /* start index */, arraySize0);
       for (int i = 0; i < arraySize0; ++i)
       {
-        D[i] = (double)managedArray[i];
+        D[i] = managedArray[i];
       }
     }
     { // Handle K
@@ -335,7 +335,7 @@ public partial class CameraInfo : ROS2.Internal.MessageInternals, ROS2.MessageWi
       Marshal.Copy(pArray, managedArray, 0 /* start index */, arraySize0);
       for (int i = 0; i < arraySize0; ++i)
       {
-        K[i] = (double)managedArray[i];
+        K[i] = managedArray[i];
       }
     }
     { // Handle R
@@ -346,7 +346,7 @@ public partial class CameraInfo : ROS2.Internal.MessageInternals, ROS2.MessageWi
       Marshal.Copy(pArray, managedArray, 0 /* start index */, arraySize0);
       for (int i = 0; i < arraySize0; ++i)
       {
-        R[i] = (double)managedArray[i];
+        R[i] = managedArray[i];
       }
     }
     { // Handle P
@@ -357,7 +357,7 @@ public partial class CameraInfo : ROS2.Internal.MessageInternals, ROS2.MessageWi
       Marshal.Copy(pArray, managedArray, 0 /* start index */, arraySize0);
       for (int i = 0; i < arraySize0; ++i)
       {
-        P[i] = (double)managedArray[i];
+        P[i] = managedArray[i];
       }
     }
     Binning_x = native_read_field_binning_x(handle);

@@ -152,7 +152,7 @@ public partial class ChannelFloat32 : ROS2.Internal.MessageInternals, ROS2.Messa
 
       for (int i = 0; i < arraySize0; ++i)
       {
-        Values[i] = (float)managedArray[i];
+        Values[i] = managedArray[i];
       }
     }
   }

@@ -274,7 +274,7 @@ byte[] values,
       handle,
       this.Format);
     // Data
-    bool success_Data = native_write_field_data(this.Data, (int)this.Data.Length, handle);
+    bool success_Data = native_write_field_data(this.Data, Data.Length, handle);
     if (!success_Data) throw new System.InvalidOperationException("Error writing field for data");
   }
 

@@ -211,7 +211,7 @@ public partial class Imu : MessageInternals, MessageWithHeader, IExtendedDisposa
       System.Int32 offset = 0;
       Marshal.Copy(pStr, doubleVals, offset, arraySize);
       for (int i = 0; i < arraySize; ++i) {
-        Orientation_covariance[i] = (double)doubleVals[i];
+        Orientation_covariance[i] = doubleVals[i];
       }
     }
     Angular_velocity.ReadNativeMessage(native_get_nested_message_handle_angular_velocity(handle));
@@ -223,7 +223,7 @@ public partial class Imu : MessageInternals, MessageWithHeader, IExtendedDisposa
       System.Int32 offset = 0;
       Marshal.Copy(pStr, doubleVals, offset, arraySize);
       for (int i = 0; i < arraySize; ++i) {
-        Angular_velocity_covariance[i] = (double)doubleVals[i];
+        Angular_velocity_covariance[i] = doubleVals[i];
       }
     }
     Linear_acceleration.ReadNativeMessage(native_get_nested_message_handle_linear_acceleration(handle));
@@ -235,7 +235,7 @@ public partial class Imu : MessageInternals, MessageWithHeader, IExtendedDisposa
       System.Int32 offset = 0;
       Marshal.Copy(pStr, doubleVals, offset, arraySize);
       for (int i = 0; i < arraySize; ++i) {
-        Linear_acceleration_covariance[i] = (double)doubleVals[i];
+        Linear_acceleration_covariance[i] = doubleVals[i];
       }
     }
   }

@@ -322,7 +322,7 @@ public partial class JointState : ROS2.Internal.MessageInternals, ROS2.MessageWi
       System.Runtime.InteropServices.Marshal.Copy(__position_raw_pointer, __position_raw_managed, start, __position_raw_arraySize);
     for (int i = 0; i < __position_raw_arraySize; ++i)
     {
-     Position[i] = (double)(__position_raw_managed[i]);
+     Position[i] = __position_raw_managed[i];
     }
 
         int __velocity_raw_arraySize;
@@ -334,7 +334,7 @@ public partial class JointState : ROS2.Internal.MessageInternals, ROS2.MessageWi
       System.Runtime.InteropServices.Marshal.Copy(__velocity_raw_pointer, __velocity_raw_managed, start, __velocity_raw_arraySize);
     for (int i = 0; i < __velocity_raw_arraySize; ++i)
     {
-     Velocity[i] = (double)(__velocity_raw_managed[i]);
+     Velocity[i] = __velocity_raw_managed[i];
     }
 
         int __effort_raw_arraySize;
@@ -346,7 +346,7 @@ public partial class JointState : ROS2.Internal.MessageInternals, ROS2.MessageWi
       System.Runtime.InteropServices.Marshal.Copy(__effort_raw_pointer, __effort_raw_managed, start, __effort_raw_arraySize);
     for (int i = 0; i < __effort_raw_arraySize; ++i)
     {
-     Effort[i] = (double)(__effort_raw_managed[i]);
+     Effort[i] = __effort_raw_managed[i];
     }
 
   }

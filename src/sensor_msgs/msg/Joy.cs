@@ -216,7 +216,7 @@ public partial class Joy : ROS2.Internal.MessageInternals, ROS2.MessageWithHeade
       System.Runtime.InteropServices.Marshal.Copy(__axes_raw_pointer, __axes_raw_managed, start, __axes_raw_arraySize);
     for (int i = 0; i < __axes_raw_arraySize; ++i)
     {
-     Axes[i] = (float)(__axes_raw_managed[i]);
+     Axes[i] = __axes_raw_managed[i];
     }
 
         int __buttons_raw_arraySize;
@@ -228,7 +228,7 @@ public partial class Joy : ROS2.Internal.MessageInternals, ROS2.MessageWithHeade
       System.Runtime.InteropServices.Marshal.Copy(__buttons_raw_pointer, __buttons_raw_managed, start, __buttons_raw_arraySize);
     for (int i = 0; i < __buttons_raw_arraySize; ++i)
     {
-     Buttons[i] = (int)(__buttons_raw_managed[i]);
+     Buttons[i] = __buttons_raw_managed[i];
     }
 
   }

@@ -115,7 +115,7 @@ public partial class LaserEcho : ROS2.Internal.MessageInternals, ROS2.Message, R
 
       for (int i = 0; i < arraySize0; ++i)
       {
-        Echoes[i] = (float)managedArray[i];
+        Echoes[i] = managedArray[i];
       }
     }
   }

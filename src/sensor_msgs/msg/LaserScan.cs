@@ -301,7 +301,7 @@ public partial class LaserScan : MessageInternals, MessageWithHeader
         Marshal.Copy(__ranges_ptr, virtual_array, startIndex, __ranges_array_size);
       for (int i = 0; i < __ranges_array_size; i++)
       {
-        this.Ranges[i] = (float)virtual_array[i];
+        this.Ranges[i] = virtual_array[i];
       }
     }
 
@@ -317,7 +317,7 @@ public partial class LaserScan : MessageInternals, MessageWithHeader
         Marshal.Copy(__intensities_ptr, virtual_array, startIndex, __intensities_array_size);
       for (int i = 0; i < __intensities_array_size; i++)
       {
-        this.Intensities[i] = (float)virtual_array[i];
+        this.Intensities[i] = virtual_array[i];
       }
     }
   }
@@ -354,7 +354,7 @@ public partial class LaserScan : MessageInternals, MessageWithHeader
       // throws before the native call. A false return means the native side did not take the
       // array.
       bool success = native_write_field_ranges(
-        this.Ranges, (int)this.Ranges.Length, handle);
+        this.Ranges, Ranges.Length, handle);
       if (!success)
         throw new System.InvalidOperationException("Error writing field for ranges");
     }
@@ -362,7 +362,7 @@ public partial class LaserScan : MessageInternals, MessageWithHeader
       // Runs only after Ranges was accepted. A failure here leaves the new Ranges and scalars in
       // the native message.
       bool success = native_write_field_intensities(
-        this.Intensities, (int)this.Intensities.Length, handle);
+        this.Intensities, Intensities.Length, handle);
       if (!success)
         throw new System.InvalidOperationException("Error writing field for intensities");
     }

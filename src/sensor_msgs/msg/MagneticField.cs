@@ -150,7 +150,7 @@ public partial class MagneticField : MessageInternals, MessageWithHeader
       Marshal.Copy(__magnetic_field_covariance_ptr, virtual_array, startIndex, __magnetic_field_covariance_array_size);
       for (int i = 0; i < __magnetic_field_covariance_array_size; i++)
       {
-        this.Magnetic_field_covariance[i] = (double)virtual_array[i];
+        this.Magnetic_field_covariance[i] = virtual_array[i];
       }
     }
 
@@ -177,7 +177,7 @@ public partial class MagneticField : MessageInternals, MessageWithHeader
     {
       // Sends the array's current length, whatever it is. A false return raises an exception.
       bool success = native_write_field_magnetic_field_covariance(
-        this.Magnetic_field_covariance, (int)this.Magnetic_field_covariance.Length, handle);
+        this.Magnetic_field_covariance, Magnetic_field_covariance.Length, handle);
       if (!success)
         throw new System.InvalidOperationException("Error writing field for magnetic_field_covariance");
     }

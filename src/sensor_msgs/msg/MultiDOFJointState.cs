@@ -273,7 +273,7 @@ public partial class MultiDOFJointState : MessageInternals, MessageWithHeader, M
     Header.ReadNativeMessage(native_get_nested_message_handle_header(handle));
 
     {
-      int __subMsgArraySize = (int)native_get_array_size_joint_names(handle);
+      int __subMsgArraySize = native_get_array_size_joint_names(handle);
       Joint_names = new string[__subMsgArraySize];
       for (int i = 0; i < __subMsgArraySize; ++i)
       {
@@ -285,7 +285,7 @@ public partial class MultiDOFJointState : MessageInternals, MessageWithHeader, M
     }
 
     {
-      int __subMsgArraySize = (int)native_get_array_size_transforms(handle);
+      int __subMsgArraySize = native_get_array_size_transforms(handle);
       Transforms = new geometry_msgs.msg.Transform[__subMsgArraySize];
       for (int i = 0; i < __subMsgArraySize; ++i)
       {
@@ -297,7 +297,7 @@ public partial class MultiDOFJointState : MessageInternals, MessageWithHeader, M
     }
 
     {
-      int __subMsgArraySize = (int)native_get_array_size_twist(handle);
+      int __subMsgArraySize = native_get_array_size_twist(handle);
       Twist = new geometry_msgs.msg.Twist[__subMsgArraySize];
       for (int i = 0; i < __subMsgArraySize; ++i)
       {
@@ -307,7 +307,7 @@ public partial class MultiDOFJointState : MessageInternals, MessageWithHeader, M
     }
 
     {
-      int __subMsgArraySize = (int)native_get_array_size_wrench(handle);
+      int __subMsgArraySize = native_get_array_size_wrench(handle);
       Wrench = new geometry_msgs.msg.Wrench[__subMsgArraySize];
       for (int i = 0; i < __subMsgArraySize; ++i)
       {

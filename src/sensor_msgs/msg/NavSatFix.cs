@@ -291,9 +291,9 @@ public partial class NavSatFix : MessageInternals, MessageWithHeader, Message
       // property's array.
       int start = 0;
       Marshal.Copy(pArray, dest, start, arraySize);
-      for (int i = 0; i < (int)arraySize; ++i)
+      for (int i = 0; i < arraySize; ++i)
       {
-        Position_covariance[i] = (double)(dest[i]);
+        Position_covariance[i] = dest[i];
       }
     }
 

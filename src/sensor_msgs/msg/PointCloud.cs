@@ -148,7 +148,7 @@ public partial class PointCloud : ROS2.Internal.MessageInternals, ROS2.MessageWi
     this.Header.ReadNativeMessage (pHeader);
     // The arrays are replaced, not merged. Previous elements are dropped, the new length follows
     // the native sequence, and a size of zero gives an empty array.
-    int sizeOfPoints = (int)PointCloud.native_get_array_size_points (handle);
+    int sizeOfPoints = PointCloud.native_get_array_size_points(handle);
     this.Points = new geometry_msgs.msg.Point32[sizeOfPoints]; 
     for (int i=0; i<sizeOfPoints; ++i)
     {
@@ -158,7 +158,7 @@ public partial class PointCloud : ROS2.Internal.MessageInternals, ROS2.MessageWi
       IntPtr pPoints = PointCloud.native_get_nested_message_handle_points(handle, i);
       this.Points[i].ReadNativeMessage(pPoints);
     }
-    int sizeOfChannels = (int)PointCloud.native_get_array_size_channels (handle);
+    int sizeOfChannels = PointCloud.native_get_array_size_channels(handle);
     this.Channels = new sensor_msgs.msg.ChannelFloat32[sizeOfChannels]; 
     for (int i=0; i<sizeOfChannels; ++i)
     {
@@ -200,7 +200,7 @@ public partial class PointCloud : ROS2.Internal.MessageInternals, ROS2.MessageWi
       bool success = PointCloud.native_init_sequence_points (handle, this.Points.Length);
       if (!success)
         throw new System.InvalidOperationException ("Error initializing sequence for points");
-      for (int i=0; i < (int)this.Points.Length; ++i)
+      for (int i=0; i < Points.Length; ++i)
       {
         IntPtr pPoints = PointCloud.native_get_nested_message_handle_points(handle, i);
         this.Points[i].WriteNativeMessage(pPoints);
@@ -212,7 +212,7 @@ public partial class PointCloud : ROS2.Internal.MessageInternals, ROS2.MessageWi
       bool success = PointCloud.native_init_sequence_channels (handle, this.Channels.Length);
       if (!success)
         throw new System.InvalidOperationException ("Error initializing sequence for channels");
-      for (int i=0; i < (int)this.Channels.Length; ++i)
+      for (int i=0; i < Channels.Length; ++i)
       {
         IntPtr pChannels = PointCloud.native_get_nested_message_handle_channels(handle, i);
         this.Channels[i].WriteNativeMessage(pChannels);

@@ -217,7 +217,7 @@ public partial class PointCloud2 : ROS2.Internal.MessageInternals, ROS2.MessageW
     this.Header.ReadNativeMessage (pHeader);
     this.Height = PointCloud2.native_read_field_height(handle);
     this.Width = PointCloud2.native_read_field_width(handle);
-    int sizeOfFields = (int)PointCloud2.native_get_array_size_fields (handle);
+    int sizeOfFields = PointCloud2.native_get_array_size_fields(handle);
     // Fields is replaced, not merged. The new length follows the native sequence, and a size of
     // zero gives an empty array.
     this.Fields = new sensor_msgs.msg.PointField[sizeOfFields]; 
@@ -249,7 +249,7 @@ public partial class PointCloud2 : ROS2.Internal.MessageInternals, ROS2.MessageW
       System.Runtime.InteropServices.Marshal.Copy(pData, arrayMarshalledData, start, arraySizeData);
     for (int i = 0; i < arraySizeData; ++i)
     {
-      this.Data[i] = (byte)(arrayMarshalledData[i]);
+      this.Data[i] = arrayMarshalledData[i];
     }
     this.Is_dense = PointCloud2.native_read_field_is_dense(handle);
 
@@ -292,7 +292,7 @@ public partial class PointCloud2 : ROS2.Internal.MessageInternals, ROS2.MessageW
       bool success = PointCloud2.native_init_sequence_fields (handle, this.Fields.Length);
       if (!success)
         throw new System.InvalidOperationException ("Error initializing sequence for fields");
-      for (int i=0; i < (int)this.Fields.Length; ++i)
+      for (int i=0; i < Fields.Length; ++i)
       {
         IntPtr pFields = PointCloud2.native_get_nested_message_handle_fields(handle, i);
         this.Fields[i].WriteNativeMessage(pFields);

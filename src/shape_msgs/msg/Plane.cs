@@ -117,7 +117,7 @@ public partial class Plane : MessageInternals, Message
     Marshal.Copy(__coef_ptr, __Coef_values, __pos1, __coef_array_size);
     for (int i = 0; i < __coef_array_size; ++i)
     {
-      this.Coef[i] = (double)__Coef_values[i];
+      this.Coef[i] = __Coef_values[i];
     };  }
 
   public void WriteNativeMessage()

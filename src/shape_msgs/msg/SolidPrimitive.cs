@@ -155,7 +155,7 @@ public partial class SolidPrimitive : MessageInternals, Message
       Marshal.Copy(__dimensions_ptr, __Dimensions_values, __pos1, __dimensions_array_size);
     for (int i = 0; i < __dimensions_array_size; ++i)
     {
-      this.Dimensions[i] = (double)__Dimensions_values[i];
+      this.Dimensions[i] = __Dimensions_values[i];
     };  }
 
   public void WriteNativeMessage()

@@ -260,7 +260,7 @@ public partial class MetricsMessage : ROS2.Internal.MessageInternals, ROS2.Messa
       // The array is always replaced, never resized: existing StatisticDataPoint objects are
       // dropped and one new object is created per native element. A native size of 3 gives indices
       // 0, 1 and 2; a size of 0 leaves an empty array.
-      int size = (int)native_get_array_size_statistics(handle);
+      int size = native_get_array_size_statistics(handle);
       Statistics = new StatisticDataPoint[size];
       for (ulong i = 0; i < (ulong)size; ++i)
       {

@@ -221,10 +221,10 @@ public partial class MultiArrayDimension : MessageInternals, Message
       throw new System.InvalidOperationException("Invalid handle for writing");
     // Every field is copied on every write. Nothing tracks changes, so unchanged fields are
     // rewritten as well.
-    MultiArrayDimension.native_write_field_label(handle, (string)this.Label);
+    MultiArrayDimension.native_write_field_label(handle, Label);
     // These casts change nothing; uint already covers 0 to 4294967295 on both sides.
-    MultiArrayDimension.native_write_field_size(handle, (uint)this.Size);
-    MultiArrayDimension.native_write_field_stride(handle, (uint)this.Stride);
+    MultiArrayDimension.native_write_field_size(handle, Size);
+    MultiArrayDimension.native_write_field_stride(handle, Stride);
   }
 
   /// Destructor

@@ -220,7 +220,7 @@ public partial class MultiArrayLayout : MessageInternals, Message
       }
     }
     // Written only after the whole sequence, so an exception above leaves it untouched.
-    MultiArrayLayout.native_write_field_data_offset(handle, (uint)this.Data_offset);
+    MultiArrayLayout.native_write_field_data_offset(handle, Data_offset);
   }
 
   /// Destructor

@@ -161,7 +161,7 @@ public partial class String : MessageInternals, Message
       throw new System.InvalidOperationException("Invalid handle for writing");
     // LPStr marshalling hands the native call a temporary buffer that lasts only for the duration
     // of the call.
-    String.native_write_field_data(handle, (string)this.Data);
+    String.native_write_field_data(handle, Data);
   }
 
   /// Destructor

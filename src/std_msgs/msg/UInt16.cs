@@ -148,7 +148,7 @@ public partial class UInt16 : MessageInternals, Message
       throw new System.InvalidOperationException("Invalid handle for writing");
     // The cast changes nothing; both sides hold 0 to 65535. A fresh object needs no constructor
     // because Data starts at 0, so it writes 0.
-    UInt16.native_write_field_data(handle, (ushort)this.Data);
+    UInt16.native_write_field_data(handle, Data);
   }
 
   /// Destructor

@@ -660,10 +660,10 @@ public partial class Arrays : MessageInternals, Message
       Bool_values = new bool[__Bool_values_array_size];
       byte[] __Bool_values_values = new byte[__Bool_values_array_size];
       int __Bool_values_i = 0;
-      Marshal.Copy(__Bool_values_ptr, __Bool_values_values, __Bool_values_i, (int)__Bool_values_array_size);
+      Marshal.Copy(__Bool_values_ptr, __Bool_values_values, __Bool_values_i, __Bool_values_array_size);
       for (int i = 0; i < __Bool_values_array_size; ++i) {
-        bool __Bool_values_value_tmp = (bool)(__Bool_values_values[i] != 0);
-        Bool_values[i] = (bool)(__Bool_values_value_tmp);
+        bool __Bool_values_value_tmp = __Bool_values_values[i] != 0;
+        Bool_values[i] = __Bool_values_value_tmp;
       }  // for i
     }  // Bool_values
 
@@ -673,7 +673,7 @@ public partial class Arrays : MessageInternals, Message
       Byte_values = new byte[__Byte_values_array_size];
       byte[] __Byte_values_values = new byte[__Byte_values_array_size];
       int __Byte_values_i = 0;
-      Marshal.Copy(__Byte_values_ptr, __Byte_values_values, __Byte_values_i, (int)__Byte_values_array_size);
+      Marshal.Copy(__Byte_values_ptr, __Byte_values_values, __Byte_values_i, __Byte_values_array_size);
       for (int i = 0; i < __Byte_values_array_size; ++i) {
         Byte_values[i] = __Byte_values_values[i];
       }  // for i
@@ -685,7 +685,7 @@ public partial class Arrays : MessageInternals, Message
       Char_values = new byte[__Char_values_array_size];
       byte[] __Char_values_values = new byte[__Char_values_array_size];
       int __Char_values_i = 0;
-      Marshal.Copy(__Char_values_ptr, __Char_values_values, __Char_values_i, (int)__Char_values_array_size);
+      Marshal.Copy(__Char_values_ptr, __Char_values_values, __Char_values_i, __Char_values_array_size);
       for (int i = 0; i < __Char_values_array_size; ++i) {
         Char_values[i] = __Char_values_values[i];
       }  // for i
@@ -697,10 +697,10 @@ public partial class Arrays : MessageInternals, Message
       Float32_values = new float[__Float32_values_array_size];
       float[] __Float32_values_values = new float[__Float32_values_array_size];
       int __Float32_values_i = 0;
-      Marshal.Copy(__Float32_values_ptr, __Float32_values_values, __Float32_values_i, (int)__Float32_values_array_size);
+      Marshal.Copy(__Float32_values_ptr, __Float32_values_values, __Float32_values_i, __Float32_values_array_size);
       for (int i = 0; i < __Float32_values_array_size; ++i) {
-        float __Float32_values_value_tmp = (float)(__Float32_values_values[i]);
-        Float32_values[i] = (float)(__Float32_values_value_tmp);
+        float __Float32_values_value_tmp = __Float32_values_values[i];
+        Float32_values[i] = __Float32_values_value_tmp;
       }  // for i
     }  // Float32_values
 
@@ -710,10 +710,10 @@ public partial class Arrays : MessageInternals, Message
       Float64_values = new double[__Float64_values_array_size];
       double[] __Float64_values_values = new double[__Float64_values_array_size];
       int __Float64_values_i = 0;
-      Marshal.Copy(__Float64_values_ptr, __Float64_values_values, __Float64_values_i, (int)__Float64_values_array_size);
+      Marshal.Copy(__Float64_values_ptr, __Float64_values_values, __Float64_values_i, __Float64_values_array_size);
       for (int i = 0; i < __Float64_values_array_size; ++i) {
-        double __Float64_values_value_tmp = (double)(__Float64_values_values[i]);
-        Float64_values[i] = (double)(__Float64_values_value_tmp);
+        double __Float64_values_value_tmp = __Float64_values_values[i];
+        Float64_values[i] = __Float64_values_value_tmp;
       }  // for i
     }  // Float64_values
 
@@ -723,10 +723,10 @@ public partial class Arrays : MessageInternals, Message
       Int8_values = new sbyte[__Int8_values_array_size];
       byte[] __Int8_values_values = new byte[__Int8_values_array_size];
       int __Int8_values_i = 0;
-      Marshal.Copy(__Int8_values_ptr, __Int8_values_values, __Int8_values_i, (int)__Int8_values_array_size);
+      Marshal.Copy(__Int8_values_ptr, __Int8_values_values, __Int8_values_i, __Int8_values_array_size);
       for (int i = 0; i < __Int8_values_array_size; ++i) {
         sbyte __Int8_values_value_tmp = (sbyte)(__Int8_values_values[i]);
-        Int8_values[i] = (sbyte)(__Int8_values_value_tmp);
+        Int8_values[i] = __Int8_values_value_tmp;
       }  // for i
     }  // Int8_values
 
@@ -736,7 +736,7 @@ public partial class Arrays : MessageInternals, Message
       Uint8_values = new byte[__Uint8_values_array_size];
       byte[] __Uint8_values_values = new byte[__Uint8_values_array_size];
       int __Uint8_values_i = 0;
-      Marshal.Copy(__Uint8_values_ptr, __Uint8_values_values, __Uint8_values_i, (int)__Uint8_values_array_size);
+      Marshal.Copy(__Uint8_values_ptr, __Uint8_values_values, __Uint8_values_i, __Uint8_values_array_size);
       for (int i = 0; i < __Uint8_values_array_size; ++i) {
         Uint8_values[i] = __Uint8_values_values[i];
       }  // for i
@@ -748,7 +748,7 @@ public partial class Arrays : MessageInternals, Message
       Int16_values = new short[__Int16_values_array_size];
       short[] __Int16_values_values = new short[__Int16_values_array_size];
       int __Int16_values_i = 0;
-      Marshal.Copy(__Int16_values_ptr, __Int16_values_values, __Int16_values_i, (int)__Int16_values_array_size);
+      Marshal.Copy(__Int16_values_ptr, __Int16_values_values, __Int16_values_i, __Int16_values_array_size);
       for (int i = 0; i < __Int16_values_array_size; ++i) {
         Int16_values[i] = __Int16_values_values[i];
       }  // for i
@@ -760,10 +760,10 @@ public partial class Arrays : MessageInternals, Message
       Uint16_values = new ushort[__Uint16_values_array_size];
       short[] __Uint16_values_values = new short[__Uint16_values_array_size];
       int __Uint16_values_i = 0;
-      Marshal.Copy(__Uint16_values_ptr, __Uint16_values_values, __Uint16_values_i, (int)__Uint16_values_array_size);
+      Marshal.Copy(__Uint16_values_ptr, __Uint16_values_values, __Uint16_values_i, __Uint16_values_array_size);
       for (int i = 0; i < __Uint16_values_array_size; ++i) {
         ushort __Uint16_values_value_tmp = (ushort)(__Uint16_values_values[i]);
-        Uint16_values[i] = (ushort)(__Uint16_values_value_tmp);
+        Uint16_values[i] = __Uint16_values_value_tmp;
       }  // for i
     }  // Uint16_values
 
@@ -773,7 +773,7 @@ public partial class Arrays : MessageInternals, Message
       Int32_values = new int[__Int32_values_array_size];
       int[] __Int32_values_values = new int[__Int32_values_array_size];
       int __Int32_values_i = 0;
-      Marshal.Copy(__Int32_values_ptr, __Int32_values_values, __Int32_values_i, (int)__Int32_values_array_size);
+      Marshal.Copy(__Int32_values_ptr, __Int32_values_values, __Int32_values_i, __Int32_values_array_size);
       for (int i = 0; i < __Int32_values_array_size; ++i) {
         Int32_values[i] = __Int32_values_values[i];
       }  // for i
@@ -785,10 +785,10 @@ public partial class Arrays : MessageInternals, Message
       Uint32_values = new uint[__Uint32_values_array_size];
       int[] __Uint32_values_values = new int[__Uint32_values_array_size];
       int __Uint32_values_i = 0;
-      Marshal.Copy(__Uint32_values_ptr, __Uint32_values_values, __Uint32_values_i, (int)__Uint32_values_array_size);
+      Marshal.Copy(__Uint32_values_ptr, __Uint32_values_values, __Uint32_values_i, __Uint32_values_array_size);
       for (int i = 0; i < __Uint32_values_array_size; ++i) {
         uint __Uint32_values_value_tmp = (uint)(__Uint32_values_values[i]);
-        Uint32_values[i] = (uint)(__Uint32_values_value_tmp);
+        Uint32_values[i] = __Uint32_values_value_tmp;
       }  // for i
     }  // Uint32_values
 
@@ -798,7 +798,7 @@ public partial class Arrays : MessageInternals, Message
       Int64_values = new long[__Int64_values_array_size];
       long[] __Int64_values_values = new long[__Int64_values_array_size];
       int __Int64_values_i = 0;
-      Marshal.Copy(__Int64_values_ptr, __Int64_values_values, __Int64_values_i, (int)__Int64_values_array_size);
+      Marshal.Copy(__Int64_values_ptr, __Int64_values_values, __Int64_values_i, __Int64_values_array_size);
       for (int i = 0; i < __Int64_values_array_size; ++i) {
         Int64_values[i] = __Int64_values_values[i];
       }  // for i
@@ -810,10 +810,10 @@ public partial class Arrays : MessageInternals, Message
       Uint64_values = new ulong[__Uint64_values_array_size];
       long[] __Uint64_values_values = new long[__Uint64_values_array_size];
       int __Uint64_values_i = 0;
-      Marshal.Copy(__Uint64_values_ptr, __Uint64_values_values, __Uint64_values_i, (int)__Uint64_values_array_size);
+      Marshal.Copy(__Uint64_values_ptr, __Uint64_values_values, __Uint64_values_i, __Uint64_values_array_size);
       for (int i = 0; i < __Uint64_values_array_size; ++i) {
         ulong __Uint64_values_value_tmp = (ulong)(__Uint64_values_values[i]);
-        Uint64_values[i] = (ulong)(__Uint64_values_value_tmp);
+        Uint64_values[i] = __Uint64_values_value_tmp;
       }  // for i
     }  // Uint64_values
 
@@ -858,10 +858,10 @@ public partial class Arrays : MessageInternals, Message
       Bool_values_default = new bool[__Bool_values_default_array_size];
       byte[] __Bool_values_default_values = new byte[__Bool_values_default_array_size];
       int __Bool_values_default_i = 0;
-      Marshal.Copy(__Bool_values_default_ptr, __Bool_values_default_values, __Bool_values_default_i, (int)__Bool_values_default_array_size);
+      Marshal.Copy(__Bool_values_default_ptr, __Bool_values_default_values, __Bool_values_default_i, __Bool_values_default_array_size);
       for (int i = 0; i < __Bool_values_default_array_size; ++i) {
-        bool __Bool_values_default_value_tmp = (bool)(__Bool_values_default_values[i] != 0);
-        Bool_values_default[i] = (bool)(__Bool_values_default_value_tmp);
+        bool __Bool_values_default_value_tmp = __Bool_values_default_values[i] != 0;
+        Bool_values_default[i] = __Bool_values_default_value_tmp;
       }  // for i
     }  // Bool_values_default
 
@@ -871,7 +871,7 @@ public partial class Arrays : MessageInternals, Message
       Byte_values_default = new byte[__Byte_values_default_array_size];
       byte[] __Byte_values_default_values = new byte[__Byte_values_default_array_size];
       int __Byte_values_default_i = 0;
-      Marshal.Copy(__Byte_values_default_ptr, __Byte_values_default_values, __Byte_values_default_i, (int)__Byte_values_default_array_size);
+      Marshal.Copy(__Byte_values_default_ptr, __Byte_values_default_values, __Byte_values_default_i, __Byte_values_default_array_size);
       for (int i = 0; i < __Byte_values_default_array_size; ++i) {
         Byte_values_default[i] = __Byte_values_default_values[i];
       }  // for i
@@ -883,7 +883,7 @@ public partial class Arrays : MessageInternals, Message
       Char_values_default = new byte[__Char_values_default_array_size];
       byte[] __Char_values_default_values = new byte[__Char_values_default_array_size];
       int __Char_values_default_i = 0;
-      Marshal.Copy(__Char_values_default_ptr, __Char_values_default_values, __Char_values_default_i, (int)__Char_values_default_array_size);
+      Marshal.Copy(__Char_values_default_ptr, __Char_values_default_values, __Char_values_default_i, __Char_values_default_array_size);
       for (int i = 0; i < __Char_values_default_array_size; ++i) {
         Char_values_default[i] = __Char_values_default_values[i];
       }  // for i
@@ -895,10 +895,10 @@ public partial class Arrays : MessageInternals, Message
       Float32_values_default = new float[__Float32_values_default_array_size];
       float[] __Float32_values_default_values = new float[__Float32_values_default_array_size];
       int __Float32_values_default_i = 0;
-      Marshal.Copy(__Float32_values_default_ptr, __Float32_values_default_values, __Float32_values_default_i, (int)__Float32_values_default_array_size);
+      Marshal.Copy(__Float32_values_default_ptr, __Float32_values_default_values, __Float32_values_default_i, __Float32_values_default_array_size);
       for (int i = 0; i < __Float32_values_default_array_size; ++i) {
-        float __Float32_values_default_value_tmp = (float)(__Float32_values_default_values[i]);
-        Float32_values_default[i] = (float)(__Float32_values_default_value_tmp);
+        float __Float32_values_default_value_tmp = __Float32_values_default_values[i];
+        Float32_values_default[i] = __Float32_values_default_value_tmp;
       }  // for i
     }  // Float32_values_default
 
@@ -908,10 +908,10 @@ public partial class Arrays : MessageInternals, Message
       Float64_values_default = new double[__Float64_values_default_array_size];
       double[] __Float64_values_default_values = new double[__Float64_values_default_array_size];
       int __Float64_values_default_i = 0;
-      Marshal.Copy(__Float64_values_default_ptr, __Float64_values_default_values, __Float64_values_default_i, (int)__Float64_values_default_array_size);
+      Marshal.Copy(__Float64_values_default_ptr, __Float64_values_default_values, __Float64_values_default_i, __Float64_values_default_array_size);
       for (int i = 0; i < __Float64_values_default_array_size; ++i) {
-        double __Float64_values_default_value_tmp = (double)(__Float64_values_default_values[i]);
-        Float64_values_default[i] = (double)(__Float64_values_default_value_tmp);
+        double __Float64_values_default_value_tmp = __Float64_values_default_values[i];
+        Float64_values_default[i] = __Float64_values_default_value_tmp;
       }  // for i
     }  // Float64_values_default
 
@@ -921,10 +921,10 @@ public partial class Arrays : MessageInternals, Message
       Int8_values_default = new sbyte[__Int8_values_default_array_size];
       byte[] __Int8_values_default_values = new byte[__Int8_values_default_array_size];
       int __Int8_values_default_i = 0;
-      Marshal.Copy(__Int8_values_default_ptr, __Int8_values_default_values, __Int8_values_default_i, (int)__Int8_values_default_array_size);
+      Marshal.Copy(__Int8_values_default_ptr, __Int8_values_default_values, __Int8_values_default_i, __Int8_values_default_array_size);
       for (int i = 0; i < __Int8_values_default_array_size; ++i) {
         sbyte __Int8_values_default_value_tmp = (sbyte)(__Int8_values_default_values[i]);
-        Int8_values_default[i] = (sbyte)(__Int8_values_default_value_tmp);
+        Int8_values_default[i] = __Int8_values_default_value_tmp;
       }  // for i
     }  // Int8_values_default
 
@@ -934,7 +934,7 @@ public partial class Arrays : MessageInternals, Message
       Uint8_values_default = new byte[__Uint8_values_default_array_size];
       byte[] __Uint8_values_default_values = new byte[__Uint8_values_default_array_size];
       int __Uint8_values_default_i = 0;
-      Marshal.Copy(__Uint8_values_default_ptr, __Uint8_values_default_values, __Uint8_values_default_i, (int)__Uint8_values_default_array_size);
+      Marshal.Copy(__Uint8_values_default_ptr, __Uint8_values_default_values, __Uint8_values_default_i, __Uint8_values_default_array_size);
       for (int i = 0; i < __Uint8_values_default_array_size; ++i) {
         Uint8_values_default[i] = __Uint8_values_default_values[i];
       }  // for i
@@ -946,7 +946,7 @@ public partial class Arrays : MessageInternals, Message
       Int16_values_default = new short[__Int16_values_default_array_size];
       short[] __Int16_values_default_values = new short[__Int16_values_default_array_size];
       int __Int16_values_default_i = 0;
-      Marshal.Copy(__Int16_values_default_ptr, __Int16_values_default_values, __Int16_values_default_i, (int)__Int16_values_default_array_size);
+      Marshal.Copy(__Int16_values_default_ptr, __Int16_values_default_values, __Int16_values_default_i, __Int16_values_default_array_size);
       for (int i = 0; i < __Int16_values_default_array_size; ++i) {
         Int16_values_default[i] = __Int16_values_default_values[i];
       }  // for i
@@ -958,10 +958,10 @@ public partial class Arrays : MessageInternals, Message
       Uint16_values_default = new ushort[__Uint16_values_default_array_size];
       short[] __Uint16_values_default_values = new short[__Uint16_values_default_array_size];
       int __Uint16_values_default_i = 0;
-      Marshal.Copy(__Uint16_values_default_ptr, __Uint16_values_default_values, __Uint16_values_default_i, (int)__Uint16_values_default_array_size);
+      Marshal.Copy(__Uint16_values_default_ptr, __Uint16_values_default_values, __Uint16_values_default_i, __Uint16_values_default_array_size);
       for (int i = 0; i < __Uint16_values_default_array_size; ++i) {
         ushort __Uint16_values_default_value_tmp = (ushort)(__Uint16_values_default_values[i]);
-        Uint16_values_default[i] = (ushort)(__Uint16_values_default_value_tmp);
+        Uint16_values_default[i] = __Uint16_values_default_value_tmp;
       }  // for i
     }  // Uint16_values_default
 
@@ -971,7 +971,7 @@ public partial class Arrays : MessageInternals, Message
       Int32_values_default = new int[__Int32_values_default_array_size];
       int[] __Int32_values_default_values = new int[__Int32_values_default_array_size];
       int __Int32_values_default_i = 0;
-      Marshal.Copy(__Int32_values_default_ptr, __Int32_values_default_values, __Int32_values_default_i, (int)__Int32_values_default_array_size);
+      Marshal.Copy(__Int32_values_default_ptr, __Int32_values_default_values, __Int32_values_default_i, __Int32_values_default_array_size);
       for (int i = 0; i < __Int32_values_default_array_size; ++i) {
         Int32_values_default[i] = __Int32_values_default_values[i];
       }  // for i
@@ -983,10 +983,10 @@ public partial class Arrays : MessageInternals, Message
       Uint32_values_default = new uint[__Uint32_values_default_array_size];
       int[] __Uint32_values_default_values = new int[__Uint32_values_default_array_size];
       int __Uint32_values_default_i = 0;
-      Marshal.Copy(__Uint32_values_default_ptr, __Uint32_values_default_values, __Uint32_values_default_i, (int)__Uint32_values_default_array_size);
+      Marshal.Copy(__Uint32_values_default_ptr, __Uint32_values_default_values, __Uint32_values_default_i, __Uint32_values_default_array_size);
       for (int i = 0; i < __Uint32_values_default_array_size; ++i) {
         uint __Uint32_values_default_value_tmp = (uint)(__Uint32_values_default_values[i]);
-        Uint32_values_default[i] = (uint)(__Uint32_values_default_value_tmp);
+        Uint32_values_default[i] = __Uint32_values_default_value_tmp;
       }  // for i
     }  // Uint32_values_default
 
@@ -996,7 +996,7 @@ public partial class Arrays : MessageInternals, Message
       Int64_values_default = new long[__Int64_values_default_array_size];
       long[] __Int64_values_default_values = new long[__Int64_values_default_array_size];
       int __Int64_values_default_i = 0;
-      Marshal.Copy(__Int64_values_default_ptr, __Int64_values_default_values, __Int64_values_default_i, (int)__Int64_values_default_array_size);
+      Marshal.Copy(__Int64_values_default_ptr, __Int64_values_default_values, __Int64_values_default_i, __Int64_values_default_array_size);
       for (int i = 0; i < __Int64_values_default_array_size; ++i) {
         Int64_values_default[i] = __Int64_values_default_values[i];
       }  // for i
@@ -1008,10 +1008,10 @@ public partial class Arrays : MessageInternals, Message
       Uint64_values_default = new ulong[__Uint64_values_default_array_size];
       long[] __Uint64_values_default_values = new long[__Uint64_values_default_array_size];
       int __Uint64_values_default_i = 0;
-      Marshal.Copy(__Uint64_values_default_ptr, __Uint64_values_default_values, __Uint64_values_default_i, (int)__Uint64_values_default_array_size);
+      Marshal.Copy(__Uint64_values_default_ptr, __Uint64_values_default_values, __Uint64_values_default_i, __Uint64_values_default_array_size);
       for (int i = 0; i < __Uint64_values_default_array_size; ++i) {
         ulong __Uint64_values_default_value_tmp = (ulong)(__Uint64_values_default_values[i]);
-        Uint64_values_default[i] = (ulong)(__Uint64_values_default_value_tmp);
+        Uint64_values_default[i] = __Uint64_values_default_value_tmp;
       }  // for i
     }  // Uint64_values_default
 

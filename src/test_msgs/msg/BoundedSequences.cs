@@ -732,11 +732,11 @@ public partial class BoundedSequences : MessageInternals, Message
       byte[] __Bool_values_values = new byte[__Bool_values_array_size];
       int __Bool_values_i = 0;
       if (__Bool_values_array_size > 0)
-        Marshal.Copy(__Bool_values_ptr, __Bool_values_values, __Bool_values_i, (int)__Bool_values_array_size);
+        Marshal.Copy(__Bool_values_ptr, __Bool_values_values, __Bool_values_i, __Bool_values_array_size);
       for (int i = 0; i < __Bool_values_array_size; ++i) {
         // Any nonzero byte reads as true, not just 1, so a byte of 2 still gives true.
-        bool __Bool_values_value_tmp = (bool)(__Bool_values_values[i] != 0);
-        Bool_values[i] = (bool)(__Bool_values_value_tmp);
+        bool __Bool_values_value_tmp = __Bool_values_values[i] != 0;
+        Bool_values[i] = __Bool_values_value_tmp;
       }  // for i
     }  // Bool_values
 
@@ -747,7 +747,7 @@ public partial class BoundedSequences : MessageInternals, Message
       byte[] __Byte_values_values = new byte[__Byte_values_array_size];
       int __Byte_values_i = 0;
       if (__Byte_values_array_size > 0)
-        Marshal.Copy(__Byte_values_ptr, __Byte_values_values, __Byte_values_i, (int)__Byte_values_array_size);
+        Marshal.Copy(__Byte_values_ptr, __Byte_values_values, __Byte_values_i, __Byte_values_array_size);
       for (int i = 0; i < __Byte_values_array_size; ++i) {
         Byte_values[i] = __Byte_values_values[i];
       }  // for i
@@ -760,7 +760,7 @@ public partial class BoundedSequences : MessageInternals, Message
       byte[] __Char_values_values = new byte[__Char_values_array_size];
       int __Char_values_i = 0;
       if (__Char_values_array_size > 0)
-        Marshal.Copy(__Char_values_ptr, __Char_values_values, __Char_values_i, (int)__Char_values_array_size);
+        Marshal.Copy(__Char_values_ptr, __Char_values_values, __Char_values_i, __Char_values_array_size);
       for (int i = 0; i < __Char_values_array_size; ++i) {
         Char_values[i] = __Char_values_values[i];
       }  // for i
@@ -775,10 +775,10 @@ public partial class BoundedSequences : MessageInternals, Message
       // The length argument counts elements, not bytes. For a count of 3 floats this copies 12
       // bytes.
       if (__Float32_values_array_size > 0)
-        Marshal.Copy(__Float32_values_ptr, __Float32_values_values, __Float32_values_i, (int)__Float32_values_array_size);
+        Marshal.Copy(__Float32_values_ptr, __Float32_values_values, __Float32_values_i, __Float32_values_array_size);
       for (int i = 0; i < __Float32_values_array_size; ++i) {
-        float __Float32_values_value_tmp = (float)(__Float32_values_values[i]);
-        Float32_values[i] = (float)(__Float32_values_value_tmp);
+        float __Float32_values_value_tmp = __Float32_values_values[i];
+        Float32_values[i] = __Float32_values_value_tmp;
       }  // for i
     }  // Float32_values
 
@@ -789,10 +789,10 @@ public partial class BoundedSequences : MessageInternals, Message
       double[] __Float64_values_values = new double[__Float64_values_array_size];
       int __Float64_values_i = 0;
       if (__Float64_values_array_size > 0)
-        Marshal.Copy(__Float64_values_ptr, __Float64_values_values, __Float64_values_i, (int)__Float64_values_array_size);
+        Marshal.Copy(__Float64_values_ptr, __Float64_values_values, __Float64_values_i, __Float64_values_array_size);
       for (int i = 0; i < __Float64_values_array_size; ++i) {
-        double __Float64_values_value_tmp = (double)(__Float64_values_values[i]);
-        Float64_values[i] = (double)(__Float64_values_value_tmp);
+        double __Float64_values_value_tmp = __Float64_values_values[i];
+        Float64_values[i] = __Float64_values_value_tmp;
       }  // for i
     }  // Float64_values
 
@@ -805,11 +805,11 @@ public partial class BoundedSequences : MessageInternals, Message
       byte[] __Int8_values_values = new byte[__Int8_values_array_size];
       int __Int8_values_i = 0;
       if (__Int8_values_array_size > 0)
-        Marshal.Copy(__Int8_values_ptr, __Int8_values_values, __Int8_values_i, (int)__Int8_values_array_size);
+        Marshal.Copy(__Int8_values_ptr, __Int8_values_values, __Int8_values_i, __Int8_values_array_size);
       for (int i = 0; i < __Int8_values_array_size; ++i) {
         // Bytes up to 127 keep their value. Byte 128 becomes -128 and byte 255 becomes -1.
         sbyte __Int8_values_value_tmp = (sbyte)(__Int8_values_values[i]);
-        Int8_values[i] = (sbyte)(__Int8_values_value_tmp);
+        Int8_values[i] = __Int8_values_value_tmp;
       }  // for i
     }  // Int8_values
 
@@ -820,7 +820,7 @@ public partial class BoundedSequences : MessageInternals, Message
       byte[] __Uint8_values_values = new byte[__Uint8_values_array_size];
       int __Uint8_values_i = 0;
       if (__Uint8_values_array_size > 0)
-        Marshal.Copy(__Uint8_values_ptr, __Uint8_values_values, __Uint8_values_i, (int)__Uint8_values_array_size);
+        Marshal.Copy(__Uint8_values_ptr, __Uint8_values_values, __Uint8_values_i, __Uint8_values_array_size);
       for (int i = 0; i < __Uint8_values_array_size; ++i) {
         Uint8_values[i] = __Uint8_values_values[i];
       }  // for i
@@ -833,7 +833,7 @@ public partial class BoundedSequences : MessageInternals, Message
       short[] __Int16_values_values = new short[__Int16_values_array_size];
       int __Int16_values_i = 0;
       if (__Int16_values_array_size > 0)
-        Marshal.Copy(__Int16_values_ptr, __Int16_values_values, __Int16_values_i, (int)__Int16_values_array_size);
+        Marshal.Copy(__Int16_values_ptr, __Int16_values_values, __Int16_values_i, __Int16_values_array_size);
       for (int i = 0; i < __Int16_values_array_size; ++i) {
         Int16_values[i] = __Int16_values_values[i];
       }  // for i
@@ -846,14 +846,14 @@ public partial class BoundedSequences : MessageInternals, Message
       short[] __Uint16_values_values = new short[__Uint16_values_array_size];
       int __Uint16_values_i = 0;
       if (__Uint16_values_array_size > 0)
-        Marshal.Copy(__Uint16_values_ptr, __Uint16_values_values, __Uint16_values_i, (int)__Uint16_values_array_size);
+        Marshal.Copy(__Uint16_values_ptr, __Uint16_values_values, __Uint16_values_i, __Uint16_values_array_size);
       for (int i = 0; i < __Uint16_values_array_size; ++i) {
         // Marshal.Copy has no overload for unsigned element types, so the 16-bit values are copied
         // into a short buffer and reinterpreted here. In the default unchecked context the cast
         // keeps the bit pattern: short -1 (0xFFFF) becomes ushort 65535, and short -32768 becomes
         // 32768.
         ushort __Uint16_values_value_tmp = (ushort)(__Uint16_values_values[i]);
-        Uint16_values[i] = (ushort)(__Uint16_values_value_tmp);
+        Uint16_values[i] = __Uint16_values_value_tmp;
       }  // for i
     }  // Uint16_values
 
@@ -864,7 +864,7 @@ public partial class BoundedSequences : MessageInternals, Message
       int[] __Int32_values_values = new int[__Int32_values_array_size];
       int __Int32_values_i = 0;
       if (__Int32_values_array_size > 0)
-        Marshal.Copy(__Int32_values_ptr, __Int32_values_values, __Int32_values_i, (int)__Int32_values_array_size);
+        Marshal.Copy(__Int32_values_ptr, __Int32_values_values, __Int32_values_i, __Int32_values_array_size);
       for (int i = 0; i < __Int32_values_array_size; ++i) {
         Int32_values[i] = __Int32_values_values[i];
       }  // for i
@@ -879,13 +879,13 @@ public partial class BoundedSequences : MessageInternals, Message
       int[] __Uint32_values_values = new int[__Uint32_values_array_size];
       int __Uint32_values_i = 0;
       if (__Uint32_values_array_size > 0)
-        Marshal.Copy(__Uint32_values_ptr, __Uint32_values_values, __Uint32_values_i, (int)__Uint32_values_array_size);
+        Marshal.Copy(__Uint32_values_ptr, __Uint32_values_values, __Uint32_values_i, __Uint32_values_array_size);
       for (int i = 0; i < __Uint32_values_array_size; ++i) {
         // This cast keeps the bits and does not convert the value. Int -1 becomes 4294967295 and
         // int.MinValue becomes 2147483648, so values above int.MaxValue survive the trip through
         // the int buffer.
         uint __Uint32_values_value_tmp = (uint)(__Uint32_values_values[i]);
-        Uint32_values[i] = (uint)(__Uint32_values_value_tmp);
+        Uint32_values[i] = __Uint32_values_value_tmp;
       }  // for i
     }  // Uint32_values
 
@@ -896,7 +896,7 @@ public partial class BoundedSequences : MessageInternals, Message
       long[] __Int64_values_values = new long[__Int64_values_array_size];
       int __Int64_values_i = 0;
       if (__Int64_values_array_size > 0)
-        Marshal.Copy(__Int64_values_ptr, __Int64_values_values, __Int64_values_i, (int)__Int64_values_array_size);
+        Marshal.Copy(__Int64_values_ptr, __Int64_values_values, __Int64_values_i, __Int64_values_array_size);
       for (int i = 0; i < __Int64_values_array_size; ++i) {
         Int64_values[i] = __Int64_values_values[i];
       }  // for i
@@ -911,12 +911,12 @@ public partial class BoundedSequences : MessageInternals, Message
       long[] __Uint64_values_values = new long[__Uint64_values_array_size];
       int __Uint64_values_i = 0;
       if (__Uint64_values_array_size > 0)
-        Marshal.Copy(__Uint64_values_ptr, __Uint64_values_values, __Uint64_values_i, (int)__Uint64_values_array_size);
+        Marshal.Copy(__Uint64_values_ptr, __Uint64_values_values, __Uint64_values_i, __Uint64_values_array_size);
       for (int i = 0; i < __Uint64_values_array_size; ++i) {
         // This cast keeps the bits. Long -1 becomes 18446744073709551615 (ulong.MaxValue), so the
         // full unsigned range survives the trip through the long buffer.
         ulong __Uint64_values_value_tmp = (ulong)(__Uint64_values_values[i]);
-        Uint64_values[i] = (ulong)(__Uint64_values_value_tmp);
+        Uint64_values[i] = __Uint64_values_value_tmp;
       }  // for i
     }  // Uint64_values
 
@@ -973,10 +973,10 @@ public partial class BoundedSequences : MessageInternals, Message
       byte[] __Bool_values_default_values = new byte[__Bool_values_default_array_size];
       int __Bool_values_default_i = 0;
       if (__Bool_values_default_array_size > 0)
-        Marshal.Copy(__Bool_values_default_ptr, __Bool_values_default_values, __Bool_values_default_i, (int)__Bool_values_default_array_size);
+        Marshal.Copy(__Bool_values_default_ptr, __Bool_values_default_values, __Bool_values_default_i, __Bool_values_default_array_size);
       for (int i = 0; i < __Bool_values_default_array_size; ++i) {
-        bool __Bool_values_default_value_tmp = (bool)(__Bool_values_default_values[i] != 0);
-        Bool_values_default[i] = (bool)(__Bool_values_default_value_tmp);
+        bool __Bool_values_default_value_tmp = __Bool_values_default_values[i] != 0;
+        Bool_values_default[i] = __Bool_values_default_value_tmp;
       }  // for i
     }  // Bool_values_default
 
@@ -987,7 +987,7 @@ public partial class BoundedSequences : MessageInternals, Message
       byte[] __Byte_values_default_values = new byte[__Byte_values_default_array_size];
       int __Byte_values_default_i = 0;
       if (__Byte_values_default_array_size > 0)
-        Marshal.Copy(__Byte_values_default_ptr, __Byte_values_default_values, __Byte_values_default_i, (int)__Byte_values_default_array_size);
+        Marshal.Copy(__Byte_values_default_ptr, __Byte_values_default_values, __Byte_values_default_i, __Byte_values_default_array_size);
       for (int i = 0; i < __Byte_values_default_array_size; ++i) {
         Byte_values_default[i] = __Byte_values_default_values[i];
       }  // for i
@@ -1000,7 +1000,7 @@ public partial class BoundedSequences : MessageInternals, Message
       byte[] __Char_values_default_values = new byte[__Char_values_default_array_size];
       int __Char_values_default_i = 0;
       if (__Char_values_default_array_size > 0)
-        Marshal.Copy(__Char_values_default_ptr, __Char_values_default_values, __Char_values_default_i, (int)__Char_values_default_array_size);
+        Marshal.Copy(__Char_values_default_ptr, __Char_values_default_values, __Char_values_default_i, __Char_values_default_array_size);
       for (int i = 0; i < __Char_values_default_array_size; ++i) {
         Char_values_default[i] = __Char_values_default_values[i];
       }  // for i
@@ -1013,10 +1013,10 @@ public partial class BoundedSequences : MessageInternals, Message
       float[] __Float32_values_default_values = new float[__Float32_values_default_array_size];
       int __Float32_values_default_i = 0;
       if (__Float32_values_default_array_size > 0)
-        Marshal.Copy(__Float32_values_default_ptr, __Float32_values_default_values, __Float32_values_default_i, (int)__Float32_values_default_array_size);
+        Marshal.Copy(__Float32_values_default_ptr, __Float32_values_default_values, __Float32_values_default_i, __Float32_values_default_array_size);
       for (int i = 0; i < __Float32_values_default_array_size; ++i) {
-        float __Float32_values_default_value_tmp = (float)(__Float32_values_default_values[i]);
-        Float32_values_default[i] = (float)(__Float32_values_default_value_tmp);
+        float __Float32_values_default_value_tmp = __Float32_values_default_values[i];
+        Float32_values_default[i] = __Float32_values_default_value_tmp;
       }  // for i
     }  // Float32_values_default
 
@@ -1027,10 +1027,10 @@ public partial class BoundedSequences : MessageInternals, Message
       double[] __Float64_values_default_values = new double[__Float64_values_default_array_size];
       int __Float64_values_default_i = 0;
       if (__Float64_values_default_array_size > 0)
-        Marshal.Copy(__Float64_values_default_ptr, __Float64_values_default_values, __Float64_values_default_i, (int)__Float64_values_default_array_size);
+        Marshal.Copy(__Float64_values_default_ptr, __Float64_values_default_values, __Float64_values_default_i, __Float64_values_default_array_size);
       for (int i = 0; i < __Float64_values_default_array_size; ++i) {
-        double __Float64_values_default_value_tmp = (double)(__Float64_values_default_values[i]);
-        Float64_values_default[i] = (double)(__Float64_values_default_value_tmp);
+        double __Float64_values_default_value_tmp = __Float64_values_default_values[i];
+        Float64_values_default[i] = __Float64_values_default_value_tmp;
       }  // for i
     }  // Float64_values_default
 
@@ -1042,10 +1042,10 @@ public partial class BoundedSequences : MessageInternals, Message
       byte[] __Int8_values_default_values = new byte[__Int8_values_default_array_size];
       int __Int8_values_default_i = 0;
       if (__Int8_values_default_array_size > 0)
-        Marshal.Copy(__Int8_values_default_ptr, __Int8_values_default_values, __Int8_values_default_i, (int)__Int8_values_default_array_size);
+        Marshal.Copy(__Int8_values_default_ptr, __Int8_values_default_values, __Int8_values_default_i, __Int8_values_default_array_size);
       for (int i = 0; i < __Int8_values_default_array_size; ++i) {
         sbyte __Int8_values_default_value_tmp = (sbyte)(__Int8_values_default_values[i]);
-        Int8_values_default[i] = (sbyte)(__Int8_values_default_value_tmp);
+        Int8_values_default[i] = __Int8_values_default_value_tmp;
       }  // for i
     }  // Int8_values_default
 
@@ -1056,7 +1056,7 @@ public partial class BoundedSequences : MessageInternals, Message
       byte[] __Uint8_values_default_values = new byte[__Uint8_values_default_array_size];
       int __Uint8_values_default_i = 0;
       if (__Uint8_values_default_array_size > 0)
-        Marshal.Copy(__Uint8_values_default_ptr, __Uint8_values_default_values, __Uint8_values_default_i, (int)__Uint8_values_default_array_size);
+        Marshal.Copy(__Uint8_values_default_ptr, __Uint8_values_default_values, __Uint8_values_default_i, __Uint8_values_default_array_size);
       for (int i = 0; i < __Uint8_values_default_array_size; ++i) {
         Uint8_values_default[i] = __Uint8_values_default_values[i];
       }  // for i
@@ -1069,7 +1069,7 @@ public partial class BoundedSequences : MessageInternals, Message
       short[] __Int16_values_default_values = new short[__Int16_values_default_array_size];
       int __Int16_values_default_i = 0;
       if (__Int16_values_default_array_size > 0)
-        Marshal.Copy(__Int16_values_default_ptr, __Int16_values_default_values, __Int16_values_default_i, (int)__Int16_values_default_array_size);
+        Marshal.Copy(__Int16_values_default_ptr, __Int16_values_default_values, __Int16_values_default_i, __Int16_values_default_array_size);
       for (int i = 0; i < __Int16_values_default_array_size; ++i) {
         Int16_values_default[i] = __Int16_values_default_values[i];
       }  // for i
@@ -1083,10 +1083,10 @@ public partial class BoundedSequences : MessageInternals, Message
       short[] __Uint16_values_default_values = new short[__Uint16_values_default_array_size];
       int __Uint16_values_default_i = 0;
       if (__Uint16_values_default_array_size > 0)
-        Marshal.Copy(__Uint16_values_default_ptr, __Uint16_values_default_values, __Uint16_values_default_i, (int)__Uint16_values_default_array_size);
+        Marshal.Copy(__Uint16_values_default_ptr, __Uint16_values_default_values, __Uint16_values_default_i, __Uint16_values_default_array_size);
       for (int i = 0; i < __Uint16_values_default_array_size; ++i) {
         ushort __Uint16_values_default_value_tmp = (ushort)(__Uint16_values_default_values[i]);
-        Uint16_values_default[i] = (ushort)(__Uint16_values_default_value_tmp);
+        Uint16_values_default[i] = __Uint16_values_default_value_tmp;
       }  // for i
     }  // Uint16_values_default
 
@@ -1097,7 +1097,7 @@ public partial class BoundedSequences : MessageInternals, Message
       int[] __Int32_values_default_values = new int[__Int32_values_default_array_size];
       int __Int32_values_default_i = 0;
       if (__Int32_values_default_array_size > 0)
-        Marshal.Copy(__Int32_values_default_ptr, __Int32_values_default_values, __Int32_values_default_i, (int)__Int32_values_default_array_size);
+        Marshal.Copy(__Int32_values_default_ptr, __Int32_values_default_values, __Int32_values_default_i, __Int32_values_default_array_size);
       for (int i = 0; i < __Int32_values_default_array_size; ++i) {
         Int32_values_default[i] = __Int32_values_default_values[i];
       }  // for i
@@ -1111,10 +1111,10 @@ public partial class BoundedSequences : MessageInternals, Message
       int[] __Uint32_values_default_values = new int[__Uint32_values_default_array_size];
       int __Uint32_values_default_i = 0;
       if (__Uint32_values_default_array_size > 0)
-        Marshal.Copy(__Uint32_values_default_ptr, __Uint32_values_default_values, __Uint32_values_default_i, (int)__Uint32_values_default_array_size);
+        Marshal.Copy(__Uint32_values_default_ptr, __Uint32_values_default_values, __Uint32_values_default_i, __Uint32_values_default_array_size);
       for (int i = 0; i < __Uint32_values_default_array_size; ++i) {
         uint __Uint32_values_default_value_tmp = (uint)(__Uint32_values_default_values[i]);
-        Uint32_values_default[i] = (uint)(__Uint32_values_default_value_tmp);
+        Uint32_values_default[i] = __Uint32_values_default_value_tmp;
       }  // for i
     }  // Uint32_values_default
 
@@ -1125,7 +1125,7 @@ public partial class BoundedSequences : MessageInternals, Message
       long[] __Int64_values_default_values = new long[__Int64_values_default_array_size];
       int __Int64_values_default_i = 0;
       if (__Int64_values_default_array_size > 0)
-        Marshal.Copy(__Int64_values_default_ptr, __Int64_values_default_values, __Int64_values_default_i, (int)__Int64_values_default_array_size);
+        Marshal.Copy(__Int64_values_default_ptr, __Int64_values_default_values, __Int64_values_default_i, __Int64_values_default_array_size);
       for (int i = 0; i < __Int64_values_default_array_size; ++i) {
         Int64_values_default[i] = __Int64_values_default_values[i];
       }  // for i
@@ -1139,10 +1139,10 @@ public partial class BoundedSequences : MessageInternals, Message
       long[] __Uint64_values_default_values = new long[__Uint64_values_default_array_size];
       int __Uint64_values_default_i = 0;
       if (__Uint64_values_default_array_size > 0)
-        Marshal.Copy(__Uint64_values_default_ptr, __Uint64_values_default_values, __Uint64_values_default_i, (int)__Uint64_values_default_array_size);
+        Marshal.Copy(__Uint64_values_default_ptr, __Uint64_values_default_values, __Uint64_values_default_i, __Uint64_values_default_array_size);
       for (int i = 0; i < __Uint64_values_default_array_size; ++i) {
         ulong __Uint64_values_default_value_tmp = (ulong)(__Uint64_values_default_values[i]);
-        Uint64_values_default[i] = (ulong)(__Uint64_values_default_value_tmp);
+        Uint64_values_default[i] = __Uint64_values_default_value_tmp;
       }  // for i
     }  // Uint64_values_default
 

@@ -661,10 +661,10 @@ public partial class UnboundedSequences : MessageInternals, Message
       byte[] __Bool_values_values = new byte[__Bool_values_array_size];
       int __Bool_values_i = 0;
       if (__Bool_values_array_size > 0)
-        Marshal.Copy(__Bool_values_ptr, __Bool_values_values, __Bool_values_i, (int)__Bool_values_array_size);
+        Marshal.Copy(__Bool_values_ptr, __Bool_values_values, __Bool_values_i, __Bool_values_array_size);
       for (int i = 0; i < __Bool_values_array_size; ++i) {
-        bool __Bool_values_value_tmp = (bool)(__Bool_values_values[i] != 0);
-        Bool_values[i] = (bool)(__Bool_values_value_tmp);
+        bool __Bool_values_value_tmp = __Bool_values_values[i] != 0;
+        Bool_values[i] = __Bool_values_value_tmp;
       }  // for i
     }  // Bool_values
 
@@ -675,7 +675,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       byte[] __Byte_values_values = new byte[__Byte_values_array_size];
       int __Byte_values_i = 0;
       if (__Byte_values_array_size > 0)
-        Marshal.Copy(__Byte_values_ptr, __Byte_values_values, __Byte_values_i, (int)__Byte_values_array_size);
+        Marshal.Copy(__Byte_values_ptr, __Byte_values_values, __Byte_values_i, __Byte_values_array_size);
       for (int i = 0; i < __Byte_values_array_size; ++i) {
         Byte_values[i] = __Byte_values_values[i];
       }  // for i
@@ -688,7 +688,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       byte[] __Char_values_values = new byte[__Char_values_array_size];
       int __Char_values_i = 0;
       if (__Char_values_array_size > 0)
-        Marshal.Copy(__Char_values_ptr, __Char_values_values, __Char_values_i, (int)__Char_values_array_size);
+        Marshal.Copy(__Char_values_ptr, __Char_values_values, __Char_values_i, __Char_values_array_size);
       for (int i = 0; i < __Char_values_array_size; ++i) {
         Char_values[i] = __Char_values_values[i];
       }  // for i
@@ -701,10 +701,10 @@ public partial class UnboundedSequences : MessageInternals, Message
       float[] __Float32_values_values = new float[__Float32_values_array_size];
       int __Float32_values_i = 0;
       if (__Float32_values_array_size > 0)
-        Marshal.Copy(__Float32_values_ptr, __Float32_values_values, __Float32_values_i, (int)__Float32_values_array_size);
+        Marshal.Copy(__Float32_values_ptr, __Float32_values_values, __Float32_values_i, __Float32_values_array_size);
       for (int i = 0; i < __Float32_values_array_size; ++i) {
-        float __Float32_values_value_tmp = (float)(__Float32_values_values[i]);
-        Float32_values[i] = (float)(__Float32_values_value_tmp);
+        float __Float32_values_value_tmp = __Float32_values_values[i];
+        Float32_values[i] = __Float32_values_value_tmp;
       }  // for i
     }  // Float32_values
 
@@ -715,10 +715,10 @@ public partial class UnboundedSequences : MessageInternals, Message
       double[] __Float64_values_values = new double[__Float64_values_array_size];
       int __Float64_values_i = 0;
       if (__Float64_values_array_size > 0)
-        Marshal.Copy(__Float64_values_ptr, __Float64_values_values, __Float64_values_i, (int)__Float64_values_array_size);
+        Marshal.Copy(__Float64_values_ptr, __Float64_values_values, __Float64_values_i, __Float64_values_array_size);
       for (int i = 0; i < __Float64_values_array_size; ++i) {
-        double __Float64_values_value_tmp = (double)(__Float64_values_values[i]);
-        Float64_values[i] = (double)(__Float64_values_value_tmp);
+        double __Float64_values_value_tmp = __Float64_values_values[i];
+        Float64_values[i] = __Float64_values_value_tmp;
       }  // for i
     }  // Float64_values
 
@@ -729,10 +729,10 @@ public partial class UnboundedSequences : MessageInternals, Message
       byte[] __Int8_values_values = new byte[__Int8_values_array_size];
       int __Int8_values_i = 0;
       if (__Int8_values_array_size > 0)
-        Marshal.Copy(__Int8_values_ptr, __Int8_values_values, __Int8_values_i, (int)__Int8_values_array_size);
+        Marshal.Copy(__Int8_values_ptr, __Int8_values_values, __Int8_values_i, __Int8_values_array_size);
       for (int i = 0; i < __Int8_values_array_size; ++i) {
         sbyte __Int8_values_value_tmp = (sbyte)(__Int8_values_values[i]);
-        Int8_values[i] = (sbyte)(__Int8_values_value_tmp);
+        Int8_values[i] = __Int8_values_value_tmp;
       }  // for i
     }  // Int8_values
 
@@ -743,7 +743,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       byte[] __Uint8_values_values = new byte[__Uint8_values_array_size];
       int __Uint8_values_i = 0;
       if (__Uint8_values_array_size > 0)
-        Marshal.Copy(__Uint8_values_ptr, __Uint8_values_values, __Uint8_values_i, (int)__Uint8_values_array_size);
+        Marshal.Copy(__Uint8_values_ptr, __Uint8_values_values, __Uint8_values_i, __Uint8_values_array_size);
       for (int i = 0; i < __Uint8_values_array_size; ++i) {
         Uint8_values[i] = __Uint8_values_values[i];
       }  // for i
@@ -756,7 +756,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       short[] __Int16_values_values = new short[__Int16_values_array_size];
       int __Int16_values_i = 0;
       if (__Int16_values_array_size > 0)
-        Marshal.Copy(__Int16_values_ptr, __Int16_values_values, __Int16_values_i, (int)__Int16_values_array_size);
+        Marshal.Copy(__Int16_values_ptr, __Int16_values_values, __Int16_values_i, __Int16_values_array_size);
       for (int i = 0; i < __Int16_values_array_size; ++i) {
         Int16_values[i] = __Int16_values_values[i];
       }  // for i
@@ -769,10 +769,10 @@ public partial class UnboundedSequences : MessageInternals, Message
       short[] __Uint16_values_values = new short[__Uint16_values_array_size];
       int __Uint16_values_i = 0;
       if (__Uint16_values_array_size > 0)
-        Marshal.Copy(__Uint16_values_ptr, __Uint16_values_values, __Uint16_values_i, (int)__Uint16_values_array_size);
+        Marshal.Copy(__Uint16_values_ptr, __Uint16_values_values, __Uint16_values_i, __Uint16_values_array_size);
       for (int i = 0; i < __Uint16_values_array_size; ++i) {
         ushort __Uint16_values_value_tmp = (ushort)(__Uint16_values_values[i]);
-        Uint16_values[i] = (ushort)(__Uint16_values_value_tmp);
+        Uint16_values[i] = __Uint16_values_value_tmp;
       }  // for i
     }  // Uint16_values
 
@@ -783,7 +783,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       int[] __Int32_values_values = new int[__Int32_values_array_size];
       int __Int32_values_i = 0;
       if (__Int32_values_array_size > 0)
-        Marshal.Copy(__Int32_values_ptr, __Int32_values_values, __Int32_values_i, (int)__Int32_values_array_size);
+        Marshal.Copy(__Int32_values_ptr, __Int32_values_values, __Int32_values_i, __Int32_values_array_size);
       for (int i = 0; i < __Int32_values_array_size; ++i) {
         Int32_values[i] = __Int32_values_values[i];
       }  // for i
@@ -796,10 +796,10 @@ public partial class UnboundedSequences : MessageInternals, Message
       int[] __Uint32_values_values = new int[__Uint32_values_array_size];
       int __Uint32_values_i = 0;
       if (__Uint32_values_array_size > 0)
-        Marshal.Copy(__Uint32_values_ptr, __Uint32_values_values, __Uint32_values_i, (int)__Uint32_values_array_size);
+        Marshal.Copy(__Uint32_values_ptr, __Uint32_values_values, __Uint32_values_i, __Uint32_values_array_size);
       for (int i = 0; i < __Uint32_values_array_size; ++i) {
         uint __Uint32_values_value_tmp = (uint)(__Uint32_values_values[i]);
-        Uint32_values[i] = (uint)(__Uint32_values_value_tmp);
+        Uint32_values[i] = __Uint32_values_value_tmp;
       }  // for i
     }  // Uint32_values
 
@@ -810,7 +810,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       long[] __Int64_values_values = new long[__Int64_values_array_size];
       int __Int64_values_i = 0;
       if (__Int64_values_array_size > 0)
-        Marshal.Copy(__Int64_values_ptr, __Int64_values_values, __Int64_values_i, (int)__Int64_values_array_size);
+        Marshal.Copy(__Int64_values_ptr, __Int64_values_values, __Int64_values_i, __Int64_values_array_size);
       for (int i = 0; i < __Int64_values_array_size; ++i) {
         Int64_values[i] = __Int64_values_values[i];
       }  // for i
@@ -823,10 +823,10 @@ public partial class UnboundedSequences : MessageInternals, Message
       long[] __Uint64_values_values = new long[__Uint64_values_array_size];
       int __Uint64_values_i = 0;
       if (__Uint64_values_array_size > 0)
-        Marshal.Copy(__Uint64_values_ptr, __Uint64_values_values, __Uint64_values_i, (int)__Uint64_values_array_size);
+        Marshal.Copy(__Uint64_values_ptr, __Uint64_values_values, __Uint64_values_i, __Uint64_values_array_size);
       for (int i = 0; i < __Uint64_values_array_size; ++i) {
         ulong __Uint64_values_value_tmp = (ulong)(__Uint64_values_values[i]);
-        Uint64_values[i] = (ulong)(__Uint64_values_value_tmp);
+        Uint64_values[i] = __Uint64_values_value_tmp;
       }  // for i
     }  // Uint64_values
 
@@ -872,10 +872,10 @@ public partial class UnboundedSequences : MessageInternals, Message
       byte[] __Bool_values_default_values = new byte[__Bool_values_default_array_size];
       int __Bool_values_default_i = 0;
       if (__Bool_values_default_array_size > 0)
-        Marshal.Copy(__Bool_values_default_ptr, __Bool_values_default_values, __Bool_values_default_i, (int)__Bool_values_default_array_size);
+        Marshal.Copy(__Bool_values_default_ptr, __Bool_values_default_values, __Bool_values_default_i, __Bool_values_default_array_size);
       for (int i = 0; i < __Bool_values_default_array_size; ++i) {
-        bool __Bool_values_default_value_tmp = (bool)(__Bool_values_default_values[i] != 0);
-        Bool_values_default[i] = (bool)(__Bool_values_default_value_tmp);
+        bool __Bool_values_default_value_tmp = __Bool_values_default_values[i] != 0;
+        Bool_values_default[i] = __Bool_values_default_value_tmp;
       }  // for i
     }  // Bool_values_default
 
@@ -886,7 +886,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       byte[] __Byte_values_default_values = new byte[__Byte_values_default_array_size];
       int __Byte_values_default_i = 0;
       if (__Byte_values_default_array_size > 0)
-        Marshal.Copy(__Byte_values_default_ptr, __Byte_values_default_values, __Byte_values_default_i, (int)__Byte_values_default_array_size);
+        Marshal.Copy(__Byte_values_default_ptr, __Byte_values_default_values, __Byte_values_default_i, __Byte_values_default_array_size);
       for (int i = 0; i < __Byte_values_default_array_size; ++i) {
         Byte_values_default[i] = __Byte_values_default_values[i];
       }  // for i
@@ -899,7 +899,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       byte[] __Char_values_default_values = new byte[__Char_values_default_array_size];
       int __Char_values_default_i = 0;
       if (__Char_values_default_array_size > 0)
-        Marshal.Copy(__Char_values_default_ptr, __Char_values_default_values, __Char_values_default_i, (int)__Char_values_default_array_size);
+        Marshal.Copy(__Char_values_default_ptr, __Char_values_default_values, __Char_values_default_i, __Char_values_default_array_size);
       for (int i = 0; i < __Char_values_default_array_size; ++i) {
         Char_values_default[i] = __Char_values_default_values[i];
       }  // for i
@@ -912,10 +912,10 @@ public partial class UnboundedSequences : MessageInternals, Message
       float[] __Float32_values_default_values = new float[__Float32_values_default_array_size];
       int __Float32_values_default_i = 0;
       if (__Float32_values_default_array_size > 0)
-        Marshal.Copy(__Float32_values_default_ptr, __Float32_values_default_values, __Float32_values_default_i, (int)__Float32_values_default_array_size);
+        Marshal.Copy(__Float32_values_default_ptr, __Float32_values_default_values, __Float32_values_default_i, __Float32_values_default_array_size);
       for (int i = 0; i < __Float32_values_default_array_size; ++i) {
-        float __Float32_values_default_value_tmp = (float)(__Float32_values_default_values[i]);
-        Float32_values_default[i] = (float)(__Float32_values_default_value_tmp);
+        float __Float32_values_default_value_tmp = __Float32_values_default_values[i];
+        Float32_values_default[i] = __Float32_values_default_value_tmp;
       }  // for i
     }  // Float32_values_default
 
@@ -926,10 +926,10 @@ public partial class UnboundedSequences : MessageInternals, Message
       double[] __Float64_values_default_values = new double[__Float64_values_default_array_size];
       int __Float64_values_default_i = 0;
       if (__Float64_values_default_array_size > 0)
-        Marshal.Copy(__Float64_values_default_ptr, __Float64_values_default_values, __Float64_values_default_i, (int)__Float64_values_default_array_size);
+        Marshal.Copy(__Float64_values_default_ptr, __Float64_values_default_values, __Float64_values_default_i, __Float64_values_default_array_size);
       for (int i = 0; i < __Float64_values_default_array_size; ++i) {
-        double __Float64_values_default_value_tmp = (double)(__Float64_values_default_values[i]);
-        Float64_values_default[i] = (double)(__Float64_values_default_value_tmp);
+        double __Float64_values_default_value_tmp = __Float64_values_default_values[i];
+        Float64_values_default[i] = __Float64_values_default_value_tmp;
       }  // for i
     }  // Float64_values_default
 
@@ -940,10 +940,10 @@ public partial class UnboundedSequences : MessageInternals, Message
       byte[] __Int8_values_default_values = new byte[__Int8_values_default_array_size];
       int __Int8_values_default_i = 0;
       if (__Int8_values_default_array_size > 0)
-        Marshal.Copy(__Int8_values_default_ptr, __Int8_values_default_values, __Int8_values_default_i, (int)__Int8_values_default_array_size);
+        Marshal.Copy(__Int8_values_default_ptr, __Int8_values_default_values, __Int8_values_default_i, __Int8_values_default_array_size);
       for (int i = 0; i < __Int8_values_default_array_size; ++i) {
         sbyte __Int8_values_default_value_tmp = (sbyte)(__Int8_values_default_values[i]);
-        Int8_values_default[i] = (sbyte)(__Int8_values_default_value_tmp);
+        Int8_values_default[i] = __Int8_values_default_value_tmp;
       }  // for i
     }  // Int8_values_default
 
@@ -954,7 +954,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       byte[] __Uint8_values_default_values = new byte[__Uint8_values_default_array_size];
       int __Uint8_values_default_i = 0;
       if (__Uint8_values_default_array_size > 0)
-        Marshal.Copy(__Uint8_values_default_ptr, __Uint8_values_default_values, __Uint8_values_default_i, (int)__Uint8_values_default_array_size);
+        Marshal.Copy(__Uint8_values_default_ptr, __Uint8_values_default_values, __Uint8_values_default_i, __Uint8_values_default_array_size);
       for (int i = 0; i < __Uint8_values_default_array_size; ++i) {
         Uint8_values_default[i] = __Uint8_values_default_values[i];
       }  // for i
@@ -967,7 +967,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       short[] __Int16_values_default_values = new short[__Int16_values_default_array_size];
       int __Int16_values_default_i = 0;
       if (__Int16_values_default_array_size > 0)
-        Marshal.Copy(__Int16_values_default_ptr, __Int16_values_default_values, __Int16_values_default_i, (int)__Int16_values_default_array_size);
+        Marshal.Copy(__Int16_values_default_ptr, __Int16_values_default_values, __Int16_values_default_i, __Int16_values_default_array_size);
       for (int i = 0; i < __Int16_values_default_array_size; ++i) {
         Int16_values_default[i] = __Int16_values_default_values[i];
       }  // for i
@@ -980,10 +980,10 @@ public partial class UnboundedSequences : MessageInternals, Message
       short[] __Uint16_values_default_values = new short[__Uint16_values_default_array_size];
       int __Uint16_values_default_i = 0;
       if (__Uint16_values_default_array_size > 0)
-        Marshal.Copy(__Uint16_values_default_ptr, __Uint16_values_default_values, __Uint16_values_default_i, (int)__Uint16_values_default_array_size);
+        Marshal.Copy(__Uint16_values_default_ptr, __Uint16_values_default_values, __Uint16_values_default_i, __Uint16_values_default_array_size);
       for (int i = 0; i < __Uint16_values_default_array_size; ++i) {
         ushort __Uint16_values_default_value_tmp = (ushort)(__Uint16_values_default_values[i]);
-        Uint16_values_default[i] = (ushort)(__Uint16_values_default_value_tmp);
+        Uint16_values_default[i] = __Uint16_values_default_value_tmp;
       }  // for i
     }  // Uint16_values_default
 
@@ -994,7 +994,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       int[] __Int32_values_default_values = new int[__Int32_values_default_array_size];
       int __Int32_values_default_i = 0;
       if (__Int32_values_default_array_size > 0)
-        Marshal.Copy(__Int32_values_default_ptr, __Int32_values_default_values, __Int32_values_default_i, (int)__Int32_values_default_array_size);
+        Marshal.Copy(__Int32_values_default_ptr, __Int32_values_default_values, __Int32_values_default_i, __Int32_values_default_array_size);
       for (int i = 0; i < __Int32_values_default_array_size; ++i) {
         Int32_values_default[i] = __Int32_values_default_values[i];
       }  // for i
@@ -1007,10 +1007,10 @@ public partial class UnboundedSequences : MessageInternals, Message
       int[] __Uint32_values_default_values = new int[__Uint32_values_default_array_size];
       int __Uint32_values_default_i = 0;
       if (__Uint32_values_default_array_size > 0)
-        Marshal.Copy(__Uint32_values_default_ptr, __Uint32_values_default_values, __Uint32_values_default_i, (int)__Uint32_values_default_array_size);
+        Marshal.Copy(__Uint32_values_default_ptr, __Uint32_values_default_values, __Uint32_values_default_i, __Uint32_values_default_array_size);
       for (int i = 0; i < __Uint32_values_default_array_size; ++i) {
         uint __Uint32_values_default_value_tmp = (uint)(__Uint32_values_default_values[i]);
-        Uint32_values_default[i] = (uint)(__Uint32_values_default_value_tmp);
+        Uint32_values_default[i] = __Uint32_values_default_value_tmp;
       }  // for i
     }  // Uint32_values_default
 
@@ -1021,7 +1021,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       long[] __Int64_values_default_values = new long[__Int64_values_default_array_size];
       int __Int64_values_default_i = 0;
       if (__Int64_values_default_array_size > 0)
-        Marshal.Copy(__Int64_values_default_ptr, __Int64_values_default_values, __Int64_values_default_i, (int)__Int64_values_default_array_size);
+        Marshal.Copy(__Int64_values_default_ptr, __Int64_values_default_values, __Int64_values_default_i, __Int64_values_default_array_size);
       for (int i = 0; i < __Int64_values_default_array_size; ++i) {
         Int64_values_default[i] = __Int64_values_default_values[i];
       }  // for i
@@ -1034,10 +1034,10 @@ public partial class UnboundedSequences : MessageInternals, Message
       long[] __Uint64_values_default_values = new long[__Uint64_values_default_array_size];
       int __Uint64_values_default_i = 0;
       if (__Uint64_values_default_array_size > 0)
-        Marshal.Copy(__Uint64_values_default_ptr, __Uint64_values_default_values, __Uint64_values_default_i, (int)__Uint64_values_default_array_size);
+        Marshal.Copy(__Uint64_values_default_ptr, __Uint64_values_default_values, __Uint64_values_default_i, __Uint64_values_default_array_size);
       for (int i = 0; i < __Uint64_values_default_array_size; ++i) {
         ulong __Uint64_values_default_value_tmp = (ulong)(__Uint64_values_default_values[i]);
-        Uint64_values_default[i] = (ulong)(__Uint64_values_default_value_tmp);
+        Uint64_values_default[i] = __Uint64_values_default_value_tmp;
       }  // for i
     }  // Uint64_values_default
 

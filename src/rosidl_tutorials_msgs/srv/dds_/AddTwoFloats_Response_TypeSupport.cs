@@ -24,7 +24,7 @@ namespace rosidl_tutorials_msgs
         {
           // Each registration gets its own marshaler instance, and readers and writers of this
           // type are built from it.
-          DDS.OpenSplice.CustomMarshalers.DatabaseMarshaler marshaler = new __AddTwoFloats_Response_Marshaler() as DDS.OpenSplice.CustomMarshalers.DatabaseMarshaler;
+          DDS.OpenSplice.CustomMarshalers.DatabaseMarshaler marshaler = new __AddTwoFloats_Response_Marshaler();
           return RegisterType(participant, typeName, marshaler);
         }
       

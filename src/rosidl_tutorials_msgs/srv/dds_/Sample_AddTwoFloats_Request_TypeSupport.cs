@@ -24,7 +24,7 @@ namespace rosidl_tutorials_msgs
         {
           // Registers with a fresh request marshaler. Readers and writers built later get this
           // same marshaler.
-          DDS.OpenSplice.CustomMarshalers.DatabaseMarshaler marshaler = new __Sample_AddTwoFloats_Request_Marshaler() as DDS.OpenSplice.CustomMarshalers.DatabaseMarshaler;
+          DDS.OpenSplice.CustomMarshalers.DatabaseMarshaler marshaler = new __Sample_AddTwoFloats_Request_Marshaler();
           return RegisterType(participant, typeName, marshaler);
         }
       

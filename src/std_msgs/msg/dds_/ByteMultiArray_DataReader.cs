@@ -30,7 +30,7 @@ namespace std_msgs.msg.dds_
         {
             // Any for all three state kinds means samples are not filtered by sample, view or
             // instance state.
-            return this.Read(ref dataValues, ref sampleInfos, maxSamples, (DDS.SampleStateKind)(DDS.SampleStateKind.Any), (DDS.ViewStateKind)(DDS.ViewStateKind.Any), (DDS.InstanceStateKind)(DDS.InstanceStateKind.Any));
+            return this.Read(ref dataValues, ref sampleInfos, maxSamples, SampleStateKind.Any, ViewStateKind.Any, InstanceStateKind.Any);
         }
     
         public DDS.ReturnCode Read(ref ByteMultiArray_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -58,7 +58,7 @@ namespace std_msgs.msg.dds_
     
         public DDS.ReturnCode Take(ref ByteMultiArray_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
         {
-            return this.Take(ref dataValues, ref sampleInfos, maxSamples, (DDS.SampleStateKind)(DDS.SampleStateKind.Any), (DDS.ViewStateKind)(DDS.ViewStateKind.Any), (DDS.InstanceStateKind)(DDS.InstanceStateKind.Any));
+            return this.Take(ref dataValues, ref sampleInfos, maxSamples, SampleStateKind.Any, ViewStateKind.Any, InstanceStateKind.Any);
         }
     
         public DDS.ReturnCode Take(ref ByteMultiArray_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -120,7 +120,7 @@ namespace std_msgs.msg.dds_
     
         public DDS.ReturnCode ReadInstance(ref ByteMultiArray_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
         {
-            return this.ReadInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, (DDS.SampleStateKind)(DDS.SampleStateKind.Any), (DDS.ViewStateKind)(DDS.ViewStateKind.Any), (DDS.InstanceStateKind)(DDS.InstanceStateKind.Any));
+            return this.ReadInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, SampleStateKind.Any, ViewStateKind.Any, InstanceStateKind.Any);
         }
     
         public override DDS.ReturnCode ReadInstance(ref ByteMultiArray_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -135,7 +135,7 @@ namespace std_msgs.msg.dds_
     
         public DDS.ReturnCode TakeInstance(ref ByteMultiArray_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
         {
-            return this.TakeInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, (DDS.SampleStateKind)(DDS.SampleStateKind.Any), (DDS.ViewStateKind)(DDS.ViewStateKind.Any), (DDS.InstanceStateKind)(DDS.InstanceStateKind.Any));
+            return this.TakeInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, SampleStateKind.Any, ViewStateKind.Any, InstanceStateKind.Any);
         }
     
         public override DDS.ReturnCode TakeInstance(ref ByteMultiArray_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -154,7 +154,7 @@ namespace std_msgs.msg.dds_
     
         public DDS.ReturnCode ReadNextInstance(ref ByteMultiArray_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
         {
-            return this.ReadNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, (DDS.SampleStateKind)(DDS.SampleStateKind.Any), (DDS.ViewStateKind)(DDS.ViewStateKind.Any), (DDS.InstanceStateKind)(DDS.InstanceStateKind.Any));
+            return this.ReadNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, SampleStateKind.Any, ViewStateKind.Any, InstanceStateKind.Any);
         }
     
         public override DDS.ReturnCode ReadNextInstance(ref ByteMultiArray_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -173,7 +173,7 @@ namespace std_msgs.msg.dds_
     
         public DDS.ReturnCode TakeNextInstance(ref ByteMultiArray_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
         {
-            return this.TakeNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, (DDS.SampleStateKind)(DDS.SampleStateKind.Any), (DDS.ViewStateKind)(DDS.ViewStateKind.Any), (DDS.InstanceStateKind)(DDS.InstanceStateKind.Any));
+            return this.TakeNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, SampleStateKind.Any, ViewStateKind.Any, InstanceStateKind.Any);
         }
     
         public override DDS.ReturnCode TakeNextInstance(ref ByteMultiArray_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)

@@ -37,7 +37,7 @@ namespace trajectory_msgs.msg.dds_
         {
             // Defaulting all three state masks to Any means no sample is filtered out by sample,
             // view or instance state; only the count limit applies.
-            return this.Read(ref dataValues, ref sampleInfos, maxSamples, (DDS.SampleStateKind)DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
+            return this.Read(ref dataValues, ref sampleInfos, maxSamples, SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
         }
         
         public ReturnCode Read(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -63,7 +63,7 @@ namespace trajectory_msgs.msg.dds_
         
         public ReturnCode Take(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples)
         {
-            return this.Take(ref dataValues, ref sampleInfos, maxSamples, (DDS.SampleStateKind)DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
+            return this.Take(ref dataValues, ref sampleInfos, maxSamples, SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
         }
         
         public ReturnCode Take(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -125,7 +125,7 @@ namespace trajectory_msgs.msg.dds_
         
         public ReturnCode ReadInstance(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
         {
-            return this.ReadInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, (DDS.SampleStateKind)DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
+            return this.ReadInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
         }
         
         public override ReturnCode ReadInstance(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -140,7 +140,7 @@ namespace trajectory_msgs.msg.dds_
         
         public ReturnCode TakeInstance(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
         {
-            return this.TakeInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, (DDS.SampleStateKind)DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
+            return this.TakeInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
         }
         
         public override ReturnCode TakeInstance(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -157,7 +157,7 @@ namespace trajectory_msgs.msg.dds_
         
         public ReturnCode ReadNextInstance(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
         {
-            return this.ReadNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, (DDS.SampleStateKind)DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
+            return this.ReadNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
         }
         
         public override ReturnCode ReadNextInstance(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -172,7 +172,7 @@ namespace trajectory_msgs.msg.dds_
         
         public ReturnCode TakeNextInstance(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
         {
-            return this.TakeNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, (DDS.SampleStateKind)DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
+            return this.TakeNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
         }
         
         public override ReturnCode TakeNextInstance(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
