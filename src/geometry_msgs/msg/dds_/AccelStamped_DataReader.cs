@@ -30,7 +30,7 @@ namespace geometry_msgs
                 {
                     // -1 as the sample limit asks for every available sample, since DDS uses -1
                     // for an unlimited length.
-                    return Read(ref dataValues, ref sampleInfos, -1);
+                    return Read(ref dataValues, ref sampleInfos, Length.Unlimited);
                 }
 
                 /// <summary>
@@ -48,7 +48,7 @@ namespace geometry_msgs
                 /// </summary>
                 public ReturnCode Read(ref AccelStamped_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates)
                 {
-                    return Read(ref dataValues, ref sampleInfos, -1,
+                    return Read(ref dataValues, ref sampleInfos, Length.Unlimited,
                         sampleStates, viewStates, instanceStates);
                 }
 
@@ -68,7 +68,7 @@ namespace geometry_msgs
                 /// </summary>
                 public ReturnCode Take(ref AccelStamped_[] dataValues, ref SampleInfo[] sampleInfos)
                 {
-                    return Take(ref dataValues, ref sampleInfos, -1);
+                    return Take(ref dataValues, ref sampleInfos, Length.Unlimited);
                 }
 
                 /// <summary>
@@ -84,7 +84,7 @@ namespace geometry_msgs
                 /// </summary>
                 public ReturnCode Take(ref AccelStamped_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates)
                 {
-                    return Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+                    return Take(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
                 }
 
                 /// <summary>
@@ -101,7 +101,7 @@ namespace geometry_msgs
                 /// </summary>
                 public ReturnCode ReadWithCondition(ref AccelStamped_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition)
                 {
-                    return ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+                    return ReadWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
                 }
 
                 public override ReturnCode ReadWithCondition(ref AccelStamped_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, IReadCondition readCondition)
@@ -114,7 +114,7 @@ namespace geometry_msgs
                 /// </summary>
                 public ReturnCode TakeWithCondition(ref AccelStamped_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition)
                 {
-                    return TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+                    return TakeWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
                 }
 
                 public override ReturnCode TakeWithCondition(ref AccelStamped_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, IReadCondition readCondition)
@@ -142,7 +142,7 @@ namespace geometry_msgs
                 /// </summary>
                 public ReturnCode ReadInstance(ref AccelStamped_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)
                 {
-                    return ReadInstance(ref dataValues, ref sampleInfos, -1,
+                    return ReadInstance(ref dataValues, ref sampleInfos, Length.Unlimited,
                         instanceHandle);
                 }
 
@@ -164,7 +164,7 @@ namespace geometry_msgs
                 /// </summary>
                 public ReturnCode TakeInstance(ref AccelStamped_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)
                 {
-                    return TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return TakeInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
                 }
 
                 public ReturnCode TakeInstance(ref AccelStamped_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle)
@@ -187,7 +187,7 @@ namespace geometry_msgs
                 /// </summary>
                 public ReturnCode ReadNextInstance(ref AccelStamped_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)
                 {
-                    return ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return ReadNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
                 }
 
                 public ReturnCode ReadNextInstance(ref AccelStamped_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle)
@@ -208,7 +208,7 @@ namespace geometry_msgs
                 /// </summary>
                 public ReturnCode TakeNextInstance(ref AccelStamped_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)
                 {
-                    return TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return TakeNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
                 }
 
                 public ReturnCode TakeNextInstance(ref AccelStamped_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle)
@@ -228,7 +228,7 @@ namespace geometry_msgs
                 /// </summary>
                 public ReturnCode ReadNextInstanceWithCondition(ref AccelStamped_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition)
                 {
-                    return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1,
+                    return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited,
                         instanceHandle, readCondition);
                 }
 
@@ -239,7 +239,7 @@ namespace geometry_msgs
 
                 public ReturnCode TakeNextInstanceWithCondition(ref AccelStamped_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition)
                 {
-                    return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1,
+                    return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited,
                         instanceHandle, readCondition);
                 }
 

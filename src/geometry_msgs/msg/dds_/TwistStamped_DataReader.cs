@@ -31,7 +31,7 @@ namespace geometry_msgs.msg.dds_
             return Read(
                 ref dataValues,
                 ref sampleInfos,
-                -1);
+                Length.Unlimited);
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace geometry_msgs.msg.dds_
             return Read(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 sampleStates,
                 viewStates,
                 instanceStates);
@@ -106,7 +106,7 @@ namespace geometry_msgs.msg.dds_
             return Take(
                 ref dataValues,
                 ref sampleInfos,
-                -1);
+                Length.Unlimited);
         }
 
         public ReturnCode Take(
@@ -133,7 +133,7 @@ namespace geometry_msgs.msg.dds_
             return Take(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 sampleStates,
                 viewStates,
                 instanceStates);
@@ -174,7 +174,7 @@ namespace geometry_msgs.msg.dds_
             return ReadWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 readCondition);
         }
 
@@ -203,7 +203,7 @@ namespace geometry_msgs.msg.dds_
             return TakeWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 readCondition);
         }
 
@@ -253,7 +253,7 @@ namespace geometry_msgs.msg.dds_
             return ReadInstance(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle);
         }
 
@@ -307,7 +307,7 @@ namespace geometry_msgs.msg.dds_
             return TakeInstance(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle);
         }
 
@@ -363,7 +363,7 @@ namespace geometry_msgs.msg.dds_
             return ReadNextInstance(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle);
         }
 
@@ -415,7 +415,7 @@ namespace geometry_msgs.msg.dds_
             return TakeNextInstance(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle);
         }
 
@@ -470,7 +470,7 @@ namespace geometry_msgs.msg.dds_
             return ReadNextInstanceWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle,
                 readCondition);
         }
@@ -501,7 +501,7 @@ namespace geometry_msgs.msg.dds_
             return TakeNextInstanceWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle,
                 readCondition);
         }

@@ -20,7 +20,7 @@ public class Twist_DataReader : DDS.OpenSplice.FooDataReader<geometry_msgs.msg.d
     public DDS.ReturnCode Read(ref geometry_msgs.msg.dds_.Twist_[] dataValues, ref DDS.SampleInfo[] sampleInfos) {
         // A maxSamples of -1 is the DDS unlimited length, so there is no cap on how many samples
         // come back.
-        return this.Read(ref dataValues, ref sampleInfos, -1);
+        return this.Read(ref dataValues, ref sampleInfos, Length.Unlimited);
     }
     
     /// <summary>
@@ -32,7 +32,7 @@ public class Twist_DataReader : DDS.OpenSplice.FooDataReader<geometry_msgs.msg.d
     }
     
     public DDS.ReturnCode Read(ref geometry_msgs.msg.dds_.Twist_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates) {
-        return this.Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+        return this.Read(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
     }
     
     /// <summary>
@@ -49,7 +49,7 @@ public class Twist_DataReader : DDS.OpenSplice.FooDataReader<geometry_msgs.msg.d
     /// a later Read or Take will not see them again.
     /// </summary>
     public DDS.ReturnCode Take(ref geometry_msgs.msg.dds_.Twist_[] dataValues, ref DDS.SampleInfo[] sampleInfos) {
-        return this.Take(ref dataValues, ref sampleInfos, -1);
+        return this.Take(ref dataValues, ref sampleInfos, Length.Unlimited);
     }
     
     public DDS.ReturnCode Take(ref geometry_msgs.msg.dds_.Twist_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples) {
@@ -57,7 +57,7 @@ public class Twist_DataReader : DDS.OpenSplice.FooDataReader<geometry_msgs.msg.d
     }
     
     public DDS.ReturnCode Take(ref geometry_msgs.msg.dds_.Twist_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates) {
-        return this.Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+        return this.Take(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
     }
     
     public override DDS.ReturnCode Take(ref geometry_msgs.msg.dds_.Twist_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates) {
@@ -69,7 +69,7 @@ public class Twist_DataReader : DDS.OpenSplice.FooDataReader<geometry_msgs.msg.d
     /// means no cap.
     /// </summary>
     public DDS.ReturnCode ReadWithCondition(ref geometry_msgs.msg.dds_.Twist_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.IReadCondition readCondition) {
-        return this.ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+        return this.ReadWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
     }
     
     public override DDS.ReturnCode ReadWithCondition(ref geometry_msgs.msg.dds_.Twist_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition) {
@@ -77,7 +77,7 @@ public class Twist_DataReader : DDS.OpenSplice.FooDataReader<geometry_msgs.msg.d
     }
     
     public DDS.ReturnCode TakeWithCondition(ref geometry_msgs.msg.dds_.Twist_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.IReadCondition readCondition) {
-        return this.TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+        return this.TakeWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
     }
     
     public override DDS.ReturnCode TakeWithCondition(ref geometry_msgs.msg.dds_.Twist_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition) {
@@ -100,7 +100,7 @@ public class Twist_DataReader : DDS.OpenSplice.FooDataReader<geometry_msgs.msg.d
     /// accepted unless the full form is used.
     /// </summary>
     public DDS.ReturnCode ReadInstance(ref geometry_msgs.msg.dds_.Twist_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle) {
-        return this.ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+        return this.ReadInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
     }
     
     public DDS.ReturnCode ReadInstance(ref geometry_msgs.msg.dds_.Twist_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle) {
@@ -112,7 +112,7 @@ public class Twist_DataReader : DDS.OpenSplice.FooDataReader<geometry_msgs.msg.d
     }
     
     public DDS.ReturnCode TakeInstance(ref geometry_msgs.msg.dds_.Twist_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle) {
-        return this.TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+        return this.TakeInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
     }
     
     public DDS.ReturnCode TakeInstance(ref geometry_msgs.msg.dds_.Twist_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle) {
@@ -128,7 +128,7 @@ public class Twist_DataReader : DDS.OpenSplice.FooDataReader<geometry_msgs.msg.d
     /// every instance in turn by passing back the handle from the previous result.
     /// </summary>
     public DDS.ReturnCode ReadNextInstance(ref geometry_msgs.msg.dds_.Twist_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle) {
-        return this.ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+        return this.ReadNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
     }
     
     public DDS.ReturnCode ReadNextInstance(ref geometry_msgs.msg.dds_.Twist_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle) {
@@ -143,7 +143,7 @@ public class Twist_DataReader : DDS.OpenSplice.FooDataReader<geometry_msgs.msg.d
     /// This is the same walk as ReadNextInstance, except that the returned samples are removed.
     /// </summary>
     public DDS.ReturnCode TakeNextInstance(ref geometry_msgs.msg.dds_.Twist_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle) {
-        return this.TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+        return this.TakeNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
     }
     
     public DDS.ReturnCode TakeNextInstance(ref geometry_msgs.msg.dds_.Twist_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle) {
@@ -158,7 +158,7 @@ public class Twist_DataReader : DDS.OpenSplice.FooDataReader<geometry_msgs.msg.d
     /// Combines the instance walk with the read condition's filters; maxSamples defaults to -1.
     /// </summary>
     public DDS.ReturnCode ReadNextInstanceWithCondition(ref geometry_msgs.msg.dds_.Twist_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition) {
-        return this.ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+        return this.ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
     }
     
     public override DDS.ReturnCode ReadNextInstanceWithCondition(ref geometry_msgs.msg.dds_.Twist_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition) {
@@ -166,7 +166,7 @@ public class Twist_DataReader : DDS.OpenSplice.FooDataReader<geometry_msgs.msg.d
     }
     
     public DDS.ReturnCode TakeNextInstanceWithCondition(ref geometry_msgs.msg.dds_.Twist_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition) {
-        return this.TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+        return this.TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
     }
     
     public override DDS.ReturnCode TakeNextInstanceWithCondition(ref geometry_msgs.msg.dds_.Twist_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition) {

@@ -33,7 +33,7 @@ namespace nav_msgs.msg.dds_
             return base.Read(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                Length.Unlimited, 
                 DDS.SampleStateKind.Any, 
                 DDS.ViewStateKind.Any, 
                 DDS.InstanceStateKind.Any);
@@ -70,7 +70,7 @@ namespace nav_msgs.msg.dds_
             return base.Read(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                Length.Unlimited, 
                 sampleStates, 
                 viewStates, 
                 instanceStates);
@@ -109,7 +109,7 @@ namespace nav_msgs.msg.dds_
             return base.Take(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                Length.Unlimited, 
                 DDS.SampleStateKind.Any, 
                 DDS.ViewStateKind.Any, 
                 DDS.InstanceStateKind.Any);
@@ -145,7 +145,7 @@ namespace nav_msgs.msg.dds_
             return base.Take(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                Length.Unlimited, 
                 sampleStates, 
                 viewStates, 
                 instanceStates);
@@ -183,7 +183,7 @@ namespace nav_msgs.msg.dds_
             return base.ReadWithCondition(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                Length.Unlimited, 
                 readCondition);
         }
 
@@ -211,7 +211,7 @@ namespace nav_msgs.msg.dds_
             return base.TakeWithCondition(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                Length.Unlimited, 
                 readCondition);
         }
 
@@ -261,7 +261,7 @@ namespace nav_msgs.msg.dds_
             return base.ReadInstance(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                Length.Unlimited, 
                 instanceHandle);
         }
 
@@ -312,7 +312,7 @@ namespace nav_msgs.msg.dds_
             return base.TakeInstance(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                Length.Unlimited, 
                 instanceHandle);
         }
 
@@ -361,7 +361,7 @@ namespace nav_msgs.msg.dds_
             return base.ReadNextInstance(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                Length.Unlimited, 
                 instanceHandle);
         }
 
@@ -408,7 +408,7 @@ namespace nav_msgs.msg.dds_
             return base.TakeNextInstance(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                Length.Unlimited, 
                 instanceHandle);
         }
 
@@ -456,7 +456,7 @@ namespace nav_msgs.msg.dds_
             return base.ReadNextInstanceWithCondition(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                Length.Unlimited, 
                 instanceHandle, 
                 readCondition);
         }
@@ -488,7 +488,7 @@ namespace nav_msgs.msg.dds_
             return base.TakeNextInstanceWithCondition(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                Length.Unlimited, 
                 instanceHandle, 
                 readCondition);
         }

@@ -19,7 +19,7 @@ namespace nav_msgs.msg.dds_
                     ref SampleInfo[] sampleInfos) {
             // -1 is the DDS unlimited length, so this and every overload that passes -1 returns
             // all matching samples. To cap a batch, call an overload that takes maxSamples.
-            return this.Read(ref dataValues, ref sampleInfos, -1);
+            return this.Read(ref dataValues, ref sampleInfos, Length.Unlimited);
         }
         
         public ReturnCode Read(
@@ -37,7 +37,7 @@ namespace nav_msgs.msg.dds_
                     SampleStateKind sampleStates, 
                     ViewStateKind viewStates, 
                     InstanceStateKind instanceStates) {
-            return this.Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+            return this.Read(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
         }
         
         public override ReturnCode Read(
@@ -57,7 +57,7 @@ namespace nav_msgs.msg.dds_
         public ReturnCode Take(
                     ref MapMetaData_[] dataValues, 
                     ref SampleInfo[] sampleInfos) {
-            return this.Take(ref dataValues, ref sampleInfos, -1);
+            return this.Take(ref dataValues, ref sampleInfos, Length.Unlimited);
         }
         
         public ReturnCode Take(
@@ -73,7 +73,7 @@ namespace nav_msgs.msg.dds_
                     SampleStateKind sampleStates, 
                     ViewStateKind viewStates, 
                     InstanceStateKind instanceStates) {
-            return this.Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+            return this.Take(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
         }
         
         public override ReturnCode Take(
@@ -94,7 +94,7 @@ namespace nav_msgs.msg.dds_
                     ref MapMetaData_[] dataValues, 
                     ref SampleInfo[] sampleInfos, 
                     IReadCondition readCondition) {
-            return this.ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+            return this.ReadWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
         }
         
         public override ReturnCode ReadWithCondition(
@@ -109,7 +109,7 @@ namespace nav_msgs.msg.dds_
                     ref MapMetaData_[] dataValues, 
                     ref SampleInfo[] sampleInfos, 
                     IReadCondition readCondition) {
-            return this.TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+            return this.TakeWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
         }
         
         public override ReturnCode TakeWithCondition(
@@ -144,7 +144,7 @@ namespace nav_msgs.msg.dds_
                     ref MapMetaData_[] dataValues, 
                     ref SampleInfo[] sampleInfos, 
                     InstanceHandle instanceHandle) {
-            return this.ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.ReadInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
         
         public ReturnCode ReadInstance(
@@ -170,7 +170,7 @@ namespace nav_msgs.msg.dds_
                     ref MapMetaData_[] dataValues, 
                     ref SampleInfo[] sampleInfos, 
                     InstanceHandle instanceHandle) {
-            return this.TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.TakeInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
         
         public ReturnCode TakeInstance(
@@ -201,7 +201,7 @@ namespace nav_msgs.msg.dds_
                     ref MapMetaData_[] dataValues, 
                     ref SampleInfo[] sampleInfos, 
                     InstanceHandle instanceHandle) {
-            return this.ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.ReadNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
         
         public ReturnCode ReadNextInstance(
@@ -227,7 +227,7 @@ namespace nav_msgs.msg.dds_
                     ref MapMetaData_[] dataValues, 
                     ref SampleInfo[] sampleInfos, 
                     InstanceHandle instanceHandle) {
-            return this.TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.TakeNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
         
         public ReturnCode TakeNextInstance(
@@ -254,7 +254,7 @@ namespace nav_msgs.msg.dds_
                     ref SampleInfo[] sampleInfos, 
                     InstanceHandle instanceHandle, 
                     IReadCondition readCondition) {
-            return this.ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+            return this.ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
         }
         
         public override ReturnCode ReadNextInstanceWithCondition(
@@ -271,7 +271,7 @@ namespace nav_msgs.msg.dds_
                     ref SampleInfo[] sampleInfos, 
                     InstanceHandle instanceHandle, 
                     IReadCondition readCondition) {
-            return this.TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+            return this.TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
         }
         
         public override ReturnCode TakeNextInstanceWithCondition(

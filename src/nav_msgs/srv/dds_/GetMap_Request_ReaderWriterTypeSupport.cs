@@ -17,7 +17,7 @@ namespace nav_msgs.srv.dds_
         {
             // -1 is the DDS "length unlimited" value, so every sample available to this reader
             // comes back in one call.
-            return this.Read(ref dataValues, ref sampleInfos, -1);
+            return this.Read(ref dataValues, ref sampleInfos, DDS.Length.Unlimited);
         }
 
         public DDS.ReturnCode Read(ref GetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
@@ -30,7 +30,7 @@ namespace nav_msgs.srv.dds_
 
         public DDS.ReturnCode Read(ref GetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
         {
-            return this.Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+            return this.Read(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, sampleStates, viewStates, instanceStates);
         }
 
         public override DDS.ReturnCode Read(ref GetMap_Request_ [] dataValues, ref DDS.SampleInfo [] sampleInfos, int maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -40,7 +40,7 @@ namespace nav_msgs.srv.dds_
 
         public DDS.ReturnCode Take(ref GetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos)
         {
-            return this.Take(ref dataValues, ref sampleInfos, -1);
+            return this.Take(ref dataValues, ref sampleInfos, DDS.Length.Unlimited);
         }
 
         public DDS.ReturnCode Take(ref GetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
@@ -52,7 +52,7 @@ namespace nav_msgs.srv.dds_
 
         public DDS.ReturnCode Take(ref GetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
         {
-            return this.Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+            return this.Take(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, sampleStates, viewStates, instanceStates);
         }
 
         public override DDS.ReturnCode Take(ref GetMap_Request_ [] dataValues, ref DDS.SampleInfo [] sampleInfos, int maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -64,7 +64,7 @@ namespace nav_msgs.srv.dds_
         {
             // -1 means unlimited. Which states are returned depends only on the read condition's
             // own masks.
-            return this.ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+            return this.ReadWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, readCondition);
         }
 
         public override DDS.ReturnCode ReadWithCondition(ref GetMap_Request_ [] dataValues, ref DDS.SampleInfo [] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -75,7 +75,7 @@ namespace nav_msgs.srv.dds_
         public DDS.ReturnCode TakeWithCondition(ref GetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.IReadCondition readCondition)
         {
             // Takes with no count limit. The condition alone decides which samples are taken.
-            return this.TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+            return this.TakeWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, readCondition);
         }
 
         public override DDS.ReturnCode TakeWithCondition(ref GetMap_Request_ [] dataValues, ref DDS.SampleInfo [] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -95,7 +95,7 @@ namespace nav_msgs.srv.dds_
 
         public DDS.ReturnCode ReadInstance(ref GetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-            return this.ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.ReadInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
         }
 
         public DDS.ReturnCode ReadInstance(ref GetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -112,7 +112,7 @@ namespace nav_msgs.srv.dds_
 
         public DDS.ReturnCode TakeInstance(ref GetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-            return this.TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.TakeInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
         }
 
         public DDS.ReturnCode TakeInstance(ref GetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -128,7 +128,7 @@ namespace nav_msgs.srv.dds_
 
         public DDS.ReturnCode ReadNextInstance(ref GetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-            return this.ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.ReadNextInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
         }
 
         public DDS.ReturnCode ReadNextInstance(ref GetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -145,7 +145,7 @@ namespace nav_msgs.srv.dds_
 
         public DDS.ReturnCode TakeNextInstance(ref GetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-            return this.TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.TakeNextInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
         }
 
         public DDS.ReturnCode TakeNextInstance(ref GetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -163,7 +163,7 @@ namespace nav_msgs.srv.dds_
         {
             // The count is unlimited, and the condition sets the state filter for the next
             // instance.
-            return this.ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+            return this.ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle, readCondition);
         }
 
         public override DDS.ReturnCode ReadNextInstanceWithCondition(ref GetMap_Request_ [] dataValues, ref DDS.SampleInfo [] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
@@ -174,7 +174,7 @@ namespace nav_msgs.srv.dds_
         public DDS.ReturnCode TakeNextInstanceWithCondition(ref GetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
         {
             // Takes from the next instance with no count limit, filtered by the condition.
-            return this.TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+            return this.TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle, readCondition);
         }
 
         public override DDS.ReturnCode TakeNextInstanceWithCondition(ref GetMap_Request_ [] dataValues, ref DDS.SampleInfo [] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)

@@ -16,7 +16,7 @@ namespace nav_msgs.srv.dds_
         {
             // -1 is the DDS "length unlimited" value, so every available response sample is
             // returned at once.
-            return this.Read(ref dataValues, ref sampleInfos, -1);
+            return this.Read(ref dataValues, ref sampleInfos, DDS.Length.Unlimited);
         }
 
         public DDS.ReturnCode Read(ref GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
@@ -29,7 +29,7 @@ namespace nav_msgs.srv.dds_
 
         public DDS.ReturnCode Read(ref GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
         {
-            return this.Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+            return this.Read(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, sampleStates, viewStates, instanceStates);
         }
 
         public override DDS.ReturnCode Read(ref GetMap_Response_ [] dataValues, ref DDS.SampleInfo [] sampleInfos, int maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -39,7 +39,7 @@ namespace nav_msgs.srv.dds_
 
         public DDS.ReturnCode Take(ref GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos)
         {
-            return this.Take(ref dataValues, ref sampleInfos, -1);
+            return this.Take(ref dataValues, ref sampleInfos, DDS.Length.Unlimited);
         }
 
         public DDS.ReturnCode Take(ref GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
@@ -51,7 +51,7 @@ namespace nav_msgs.srv.dds_
 
         public DDS.ReturnCode Take(ref GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
         {
-            return this.Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+            return this.Take(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, sampleStates, viewStates, instanceStates);
         }
 
         public override DDS.ReturnCode Take(ref GetMap_Response_ [] dataValues, ref DDS.SampleInfo [] sampleInfos, int maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -63,7 +63,7 @@ namespace nav_msgs.srv.dds_
         {
             // No count limit is applied here. The condition's masks decide which samples come
             // back.
-            return this.ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+            return this.ReadWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, readCondition);
         }
 
         public override DDS.ReturnCode ReadWithCondition(ref GetMap_Response_ [] dataValues, ref DDS.SampleInfo [] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -74,7 +74,7 @@ namespace nav_msgs.srv.dds_
         public DDS.ReturnCode TakeWithCondition(ref GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.IReadCondition readCondition)
         {
             // Takes without a count limit, filtered only by the condition.
-            return this.TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+            return this.TakeWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, readCondition);
         }
 
         public override DDS.ReturnCode TakeWithCondition(ref GetMap_Response_ [] dataValues, ref DDS.SampleInfo [] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -94,7 +94,7 @@ namespace nav_msgs.srv.dds_
 
         public DDS.ReturnCode ReadInstance(ref GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-            return this.ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.ReadInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
         }
 
         public DDS.ReturnCode ReadInstance(ref GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -110,7 +110,7 @@ namespace nav_msgs.srv.dds_
 
         public DDS.ReturnCode TakeInstance(ref GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-            return this.TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.TakeInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
         }
 
         public DDS.ReturnCode TakeInstance(ref GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -126,7 +126,7 @@ namespace nav_msgs.srv.dds_
 
         public DDS.ReturnCode ReadNextInstance(ref GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-            return this.ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.ReadNextInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
         }
 
         public DDS.ReturnCode ReadNextInstance(ref GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -143,7 +143,7 @@ namespace nav_msgs.srv.dds_
 
         public DDS.ReturnCode TakeNextInstance(ref GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-            return this.TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.TakeNextInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
         }
 
         public DDS.ReturnCode TakeNextInstance(ref GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -160,7 +160,7 @@ namespace nav_msgs.srv.dds_
         public DDS.ReturnCode ReadNextInstanceWithCondition(ref GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
         {
             // Unlimited count. The state filter for the next instance comes from the condition.
-            return this.ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+            return this.ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle, readCondition);
         }
 
         public override DDS.ReturnCode ReadNextInstanceWithCondition(ref GetMap_Response_ [] dataValues, ref DDS.SampleInfo [] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
@@ -171,7 +171,7 @@ namespace nav_msgs.srv.dds_
         public DDS.ReturnCode TakeNextInstanceWithCondition(ref GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
         {
             // Takes from the next instance with no count limit, filtered by the condition.
-            return this.TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+            return this.TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle, readCondition);
         }
 
         public override DDS.ReturnCode TakeNextInstanceWithCondition(ref GetMap_Response_ [] dataValues, ref DDS.SampleInfo [] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)

@@ -34,7 +34,7 @@ namespace nav_msgs
                 {
                     // A maxSamples of -1 asks for no limit, so one call may return every sample
                     // that matches.
-                    return Read(ref dataValues, ref sampleInfos, -1);
+                    return Read(ref dataValues, ref sampleInfos, Length.Unlimited);
                 }
     
                 public DDS.ReturnCode Read(
@@ -57,7 +57,7 @@ namespace nav_msgs
                     InstanceStateKind instanceStates)
                 {
                     // Keeps the caller's state masks but lifts the sample limit by passing -1.
-                    return Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+                    return Read(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
                 }
     
                 /// <summary>
@@ -88,7 +88,7 @@ namespace nav_msgs
                     ref DDS.SampleInfo[] sampleInfos)
                 {
                     // -1 asks for no limit, the same default as Read.
-                    return Take(ref dataValues, ref sampleInfos, -1);
+                    return Take(ref dataValues, ref sampleInfos, Length.Unlimited);
                 }
     
                 public DDS.ReturnCode Take(
@@ -111,7 +111,7 @@ namespace nav_msgs
                     InstanceStateKind instanceStates)
                 {
                     // Keeps the caller's masks and sets no limit on the number of samples.
-                    return Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+                    return Take(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
                 }
     
                 /// <summary>
@@ -141,7 +141,7 @@ namespace nav_msgs
                     DDS.IReadCondition readCondition)
                 {
                     // -1 sets no limit on the number of samples.
-                    return ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+                    return ReadWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
                 }
     
                 public override DDS.ReturnCode ReadWithCondition(
@@ -160,7 +160,7 @@ namespace nav_msgs
                     DDS.IReadCondition readCondition)
                 {
                     // -1 sets no limit on the number of samples.
-                    return TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+                    return TakeWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
                 }
     
                 public override DDS.ReturnCode TakeWithCondition(
@@ -199,7 +199,7 @@ namespace nav_msgs
                     DDS.InstanceHandle instanceHandle)
                 {
                     // -1 sets no limit on the number of samples.
-                    return ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return ReadInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
                 }
     
                 public DDS.ReturnCode ReadInstance(
@@ -236,7 +236,7 @@ namespace nav_msgs
                     ref DDS.SampleInfo[] sampleInfos,
                     DDS.InstanceHandle instanceHandle)
                 {
-                    return TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return TakeInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
                 }
     
                 public DDS.ReturnCode TakeInstance(
@@ -275,7 +275,7 @@ namespace nav_msgs
                     DDS.InstanceHandle instanceHandle)
                 {
                     // -1 sets no limit on the number of samples.
-                    return ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return ReadNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
                 }
     
                 public DDS.ReturnCode ReadNextInstance(
@@ -315,7 +315,7 @@ namespace nav_msgs
                     ref DDS.SampleInfo[] sampleInfos,
                     DDS.InstanceHandle instanceHandle)
                 {
-                    return TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return TakeNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
                 }
     
                 public DDS.ReturnCode TakeNextInstance(
@@ -354,7 +354,7 @@ namespace nav_msgs
                 {
                     // -1 sets no limit on the number of samples.
                     return ReadNextInstanceWithCondition(
-                       ref dataValues, ref sampleInfos, -1,
+                       ref dataValues, ref sampleInfos, Length.Unlimited,
                        instanceHandle, readCondition);
                 }
     
@@ -380,7 +380,7 @@ namespace nav_msgs
                     DDS.IReadCondition readCondition)
                 {
                     return TakeNextInstanceWithCondition(
-                       ref dataValues, ref sampleInfos, -1,
+                       ref dataValues, ref sampleInfos, Length.Unlimited,
                        instanceHandle, readCondition);
                 }
     

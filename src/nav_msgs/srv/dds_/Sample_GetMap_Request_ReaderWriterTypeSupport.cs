@@ -33,7 +33,7 @@ namespace nav_msgs
                 return this.Read(
                        ref dataValues,
                        ref sampleInfos,
-                       -1);
+                       Length.Unlimited);
             }
 
 
@@ -64,7 +64,7 @@ namespace nav_msgs
                 return this.Read(
                        ref dataValues,
                        ref sampleInfos,
-                       -1,
+                       Length.Unlimited,
                        sampleStates,
                        viewStates,
                        instanceStates);
@@ -104,7 +104,7 @@ namespace nav_msgs
                 return this.Take(
                     ref dataValues,
                     ref sampleInfos,
-                    -1);
+                    Length.Unlimited);
             }
 
 
@@ -134,7 +134,7 @@ namespace nav_msgs
                 return this.Take(
                        ref dataValues,
                        ref sampleInfos,
-                       -1,
+                       Length.Unlimited,
                        sampleStates,
                        viewStates,
                        instanceStates);
@@ -172,7 +172,7 @@ namespace nav_msgs
                 return this.ReadWithCondition(
                        ref dataValues,
                        ref sampleInfos,
-                       -1,
+                       Length.Unlimited,
                        readCondition);
             }
 
@@ -199,7 +199,7 @@ namespace nav_msgs
                 return this.TakeWithCondition(
                        ref dataValues,
                        ref sampleInfos,
-                       -1,
+                       Length.Unlimited,
                        readCondition);
             }
 
@@ -244,7 +244,7 @@ namespace nav_msgs
                 return this.ReadInstance(
                        ref dataValues,
                        ref sampleInfos,
-                       -1,
+                       Length.Unlimited,
                        instanceHandle);
             }
 
@@ -296,7 +296,7 @@ namespace nav_msgs
                 return this.TakeInstance(
                        ref dataValues,
                        ref sampleInfos,
-                       -1,
+                       Length.Unlimited,
                        instanceHandle);
             }
 
@@ -348,7 +348,7 @@ namespace nav_msgs
                 return this.ReadNextInstance(
                        ref dataValues,
                        ref sampleInfos,
-                       -1,
+                       Length.Unlimited,
                        instanceHandle);
             }
 
@@ -401,7 +401,7 @@ namespace nav_msgs
                 return this.TakeNextInstance(
                        ref dataValues,
                        ref sampleInfos,
-                       -1,
+                       Length.Unlimited,
                        instanceHandle);
             }
 
@@ -455,7 +455,7 @@ namespace nav_msgs
                 return this.ReadNextInstanceWithCondition(
                        ref dataValues,
                        ref sampleInfos,
-                       -1,
+                       Length.Unlimited,
                        instanceHandle,
                        readCondition);
             }
@@ -488,7 +488,7 @@ namespace nav_msgs
                 return this.TakeNextInstanceWithCondition(
                        ref dataValues,
                        ref sampleInfos,
-                       -1,
+                       Length.Unlimited,
                        instanceHandle,
                        readCondition);
             }

@@ -21,7 +21,7 @@ namespace nav_msgs
 				/// </summary>
 				public DDS.ReturnCode Read(ref Sample_GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos)
 				{
-					return Read(ref dataValues, ref sampleInfos, -1);
+					return Read(ref dataValues, ref sampleInfos, DDS.Length.Unlimited);
 				}
 
 				/// <summary>
@@ -38,7 +38,7 @@ namespace nav_msgs
 				/// </summary>
 				public DDS.ReturnCode Read(ref Sample_GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
 				{
-					return Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+					return Read(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, sampleStates, viewStates, instanceStates);
 				}
 
 				public override DDS.ReturnCode Read(ref Sample_GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -52,7 +52,7 @@ namespace nav_msgs
 				/// </summary>
 				public DDS.ReturnCode Take(ref Sample_GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos)
 				{
-					return Take(ref dataValues, ref sampleInfos, -1);
+					return Take(ref dataValues, ref sampleInfos, DDS.Length.Unlimited);
 				}
 
 				public DDS.ReturnCode Take(ref Sample_GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
@@ -62,7 +62,7 @@ namespace nav_msgs
 
 				public DDS.ReturnCode Take(ref Sample_GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
 				{
-					return Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+					return Take(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, sampleStates, viewStates, instanceStates);
 				}
 
 				public override DDS.ReturnCode Take(ref Sample_GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -76,7 +76,7 @@ namespace nav_msgs
 				/// </summary>
 				public DDS.ReturnCode ReadWithCondition(ref Sample_GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.IReadCondition readCondition)
 				{
-					return ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+					return ReadWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, readCondition);
 				}
 
 				public override DDS.ReturnCode ReadWithCondition(ref Sample_GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -90,7 +90,7 @@ namespace nav_msgs
 				/// </summary>
 				public DDS.ReturnCode TakeWithCondition(ref Sample_GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.IReadCondition readCondition)
 				{
-					return TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+					return TakeWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, readCondition);
 				}
 
 				public override DDS.ReturnCode TakeWithCondition(ref Sample_GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -118,7 +118,7 @@ namespace nav_msgs
 				/// </summary>
 				public DDS.ReturnCode ReadInstance(ref Sample_GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
 				{
-					return ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+					return ReadInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
 				}
 
 				public DDS.ReturnCode ReadInstance(ref Sample_GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -133,7 +133,7 @@ namespace nav_msgs
 
 				public DDS.ReturnCode TakeInstance(ref Sample_GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
 				{
-					return TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+					return TakeInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
 				}
 
 				public DDS.ReturnCode TakeInstance(ref Sample_GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -154,7 +154,7 @@ namespace nav_msgs
 				/// </summary>
 				public DDS.ReturnCode ReadNextInstance(ref Sample_GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
 				{
-					return ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+					return ReadNextInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
 				}
 
 				public DDS.ReturnCode ReadNextInstance(ref Sample_GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -169,7 +169,7 @@ namespace nav_msgs
 
 				public DDS.ReturnCode TakeNextInstance(ref Sample_GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
 				{
-					return TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+					return TakeNextInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
 				}
 
 				public DDS.ReturnCode TakeNextInstance(ref Sample_GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -188,7 +188,7 @@ namespace nav_msgs
 				/// </summary>
 				public DDS.ReturnCode ReadNextInstanceWithCondition(ref Sample_GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
 				{
-					return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+					return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle, readCondition);
 				}
 
 				public override DDS.ReturnCode ReadNextInstanceWithCondition(ref Sample_GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
@@ -198,7 +198,7 @@ namespace nav_msgs
 
 				public DDS.ReturnCode TakeNextInstanceWithCondition(ref Sample_GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
 				{
-					return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+					return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle, readCondition);
 				}
 
 				public override DDS.ReturnCode TakeNextInstanceWithCondition(ref Sample_GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)

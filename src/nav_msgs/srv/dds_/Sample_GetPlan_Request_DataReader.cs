@@ -31,7 +31,7 @@ namespace nav_msgs
                     ref DDS.SampleInfo[] sampleInfos)
                 {
                     // -1 sets no limit, so one call can return every matching sample.
-                    return Read(ref dataValues, ref sampleInfos, -1);
+                    return Read(ref dataValues, ref sampleInfos, Length.Unlimited);
                 }
     
                 public DDS.ReturnCode Read(
@@ -54,7 +54,7 @@ namespace nav_msgs
                     InstanceStateKind instanceStates)
                 {
                     // Keeps the caller's masks and sets no limit.
-                    return Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+                    return Read(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
                 }
     
                 /// <summary>
@@ -82,7 +82,7 @@ namespace nav_msgs
                     ref DDS.SampleInfo[] sampleInfos)
                 {
                     // -1 sets no limit on the number of samples.
-                    return Take(ref dataValues, ref sampleInfos, -1);
+                    return Take(ref dataValues, ref sampleInfos, Length.Unlimited);
                 }
     
                 public DDS.ReturnCode Take(
@@ -104,7 +104,7 @@ namespace nav_msgs
                     InstanceStateKind instanceStates)
                 {
                     // Keeps the caller's masks and sets no limit.
-                    return Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+                    return Take(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
                 }
     
                 /// <summary>
@@ -133,7 +133,7 @@ namespace nav_msgs
                     DDS.IReadCondition readCondition)
                 {
                     // -1 sets no limit on the number of samples.
-                    return ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+                    return ReadWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
                 }
     
                 public override DDS.ReturnCode ReadWithCondition(
@@ -152,7 +152,7 @@ namespace nav_msgs
                     DDS.IReadCondition readCondition)
                 {
                     // -1 sets no limit on the number of samples.
-                    return TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+                    return TakeWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
                 }
     
                 public override DDS.ReturnCode TakeWithCondition(
@@ -189,7 +189,7 @@ namespace nav_msgs
                     ref DDS.SampleInfo[] sampleInfos,
                     DDS.InstanceHandle instanceHandle)
                 {
-                    return ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return ReadInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
                 }
     
                 public DDS.ReturnCode ReadInstance(
@@ -226,7 +226,7 @@ namespace nav_msgs
                     ref DDS.SampleInfo[] sampleInfos,
                     DDS.InstanceHandle instanceHandle)
                 {
-                    return TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return TakeInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
                 }
     
                 public DDS.ReturnCode TakeInstance(
@@ -262,7 +262,7 @@ namespace nav_msgs
                     ref DDS.SampleInfo[] sampleInfos,
                     DDS.InstanceHandle instanceHandle)
                 {
-                    return ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return ReadNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
                 }
     
                 public DDS.ReturnCode ReadNextInstance(
@@ -301,7 +301,7 @@ namespace nav_msgs
                     ref DDS.SampleInfo[] sampleInfos,
                     DDS.InstanceHandle instanceHandle)
                 {
-                    return TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return TakeNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
                 }
     
                 public DDS.ReturnCode TakeNextInstance(
@@ -339,7 +339,7 @@ namespace nav_msgs
                     DDS.IReadCondition readCondition)
                 {
                     return ReadNextInstanceWithCondition(
-                       ref dataValues, ref sampleInfos, -1,
+                       ref dataValues, ref sampleInfos, Length.Unlimited,
                        instanceHandle, readCondition);
                 }
     
@@ -365,7 +365,7 @@ namespace nav_msgs
                     DDS.IReadCondition readCondition)
                 {
                     return TakeNextInstanceWithCondition(
-                       ref dataValues, ref sampleInfos, -1,
+                       ref dataValues, ref sampleInfos, Length.Unlimited,
                        instanceHandle, readCondition);
                 }
     

@@ -27,7 +27,7 @@ namespace nav_msgs
                 {
                     // A maxSamples of -1 is passed on as the unlimited setting, so every available
                     // sample is returned.
-                    return Read(ref dataValues, ref sampleInfos, -1);
+                    return Read(ref dataValues, ref sampleInfos, Length.Unlimited);
                 }
 
                 public new ReturnCode Read(ref Sample_GetPlan_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples)
@@ -40,7 +40,7 @@ namespace nav_msgs
                 public new ReturnCode Read(ref Sample_GetPlan_Response_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates)
                 {
                     // State filters chosen by the caller combine with the unlimited sample count.
-                    return Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+                    return Read(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
                 }
 
                 public override ReturnCode Read(ref Sample_GetPlan_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates)
@@ -53,7 +53,7 @@ namespace nav_msgs
                 public new ReturnCode Take(ref Sample_GetPlan_Response_[] dataValues, ref SampleInfo[] sampleInfos)
                 {
                     // Take removes the samples it returns, unlike Read; -1 means no sample limit.
-                    return Take(ref dataValues, ref sampleInfos, -1);
+                    return Take(ref dataValues, ref sampleInfos, Length.Unlimited);
                 }
 
                 public new ReturnCode Take(ref Sample_GetPlan_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples)
@@ -64,7 +64,7 @@ namespace nav_msgs
 
                 public new ReturnCode Take(ref Sample_GetPlan_Response_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates)
                 {
-                    return Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+                    return Take(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
                 }
 
                 public override ReturnCode Take(ref Sample_GetPlan_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates)
@@ -77,7 +77,7 @@ namespace nav_msgs
                 {
                     // The condition supplies the state filter here, so no masks are passed; -1
                     // means no limit.
-                    return ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+                    return ReadWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
                 }
 
                 public override ReturnCode ReadWithCondition(ref Sample_GetPlan_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, IReadCondition readCondition)
@@ -88,7 +88,7 @@ namespace nav_msgs
                 public new ReturnCode TakeWithCondition(ref Sample_GetPlan_Response_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition)
                 {
                     // Like ReadWithCondition, but the matching samples are removed.
-                    return TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+                    return TakeWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
                 }
 
                 public override ReturnCode TakeWithCondition(ref Sample_GetPlan_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, IReadCondition readCondition)
@@ -116,7 +116,7 @@ namespace nav_msgs
                 {
                     // Limited to the instance behind the handle, with no sample limit and no state
                     // filter.
-                    return ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return ReadInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
                 }
 
                 public new ReturnCode ReadInstance(ref Sample_GetPlan_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle)
@@ -133,7 +133,7 @@ namespace nav_msgs
                 public new ReturnCode TakeInstance(ref Sample_GetPlan_Response_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)
                 {
                     // Removes samples of the one instance behind the handle, with no limit.
-                    return TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return TakeInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
                 }
 
                 public new ReturnCode TakeInstance(ref Sample_GetPlan_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle)
@@ -151,7 +151,7 @@ namespace nav_msgs
                 {
                     // Reads from the instance following the given handle, with no limit and no
                     // state filter.
-                    return ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return ReadNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
                 }
 
                 public new ReturnCode ReadNextInstance(ref Sample_GetPlan_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle)
@@ -168,7 +168,7 @@ namespace nav_msgs
                 public new ReturnCode TakeNextInstance(ref Sample_GetPlan_Response_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)
                 {
                     // Takes from the instance following the handle; the samples are removed.
-                    return TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return TakeNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
                 }
 
                 public new ReturnCode TakeNextInstance(ref Sample_GetPlan_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle)
@@ -185,7 +185,7 @@ namespace nav_msgs
                 public new ReturnCode ReadNextInstanceWithCondition(ref Sample_GetPlan_Response_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition)
                 {
                     // Next-instance read filtered by the condition; -1 means no limit.
-                    return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+                    return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
                 }
 
                 public override ReturnCode ReadNextInstanceWithCondition(ref Sample_GetPlan_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition)
@@ -196,7 +196,7 @@ namespace nav_msgs
                 public new ReturnCode TakeNextInstanceWithCondition(ref Sample_GetPlan_Response_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition)
                 {
                     // Next-instance take filtered by the condition; matching samples are removed.
-                    return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+                    return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
                 }
 
                 public override ReturnCode TakeNextInstanceWithCondition(ref Sample_GetPlan_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition)

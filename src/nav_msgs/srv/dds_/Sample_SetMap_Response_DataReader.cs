@@ -34,7 +34,7 @@ namespace dds_
             return this.Read(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 DDS.SampleStateKind.Any,
                 DDS.ViewStateKind.Any,
                 DDS.InstanceStateKind.Any);
@@ -71,7 +71,7 @@ namespace dds_
             return this.Read(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 sampleStates,
                 viewStates,
                 instanceStates);
@@ -112,7 +112,7 @@ namespace dds_
             return this.Take(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 DDS.SampleStateKind.Any,
                 DDS.ViewStateKind.Any,
                 DDS.InstanceStateKind.Any);
@@ -149,7 +149,7 @@ namespace dds_
             return this.Take(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 sampleStates,
                 viewStates,
                 instanceStates);
@@ -190,7 +190,7 @@ namespace dds_
             return this.ReadWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 readCondition);
         }
 
@@ -221,7 +221,7 @@ namespace dds_
             return this.TakeWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 readCondition);
         }
 
@@ -284,7 +284,7 @@ namespace dds_
             return this.ReadInstance(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle);
         }
     
@@ -337,7 +337,7 @@ namespace dds_
             return this.TakeInstance(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle);
         }
 
@@ -392,7 +392,7 @@ namespace dds_
             return this.ReadNextInstance(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle);
         }
         public ReturnCode ReadNextInstance(
@@ -444,7 +444,7 @@ namespace dds_
             return this.TakeNextInstance(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle);
         }
 
@@ -498,7 +498,7 @@ namespace dds_
             return this.ReadNextInstanceWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle,
                 readCondition);
         }
@@ -533,7 +533,7 @@ namespace dds_
             return this.TakeNextInstanceWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle,
                 readCondition);
         }

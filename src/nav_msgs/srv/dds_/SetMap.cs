@@ -23,7 +23,7 @@ namespace nav_msgs
                     // A maxSamples of -1 is the DDS "unlimited" length, and the Any state masks
                     // accept every sample, view and instance state, so this returns everything the
                     // reader holds without removing it.
-                    return Read(ref dataValues, ref sampleInfos, -1, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
+                    return Read(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
                 }
 
                 public DDS.ReturnCode Read(ref SetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
@@ -34,7 +34,7 @@ namespace nav_msgs
                 public DDS.ReturnCode Read(ref SetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
                 {
                     // Only the state masks are given, so the sample count stays unlimited.
-                    return Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+                    return Read(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, sampleStates, viewStates, instanceStates);
                 }
 
                 public override DDS.ReturnCode Read(ref SetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -47,7 +47,7 @@ namespace nav_msgs
                     // Unlike Read, Take removes the returned samples from the reader, so a later
                     // Read or Take will not see them again. The -1 and Any masks mean everything
                     // available is taken.
-                    return Take(ref dataValues, ref sampleInfos, -1, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
+                    return Take(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
                 }
 
                 public DDS.ReturnCode Take(ref SetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
@@ -58,7 +58,7 @@ namespace nav_msgs
 
                 public DDS.ReturnCode Take(ref SetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
                 {
-                    return Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+                    return Take(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, sampleStates, viewStates, instanceStates);
                 }
 
                 public override DDS.ReturnCode Take(ref SetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -70,7 +70,7 @@ namespace nav_msgs
                 {
                     // The condition's own state masks decide which samples qualify; -1 places no
                     // limit on how many are returned.
-                    return ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+                    return ReadWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, readCondition);
                 }
 
                 public override DDS.ReturnCode ReadWithCondition(ref SetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -82,7 +82,7 @@ namespace nav_msgs
                 {
                     // Same selection as ReadWithCondition, but qualifying samples are removed from
                     // the reader.
-                    return TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+                    return TakeWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, readCondition);
                 }
 
                 public override DDS.ReturnCode TakeWithCondition(ref SetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -111,7 +111,7 @@ namespace nav_msgs
                 {
                     // Returns only samples of the given instance with no limit on count; the
                     // handle must refer to an instance this reader knows.
-                    return ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return ReadInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
                 }
 
                 public DDS.ReturnCode ReadInstance(ref SetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -127,7 +127,7 @@ namespace nav_msgs
                 public DDS.ReturnCode TakeInstance(ref SetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
                 {
                     // Same as ReadInstance, but the returned samples are removed from the reader.
-                    return TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return TakeInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
                 }
 
                 public DDS.ReturnCode TakeInstance(ref SetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -145,7 +145,7 @@ namespace nav_msgs
                     // Moves to the instance that follows instanceHandle in the middleware's
                     // instance order, so a loop can walk all instances by passing the handle from
                     // the previous result; InstanceHandle.Nil starts from the first instance.
-                    return ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return ReadNextInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
                 }
 
                 public DDS.ReturnCode ReadNextInstance(ref SetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -162,7 +162,7 @@ namespace nav_msgs
                 {
                     // Like ReadNextInstance, but the samples returned for that next instance are
                     // removed from the reader.
-                    return TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return TakeNextInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
                 }
 
                 public DDS.ReturnCode TakeNextInstance(ref SetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -179,7 +179,7 @@ namespace nav_msgs
                 {
                     // Combines walking to the next instance with the state filter of the read
                     // condition, again with no sample limit.
-                    return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+                    return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle, readCondition);
                 }
 
                 public override DDS.ReturnCode ReadNextInstanceWithCondition(ref SetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
@@ -191,7 +191,7 @@ namespace nav_msgs
                 {
                     // Takes, and so removes, the samples of the next instance that match the read
                     // condition.
-                    return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+                    return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle, readCondition);
                 }
 
                 public override DDS.ReturnCode TakeNextInstanceWithCondition(ref SetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
@@ -350,7 +350,7 @@ namespace nav_msgs
                 public DDS.ReturnCode Read(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos)
                 {
                     // No limit and every state, leaving the responses in the reader.
-                    return Read(ref dataValues, ref sampleInfos, -1, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
+                    return Read(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
                 }
 
                 public DDS.ReturnCode Read(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
@@ -360,7 +360,7 @@ namespace nav_msgs
 
                 public DDS.ReturnCode Read(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
                 {
-                    return Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+                    return Read(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, sampleStates, viewStates, instanceStates);
                 }
 
                 public override DDS.ReturnCode Read(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -371,7 +371,7 @@ namespace nav_msgs
                 public DDS.ReturnCode Take(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos)
                 {
                     // Takes and removes every available response.
-                    return Take(ref dataValues, ref sampleInfos, -1, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
+                    return Take(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
                 }
 
                 public DDS.ReturnCode Take(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
@@ -381,7 +381,7 @@ namespace nav_msgs
 
                 public DDS.ReturnCode Take(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
                 {
-                    return Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+                    return Take(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, sampleStates, viewStates, instanceStates);
                 }
 
                 public override DDS.ReturnCode Take(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -391,7 +391,7 @@ namespace nav_msgs
 
                 public DDS.ReturnCode ReadWithCondition(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.IReadCondition readCondition)
                 {
-                    return ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+                    return ReadWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, readCondition);
                 }
 
                 public override DDS.ReturnCode ReadWithCondition(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -401,7 +401,7 @@ namespace nav_msgs
 
                 public DDS.ReturnCode TakeWithCondition(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.IReadCondition readCondition)
                 {
-                    return TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+                    return TakeWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, readCondition);
                 }
 
                 public override DDS.ReturnCode TakeWithCondition(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -421,7 +421,7 @@ namespace nav_msgs
 
                 public DDS.ReturnCode ReadInstance(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
                 {
-                    return ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return ReadInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
                 }
 
                 public DDS.ReturnCode ReadInstance(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -436,7 +436,7 @@ namespace nav_msgs
 
                 public DDS.ReturnCode TakeInstance(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
                 {
-                    return TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return TakeInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
                 }
 
                 public DDS.ReturnCode TakeInstance(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -451,7 +451,7 @@ namespace nav_msgs
 
                 public DDS.ReturnCode ReadNextInstance(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
                 {
-                    return ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return ReadNextInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
                 }
 
                 public DDS.ReturnCode ReadNextInstance(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -466,7 +466,7 @@ namespace nav_msgs
 
                 public DDS.ReturnCode TakeNextInstance(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
                 {
-                    return TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return TakeNextInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
                 }
 
                 public DDS.ReturnCode TakeNextInstance(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -481,7 +481,7 @@ namespace nav_msgs
 
                 public DDS.ReturnCode ReadNextInstanceWithCondition(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
                 {
-                    return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+                    return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle, readCondition);
                 }
 
                 public override DDS.ReturnCode ReadNextInstanceWithCondition(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
@@ -491,7 +491,7 @@ namespace nav_msgs
 
                 public DDS.ReturnCode TakeNextInstanceWithCondition(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
                 {
-                    return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+                    return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle, readCondition);
                 }
 
                 public override DDS.ReturnCode TakeNextInstanceWithCondition(ref SetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)

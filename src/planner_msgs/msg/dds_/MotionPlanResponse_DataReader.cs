@@ -21,7 +21,7 @@ namespace planner_msgs.msg.dds_
             return this.Read(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                DDS.Length.Unlimited,
                 DDS.SampleStateKind.Any,
                 DDS.ViewStateKind.Any,
                 DDS.InstanceStateKind.Any);
@@ -53,7 +53,7 @@ namespace planner_msgs.msg.dds_
             return this.Read(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                DDS.Length.Unlimited,
                 sampleStates,
                 viewStates,
                 instanceStates);
@@ -94,7 +94,7 @@ namespace planner_msgs.msg.dds_
             return this.Take(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                DDS.Length.Unlimited,
                 DDS.SampleStateKind.Any,
                 DDS.ViewStateKind.Any,
                 DDS.InstanceStateKind.Any);
@@ -124,7 +124,7 @@ namespace planner_msgs.msg.dds_
             return this.Take(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                DDS.Length.Unlimited,
                 sampleStates,
                 viewStates,
                 instanceStates);
@@ -163,7 +163,7 @@ namespace planner_msgs.msg.dds_
             return this.ReadWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                DDS.Length.Unlimited,
                 readCondition);
         }
 
@@ -191,7 +191,7 @@ namespace planner_msgs.msg.dds_
             return this.TakeWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                DDS.Length.Unlimited,
                 readCondition);
         }
 
@@ -237,7 +237,7 @@ namespace planner_msgs.msg.dds_
             return this.ReadInstance(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                DDS.Length.Unlimited,
                 instanceHandle,
                 DDS.SampleStateKind.Any,
                 DDS.ViewStateKind.Any,
@@ -287,7 +287,7 @@ namespace planner_msgs.msg.dds_
             return this.TakeInstance(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                DDS.Length.Unlimited,
                 instanceHandle,
                 DDS.SampleStateKind.Any,
                 DDS.ViewStateKind.Any,
@@ -343,7 +343,7 @@ namespace planner_msgs.msg.dds_
             return this.ReadNextInstance(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                DDS.Length.Unlimited,
                 instanceHandle,
                 DDS.SampleStateKind.Any,
                 DDS.ViewStateKind.Any,
@@ -396,7 +396,7 @@ namespace planner_msgs.msg.dds_
             return this.TakeNextInstance(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                DDS.Length.Unlimited,
                 instanceHandle,
                 DDS.SampleStateKind.Any,
                 DDS.ViewStateKind.Any,
@@ -451,7 +451,7 @@ namespace planner_msgs.msg.dds_
             return this.ReadNextInstanceWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                DDS.Length.Unlimited,
                 instanceHandle,
                 readCondition);
         }
@@ -480,7 +480,7 @@ namespace planner_msgs.msg.dds_
             return this.TakeNextInstanceWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                DDS.Length.Unlimited,
                 instanceHandle,
                 readCondition);
         }

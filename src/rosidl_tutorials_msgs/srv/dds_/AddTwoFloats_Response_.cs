@@ -83,7 +83,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
 		}
 		
 		public ReturnCode Read(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos) {
-			return Read(ref dataValues, ref sampleInfos, -1);
+			return Read(ref dataValues, ref sampleInfos, Length.Unlimited);
 		}
 		
 		public ReturnCode Read(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples) {
@@ -91,7 +91,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
 		}
 		
 		public ReturnCode Read(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
-			return Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+			return Read(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
 		}
 		
 		public override ReturnCode Read(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
@@ -99,7 +99,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
 		}
 		
 		public ReturnCode Take(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos) {
-			return Take(ref dataValues, ref sampleInfos, -1);
+			return Take(ref dataValues, ref sampleInfos, Length.Unlimited);
 		}
 		
 		public ReturnCode Take(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples) {
@@ -107,7 +107,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
 		}
 		
 		public ReturnCode Take(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
-			return Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+			return Take(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
 		}
 		
 		public override ReturnCode Take(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
@@ -115,7 +115,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
 		}
 		
 		public ReturnCode ReadWithCondition(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition) {
-			return ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+			return ReadWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
 		}
 		
 		public override ReturnCode ReadWithCondition(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, IReadCondition readCondition) {
@@ -123,7 +123,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
 		}
 		
 		public ReturnCode TakeWithCondition(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition) {
-			return TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+			return TakeWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
 		}
 		
 		public override ReturnCode TakeWithCondition(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, IReadCondition readCondition) {
@@ -139,7 +139,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
 		}
 		
 		public ReturnCode ReadInstance(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
-			return ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+			return ReadInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
 		}
 		
 		public ReturnCode ReadInstance(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
@@ -151,7 +151,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
 		}
 		
 		public ReturnCode TakeInstance(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
-			return TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+			return TakeInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
 		}
 		
 		public ReturnCode TakeInstance(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
@@ -163,7 +163,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
 		}
 		
 		public ReturnCode ReadNextInstance(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
-			return ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+			return ReadNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
 		}
 		
 		public ReturnCode ReadNextInstance(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
@@ -175,7 +175,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
 		}
 		
 		public ReturnCode TakeNextInstance(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
-			return TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+			return TakeNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
 		}
 		
 		public ReturnCode TakeNextInstance(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
@@ -187,7 +187,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
 		}
 		
 		public ReturnCode ReadNextInstanceWithCondition(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition) {
-			return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+			return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
 		}
 		
 		public override ReturnCode ReadNextInstanceWithCondition(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition) {
@@ -195,7 +195,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
 		}
 		
 		public ReturnCode TakeNextInstanceWithCondition(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition) {
-			return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+			return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
 		}
 		
 		public override ReturnCode TakeNextInstanceWithCondition(ref AddTwoFloats_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition) {

@@ -35,7 +35,7 @@ namespace rosidl_tutorials_msgs
                     return Read(
                         ref dataValues,
                         ref sampleInfos,
-                        -1);
+                        Length.Unlimited);
                 }
 
                 /// <summary>
@@ -75,7 +75,7 @@ namespace rosidl_tutorials_msgs
                     return Read(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         sampleStates,
                         viewStates,
                         instanceStates);
@@ -117,7 +117,7 @@ namespace rosidl_tutorials_msgs
                     return Take(
                         ref dataValues,
                         ref sampleInfos,
-                        -1);
+                        Length.Unlimited);
                 }
 
                 /// <summary>
@@ -155,7 +155,7 @@ namespace rosidl_tutorials_msgs
                     return Take(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         sampleStates,
                         viewStates,
                         instanceStates);
@@ -196,7 +196,7 @@ namespace rosidl_tutorials_msgs
                     return ReadWithCondition(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         readCondition);
                 }
 
@@ -229,7 +229,7 @@ namespace rosidl_tutorials_msgs
                     return TakeWithCondition(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         readCondition);
                 }
 
@@ -282,7 +282,7 @@ namespace rosidl_tutorials_msgs
                     return ReadInstance(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         instanceHandle);
                 }
 
@@ -342,7 +342,7 @@ namespace rosidl_tutorials_msgs
                     return TakeInstance(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         instanceHandle);
                 }
 
@@ -400,7 +400,7 @@ namespace rosidl_tutorials_msgs
                     return ReadNextInstance(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         instanceHandle);
                 }
 
@@ -459,7 +459,7 @@ namespace rosidl_tutorials_msgs
                     return TakeNextInstance(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         instanceHandle);
                 }
 
@@ -517,7 +517,7 @@ namespace rosidl_tutorials_msgs
                     return ReadNextInstanceWithCondition(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         instanceHandle,
                         readCondition);
                 }
@@ -553,7 +553,7 @@ namespace rosidl_tutorials_msgs
                     return TakeNextInstanceWithCondition(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         instanceHandle,
                         readCondition);
                 }

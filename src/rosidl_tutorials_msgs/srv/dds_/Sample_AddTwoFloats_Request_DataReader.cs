@@ -23,7 +23,7 @@ namespace rosidl_tutorials_msgs
         /// </summary>
         public DDS.ReturnCode Read(ref Sample_AddTwoFloats_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos)
         {
-          return Read(ref dataValues, ref sampleInfos, -1);
+          return Read(ref dataValues, ref sampleInfos, Length.Unlimited);
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace rosidl_tutorials_msgs
           DDS.ViewStateKind viewStates,
           DDS.InstanceStateKind instanceStates)
         {
-          return Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+          return Read(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
         }
         
         /// <summary>
@@ -65,7 +65,7 @@ namespace rosidl_tutorials_msgs
         /// </summary>
         public DDS.ReturnCode Take(ref Sample_AddTwoFloats_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos)
         {
-          return Take(ref dataValues, ref sampleInfos, -1);
+          return Take(ref dataValues, ref sampleInfos, Length.Unlimited);
         }
 
         public DDS.ReturnCode Take(ref Sample_AddTwoFloats_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
@@ -80,7 +80,7 @@ namespace rosidl_tutorials_msgs
           DDS.ViewStateKind viewStates,
           DDS.InstanceStateKind instanceStates)
         {
-          return Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+          return Take(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
         }
         
         public override DDS.ReturnCode Take(
@@ -103,7 +103,7 @@ namespace rosidl_tutorials_msgs
           ref DDS.SampleInfo[] sampleInfos,
           DDS.IReadCondition readCondition)
         {
-          return ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+          return ReadWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
         }
         
         public override DDS.ReturnCode ReadWithCondition(
@@ -120,7 +120,7 @@ namespace rosidl_tutorials_msgs
           ref DDS.SampleInfo[] sampleInfos,
           DDS.IReadCondition readCondition)
         {
-          return TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+          return TakeWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
         }
         
         public override DDS.ReturnCode TakeWithCondition(
@@ -155,7 +155,7 @@ namespace rosidl_tutorials_msgs
           ref DDS.SampleInfo[] sampleInfos,
           DDS.InstanceHandle instanceHandle)
         {
-          return ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+          return ReadInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
 
         public DDS.ReturnCode ReadInstance(
@@ -184,7 +184,7 @@ namespace rosidl_tutorials_msgs
           ref DDS.SampleInfo[] sampleInfos,
           DDS.InstanceHandle instanceHandle)
         {
-          return TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+          return TakeInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
 
         public DDS.ReturnCode TakeInstance(
@@ -218,7 +218,7 @@ namespace rosidl_tutorials_msgs
           ref DDS.SampleInfo[] sampleInfos,
           DDS.InstanceHandle instanceHandle)
         {
-          return ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+          return ReadNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
 
         public DDS.ReturnCode ReadNextInstance(
@@ -250,7 +250,7 @@ namespace rosidl_tutorials_msgs
           ref DDS.SampleInfo[] sampleInfos,
           DDS.InstanceHandle instanceHandle)
         {
-          return TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+          return TakeNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
 
         public DDS.ReturnCode TakeNextInstance(
@@ -283,7 +283,7 @@ namespace rosidl_tutorials_msgs
           DDS.InstanceHandle instanceHandle,
           DDS.IReadCondition readCondition)
         {
-          return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+          return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
         }
 
         public override DDS.ReturnCode ReadNextInstanceWithCondition(
@@ -302,7 +302,7 @@ namespace rosidl_tutorials_msgs
           DDS.InstanceHandle instanceHandle,
           DDS.IReadCondition readCondition)
         {
-          return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+          return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
         }
 
         public override DDS.ReturnCode TakeNextInstanceWithCondition(

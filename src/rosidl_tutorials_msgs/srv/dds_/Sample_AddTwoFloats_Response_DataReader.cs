@@ -27,7 +27,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
         /// </summary>
         public DDS.ReturnCode Read(ref rosidl_tutorials_msgs.srv.dds_.Sample_AddTwoFloats_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos)
         {
-            return this.Read(ref dataValues, ref sampleInfos, -1);
+            return this.Read(ref dataValues, ref sampleInfos, Length.Unlimited);
         }
         
         /// <summary>
@@ -41,7 +41,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
         
         public DDS.ReturnCode Read(ref rosidl_tutorials_msgs.srv.dds_.Sample_AddTwoFloats_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
         {
-            return this.Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+            return this.Read(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
         }
         
         /// <summary>
@@ -59,7 +59,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
         /// </summary>
         public DDS.ReturnCode Take(ref rosidl_tutorials_msgs.srv.dds_.Sample_AddTwoFloats_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos)
         {
-            return this.Take(ref dataValues, ref sampleInfos, -1);
+            return this.Take(ref dataValues, ref sampleInfos, Length.Unlimited);
         }
         
         public DDS.ReturnCode Take(ref rosidl_tutorials_msgs.srv.dds_.Sample_AddTwoFloats_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
@@ -69,7 +69,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
         
         public DDS.ReturnCode Take(ref rosidl_tutorials_msgs.srv.dds_.Sample_AddTwoFloats_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
         {
-            return this.Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+            return this.Take(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
         }
         
         public override DDS.ReturnCode Take(ref rosidl_tutorials_msgs.srv.dds_.Sample_AddTwoFloats_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -83,7 +83,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
         /// </summary>
         public DDS.ReturnCode ReadWithCondition(ref rosidl_tutorials_msgs.srv.dds_.Sample_AddTwoFloats_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.IReadCondition readCondition)
         {
-            return this.ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+            return this.ReadWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
         }
         
         public override DDS.ReturnCode ReadWithCondition(ref rosidl_tutorials_msgs.srv.dds_.Sample_AddTwoFloats_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -93,7 +93,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
         
         public DDS.ReturnCode TakeWithCondition(ref rosidl_tutorials_msgs.srv.dds_.Sample_AddTwoFloats_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.IReadCondition readCondition)
         {
-            return this.TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+            return this.TakeWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
         }
         
         public override DDS.ReturnCode TakeWithCondition(ref rosidl_tutorials_msgs.srv.dds_.Sample_AddTwoFloats_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -124,7 +124,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
         /// </summary>
         public DDS.ReturnCode ReadInstance(ref rosidl_tutorials_msgs.srv.dds_.Sample_AddTwoFloats_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-            return this.ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.ReadInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
         
         public DDS.ReturnCode ReadInstance(ref rosidl_tutorials_msgs.srv.dds_.Sample_AddTwoFloats_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -139,7 +139,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
         
         public DDS.ReturnCode TakeInstance(ref rosidl_tutorials_msgs.srv.dds_.Sample_AddTwoFloats_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-            return this.TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.TakeInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
         
         public DDS.ReturnCode TakeInstance(ref rosidl_tutorials_msgs.srv.dds_.Sample_AddTwoFloats_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -159,7 +159,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
         /// </summary>
         public DDS.ReturnCode ReadNextInstance(ref rosidl_tutorials_msgs.srv.dds_.Sample_AddTwoFloats_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-            return this.ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.ReadNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
         
         public DDS.ReturnCode ReadNextInstance(ref rosidl_tutorials_msgs.srv.dds_.Sample_AddTwoFloats_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -177,7 +177,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
         /// </summary>
         public DDS.ReturnCode TakeNextInstance(ref rosidl_tutorials_msgs.srv.dds_.Sample_AddTwoFloats_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-            return this.TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.TakeNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
         
         public DDS.ReturnCode TakeNextInstance(ref rosidl_tutorials_msgs.srv.dds_.Sample_AddTwoFloats_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -196,7 +196,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
         /// </summary>
         public DDS.ReturnCode ReadNextInstanceWithCondition(ref rosidl_tutorials_msgs.srv.dds_.Sample_AddTwoFloats_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
         {
-            return this.ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+            return this.ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
         }
         
         public override DDS.ReturnCode ReadNextInstanceWithCondition(ref rosidl_tutorials_msgs.srv.dds_.Sample_AddTwoFloats_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
@@ -206,7 +206,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
         
         public DDS.ReturnCode TakeNextInstanceWithCondition(ref rosidl_tutorials_msgs.srv.dds_.Sample_AddTwoFloats_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
         {
-            return this.TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+            return this.TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
         }
         
         public override DDS.ReturnCode TakeNextInstanceWithCondition(ref rosidl_tutorials_msgs.srv.dds_.Sample_AddTwoFloats_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)

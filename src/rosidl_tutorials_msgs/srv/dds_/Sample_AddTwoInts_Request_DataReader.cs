@@ -33,7 +33,7 @@ namespace rosidl_tutorials_msgs
                     return Read(
                         ref dataValues,
                         ref sampleInfos,
-                        -1);
+                        Length.Unlimited);
                 }
 
                 /// <summary>
@@ -69,7 +69,7 @@ namespace rosidl_tutorials_msgs
                     return Read(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         sampleStates,
                         viewStates,
                         instanceStates);
@@ -109,7 +109,7 @@ namespace rosidl_tutorials_msgs
                     return Take(
                         ref dataValues,
                         ref sampleInfos,
-                        -1);
+                        Length.Unlimited);
                 }
 
                 /// <summary>
@@ -145,7 +145,7 @@ namespace rosidl_tutorials_msgs
                     return Take(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         sampleStates,
                         viewStates,
                         instanceStates);
@@ -184,7 +184,7 @@ namespace rosidl_tutorials_msgs
                     return ReadWithCondition(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         readCondition);
                 }
 
@@ -216,7 +216,7 @@ namespace rosidl_tutorials_msgs
                     return TakeWithCondition(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         readCondition);
                 }
 
@@ -267,7 +267,7 @@ namespace rosidl_tutorials_msgs
                     return ReadInstance(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         instanceHandle);
                 }
 
@@ -324,7 +324,7 @@ namespace rosidl_tutorials_msgs
                     return TakeInstance(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         instanceHandle);
                 }
 
@@ -381,7 +381,7 @@ namespace rosidl_tutorials_msgs
                     return ReadNextInstance(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         instanceHandle);
                 }
 
@@ -439,7 +439,7 @@ namespace rosidl_tutorials_msgs
                     return TakeNextInstance(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         instanceHandle);
                 }
 
@@ -497,7 +497,7 @@ namespace rosidl_tutorials_msgs
                     return ReadNextInstanceWithCondition(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         instanceHandle,
                         readCondition);
                 }
@@ -533,7 +533,7 @@ namespace rosidl_tutorials_msgs
                     return TakeNextInstanceWithCondition(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         instanceHandle,
                         readCondition);
                 }

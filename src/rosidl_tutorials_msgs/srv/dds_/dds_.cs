@@ -233,7 +233,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return Read(
             ref dataValues,
             ref sampleInfos,
-            -1);
+            DDS.Length.Unlimited);
       }
 
       public DDS.ReturnCode Read(
@@ -262,7 +262,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return Read(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             sampleStates,
             viewStates,
             instanceStates);
@@ -299,7 +299,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return Take(
             ref dataValues,
             ref sampleInfos,
-            -1);
+            DDS.Length.Unlimited);
       }
 
       public DDS.ReturnCode Take(
@@ -326,7 +326,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return Take(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             sampleStates,
             viewStates,
             instanceStates);
@@ -363,7 +363,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return ReadWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             readCondition);
       }
 
@@ -391,7 +391,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return TakeWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             readCondition);
       }
 
@@ -438,7 +438,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return ReadInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             instanceHandle);
       }
 
@@ -489,7 +489,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return TakeInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             instanceHandle);
       }
 
@@ -540,7 +540,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return ReadNextInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             instanceHandle);
       }
 
@@ -591,7 +591,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return TakeNextInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             instanceHandle);
       }
 
@@ -642,7 +642,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return ReadNextInstanceWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             instanceHandle,
             readCondition);
       }
@@ -674,7 +674,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return TakeNextInstanceWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             instanceHandle,
             readCondition);
       }
@@ -1263,7 +1263,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return Read(
             ref dataValues,
             ref sampleInfos,
-            -1);
+            DDS.Length.Unlimited);
       }
 
       public DDS.ReturnCode Read(
@@ -1292,7 +1292,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return Read(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             sampleStates,
             viewStates,
             instanceStates);
@@ -1327,7 +1327,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return Take(
             ref dataValues,
             ref sampleInfos,
-            -1);
+            DDS.Length.Unlimited);
       }
 
       public DDS.ReturnCode Take(
@@ -1354,7 +1354,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return Take(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             sampleStates,
             viewStates,
             instanceStates);
@@ -1391,7 +1391,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return ReadWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             readCondition);
       }
 
@@ -1418,7 +1418,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return TakeWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             readCondition);
       }
 
@@ -1462,7 +1462,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return ReadInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             instanceHandle);
       }
 
@@ -1512,7 +1512,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return TakeInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             instanceHandle);
       }
 
@@ -1562,7 +1562,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return ReadNextInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             instanceHandle);
       }
 
@@ -1612,7 +1612,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return TakeNextInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             instanceHandle);
       }
 
@@ -1663,7 +1663,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return ReadNextInstanceWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             instanceHandle,
             readCondition);
       }
@@ -1694,7 +1694,7 @@ namespace rosidl_tutorials_msgs.srv.dds_
          return TakeNextInstanceWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             instanceHandle,
             readCondition);
       }

@@ -24,7 +24,7 @@ public class BatteryState_DataReader : DDS.OpenSplice.FooDataReader<BatteryState
         return this.Read(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             DDS.SampleStateKind.Any,
             DDS.ViewStateKind.Any,
             DDS.InstanceStateKind.Any);
@@ -51,7 +51,7 @@ public class BatteryState_DataReader : DDS.OpenSplice.FooDataReader<BatteryState
         return this.Read(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             sampleStates,
             viewStates,
             instanceStates);
@@ -81,7 +81,7 @@ public class BatteryState_DataReader : DDS.OpenSplice.FooDataReader<BatteryState
         return this.Take(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             DDS.SampleStateKind.Any,
             DDS.ViewStateKind.Any,
             DDS.InstanceStateKind.Any);
@@ -102,7 +102,7 @@ public class BatteryState_DataReader : DDS.OpenSplice.FooDataReader<BatteryState
         return this.Take(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             sampleStates,
             viewStates,
             instanceStates);
@@ -130,7 +130,7 @@ public class BatteryState_DataReader : DDS.OpenSplice.FooDataReader<BatteryState
         return this.ReadWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             readCondition);
     }
 
@@ -147,7 +147,7 @@ public class BatteryState_DataReader : DDS.OpenSplice.FooDataReader<BatteryState
         return this.TakeWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             readCondition);
     }
 
@@ -187,7 +187,7 @@ public class BatteryState_DataReader : DDS.OpenSplice.FooDataReader<BatteryState
         return this.ReadInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             instanceHandle);
     }
 
@@ -234,7 +234,7 @@ public class BatteryState_DataReader : DDS.OpenSplice.FooDataReader<BatteryState
         return this.TakeInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             instanceHandle);
     }
 
@@ -286,7 +286,7 @@ public class BatteryState_DataReader : DDS.OpenSplice.FooDataReader<BatteryState
         return this.ReadNextInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             instanceHandle);
     }
 
@@ -333,7 +333,7 @@ public class BatteryState_DataReader : DDS.OpenSplice.FooDataReader<BatteryState
         return this.TakeNextInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             instanceHandle);
     }
 
@@ -383,7 +383,7 @@ public class BatteryState_DataReader : DDS.OpenSplice.FooDataReader<BatteryState
         return this.ReadNextInstanceWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             instanceHandle,
             readCondition);
     }
@@ -412,7 +412,7 @@ public class BatteryState_DataReader : DDS.OpenSplice.FooDataReader<BatteryState
         return this.TakeNextInstanceWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            DDS.Length.Unlimited,
             instanceHandle,
             readCondition);
     }

@@ -25,7 +25,7 @@ namespace sensor_msgs
                     // Passing -1 as maxSamples asks for every available sample, since DDS defines
                     // -1 as the unlimited length. The shorter Read overloads all funnel into the
                     // six-argument override.
-                    return Read(ref dataValues, ref sampleInfos, -1);
+                    return Read(ref dataValues, ref sampleInfos, Length.Unlimited);
                 }
                 public ReturnCode Read(ref CompressedImage_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples)
                 {
@@ -35,7 +35,7 @@ namespace sensor_msgs
                 }
                 public ReturnCode Read(ref CompressedImage_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates)
                 {
-                    return Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+                    return Read(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
                 }
                 /// <summary>
                 /// Every Read overload ends here, so a change to this forwarding changes all of
@@ -47,7 +47,7 @@ namespace sensor_msgs
                 }
                 public ReturnCode Take(ref CompressedImage_[] dataValues, ref SampleInfo[] sampleInfos)
                 {
-                    return Take(ref dataValues, ref sampleInfos, -1);
+                    return Take(ref dataValues, ref sampleInfos, Length.Unlimited);
                 }
                 public ReturnCode Take(ref CompressedImage_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples)
                 {
@@ -55,7 +55,7 @@ namespace sensor_msgs
                 }
                 public ReturnCode Take(ref CompressedImage_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates)
                 {
-                    return Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+                    return Take(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
                 }
                 /// <summary>
                 /// Take removes the returned samples from the reader cache, so a later Read or Take
@@ -70,7 +70,7 @@ namespace sensor_msgs
                 /// </summary>
                 public ReturnCode ReadWithCondition(ref CompressedImage_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition)
                 {
-                    return ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+                    return ReadWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
                 }
                 public override ReturnCode ReadWithCondition(ref CompressedImage_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, IReadCondition readCondition)
                 {
@@ -78,7 +78,7 @@ namespace sensor_msgs
                 }
                 public ReturnCode TakeWithCondition(ref CompressedImage_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition)
                 {
-                    return TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+                    return TakeWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
                 }
                 public override ReturnCode TakeWithCondition(ref CompressedImage_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, IReadCondition readCondition)
                 {
@@ -102,7 +102,7 @@ namespace sensor_msgs
                 /// </summary>
                 public ReturnCode ReadInstance(ref CompressedImage_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)
                 {
-                    return ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return ReadInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
                 }
                 public ReturnCode ReadInstance(ref CompressedImage_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle)
                 {
@@ -114,7 +114,7 @@ namespace sensor_msgs
                 }
                 public ReturnCode TakeInstance(ref CompressedImage_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)
                 {
-                    return TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return TakeInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
                 }
                 public ReturnCode TakeInstance(ref CompressedImage_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle)
                 {
@@ -131,7 +131,7 @@ namespace sensor_msgs
                 /// </summary>
                 public ReturnCode ReadNextInstance(ref CompressedImage_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)
                 {
-                    return ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return ReadNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
                 }
                 public ReturnCode ReadNextInstance(ref CompressedImage_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle)
                 {
@@ -143,7 +143,7 @@ namespace sensor_msgs
                 }
                 public ReturnCode TakeNextInstance(ref CompressedImage_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)
                 {
-                    return TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+                    return TakeNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
                 }
                 public ReturnCode TakeNextInstance(ref CompressedImage_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle)
                 {
@@ -155,7 +155,7 @@ namespace sensor_msgs
                 }
                 public ReturnCode ReadNextInstanceWithCondition(ref CompressedImage_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition)
                 {
-                    return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+                    return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
                 }
                 public override ReturnCode ReadNextInstanceWithCondition(ref CompressedImage_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition)
                 {
@@ -163,7 +163,7 @@ namespace sensor_msgs
                 }
                 public ReturnCode TakeNextInstanceWithCondition(ref CompressedImage_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition)
                 {
-                    return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+                    return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
                 }
                 public override ReturnCode TakeNextInstanceWithCondition(ref CompressedImage_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition)
                 {

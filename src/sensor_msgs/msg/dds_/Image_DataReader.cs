@@ -54,7 +54,7 @@ namespace sensor_msgs.msg.dds_
             // overrides that one form also changes this shortcut.
             result = Read(ref dataValues,
                           ref sampleInfos,
-                          -1,
+                          Length.Unlimited,
                           SampleStateKind.Any,
                           ViewStateKind.Any,
                           InstanceStateKind.Any);
@@ -102,7 +102,7 @@ namespace sensor_msgs.msg.dds_
             // The three state masks are passed through without any change or validation.
             result = Read(ref dataValues,
                           ref sampleInfos,
-                          -1,
+                          Length.Unlimited,
                           sampleStates,
                           viewStates,
                           instanceStates);
@@ -166,7 +166,7 @@ namespace sensor_msgs.msg.dds_
             // samples from the reader, so a later Read will not see them.
             return Take(ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         SampleStateKind.Any,
                         ViewStateKind.Any,
                         InstanceStateKind.Any);
@@ -202,7 +202,7 @@ namespace sensor_msgs.msg.dds_
             // The state masks come from the caller, and the count is the shared -1 default.
             return Take(ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         sampleStates,
                         viewStates,
                         instanceStates);
@@ -261,7 +261,7 @@ namespace sensor_msgs.msg.dds_
             // default.
             return ReadWithCondition(ref dataValues,
                                      ref sampleInfos,
-                                     -1,
+                                     Length.Unlimited,
                                      readCondition);
         }
 
@@ -312,7 +312,7 @@ namespace sensor_msgs.msg.dds_
             // same chain through the override below.
             return TakeWithCondition(ref dataValues,
                                      ref sampleInfos,
-                                     -1,
+                                     Length.Unlimited,
                                      readCondition);
         }
 
@@ -417,7 +417,7 @@ namespace sensor_msgs.msg.dds_
             // next overload adds the Any state masks.
             return ReadInstance(ref dataValues,
                                 ref sampleInfos,
-                                -1,
+                                Length.Unlimited,
                                 instanceHandle);
         }
 
@@ -507,7 +507,7 @@ namespace sensor_msgs.msg.dds_
             // the next overload.
             return TakeInstance(ref dataValues,
                                 ref sampleInfos,
-                                -1,
+                                Length.Unlimited,
                                 instanceHandle);
         }
 
@@ -596,7 +596,7 @@ namespace sensor_msgs.msg.dds_
             // from the instance after it in the reader's ordering, and Nil starts from the first.
             return ReadNextInstance(ref dataValues,
                                     ref sampleInfos,
-                                    -1,
+                                    Length.Unlimited,
                                     instanceHandle);
         }
 
@@ -687,7 +687,7 @@ namespace sensor_msgs.msg.dds_
             // the same -1 default.
             return TakeNextInstance(ref dataValues,
                                     ref sampleInfos,
-                                    -1,
+                                    Length.Unlimited,
                                     instanceHandle);
         }
 
@@ -770,7 +770,7 @@ namespace sensor_msgs.msg.dds_
             // masks, and only the count is defaulted to -1.
             return ReadNextInstanceWithCondition(ref dataValues,
                                                  ref sampleInfos,
-                                                 -1,
+                                                 Length.Unlimited,
                                                  instanceHandle,
                                                  readCondition);
         }
@@ -829,7 +829,7 @@ namespace sensor_msgs.msg.dds_
             // default.
             return TakeNextInstanceWithCondition(ref dataValues,
                                                  ref sampleInfos,
-                                                 -1,
+                                                 Length.Unlimited,
                                                  instanceHandle,
                                                  readCondition);
         }

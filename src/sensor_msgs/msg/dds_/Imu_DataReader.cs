@@ -17,7 +17,7 @@ namespace sensor_msgs.msg.dds_{
         /// again. -1 is the DDS unlimited length, so all available samples are returned.
         /// </summary>
         public ReturnCode Read(ref Imu_[] dataValues, ref SampleInfo[] sampleInfos)        {
-            return this.Read(ref dataValues, ref sampleInfos, -1);
+            return this.Read(ref dataValues, ref sampleInfos, Length.Unlimited);
         }
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace sensor_msgs.msg.dds_{
         }
 
         public ReturnCode Read(ref Imu_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates)        {
-            return this.Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+            return this.Read(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
         }
 
         /// <summary>
@@ -44,7 +44,7 @@ namespace sensor_msgs.msg.dds_{
         /// not return them again.
         /// </summary>
         public ReturnCode Take(ref Imu_[] dataValues, ref SampleInfo[] sampleInfos)        {
-            return this.Take(ref dataValues, ref sampleInfos, -1);
+            return this.Take(ref dataValues, ref sampleInfos, Length.Unlimited);
         }
 
         public ReturnCode Take(ref Imu_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples)        {
@@ -52,7 +52,7 @@ namespace sensor_msgs.msg.dds_{
         }
 
         public ReturnCode Take(ref Imu_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates)        {
-            return this.Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+            return this.Take(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
         }
 
         public override ReturnCode Take(ref Imu_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates)        {
@@ -64,7 +64,7 @@ namespace sensor_msgs.msg.dds_{
         /// replace the Any defaults that plain Read uses.
         /// </summary>
         public ReturnCode ReadWithCondition(ref Imu_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition)        {
-            return this.ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+            return this.ReadWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
         }
 
         public override ReturnCode ReadWithCondition(ref Imu_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, IReadCondition readCondition)        {
@@ -72,7 +72,7 @@ namespace sensor_msgs.msg.dds_{
         }
 
         public ReturnCode TakeWithCondition(ref Imu_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition)        {
-            return this.TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+            return this.TakeWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
         }
 
         public override ReturnCode TakeWithCondition(ref Imu_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, IReadCondition readCondition)        {
@@ -94,7 +94,7 @@ namespace sensor_msgs.msg.dds_{
         /// Only samples of the instance identified by instanceHandle are returned.
         /// </summary>
         public ReturnCode ReadInstance(ref Imu_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)        {
-            return this.ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.ReadInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
 
         public ReturnCode ReadInstance(ref Imu_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle)        {
@@ -106,7 +106,7 @@ namespace sensor_msgs.msg.dds_{
         }
 
         public ReturnCode TakeInstance(ref Imu_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)        {
-            return this.TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.TakeInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
 
         public ReturnCode TakeInstance(ref Imu_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle)        {
@@ -123,7 +123,7 @@ namespace sensor_msgs.msg.dds_{
         /// next call walks through every instance.
         /// </summary>
         public ReturnCode ReadNextInstance(ref Imu_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)        {
-            return this.ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.ReadNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
 
         public ReturnCode ReadNextInstance(ref Imu_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle)        {
@@ -135,7 +135,7 @@ namespace sensor_msgs.msg.dds_{
         }
 
         public ReturnCode TakeNextInstance(ref Imu_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)        {
-            return this.TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.TakeNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
 
         public ReturnCode TakeNextInstance(ref Imu_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle)        {
@@ -151,7 +151,7 @@ namespace sensor_msgs.msg.dds_{
         /// samples are skipped.
         /// </summary>
         public ReturnCode ReadNextInstanceWithCondition(ref Imu_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition)        {
-            return this.ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+            return this.ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
         }
 
         public override ReturnCode ReadNextInstanceWithCondition(ref Imu_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition)        {
@@ -159,7 +159,7 @@ namespace sensor_msgs.msg.dds_{
         }
 
         public ReturnCode TakeNextInstanceWithCondition(ref Imu_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition)        {
-            return this.TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+            return this.TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
         }
 
         public override ReturnCode TakeNextInstanceWithCondition(ref Imu_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition)        {

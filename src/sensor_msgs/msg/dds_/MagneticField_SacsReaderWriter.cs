@@ -21,7 +21,7 @@ namespace sensor_msgs.msg.dds_
             return this.Read(
               ref dataValues,
               ref sampleInfos,
-              -1);
+              DDS.Length.Unlimited);
         }
         public DDS.ReturnCode Read(
            ref MagneticField_[] dataValues,
@@ -46,7 +46,7 @@ namespace sensor_msgs.msg.dds_
             return this.Read(
               ref dataValues,
               ref sampleInfos,
-              -1,
+              DDS.Length.Unlimited,
               sampleStates,
               viewStates,
               instanceStates);
@@ -82,7 +82,7 @@ namespace sensor_msgs.msg.dds_
             return this.Take(
               ref dataValues,
               ref sampleInfos,
-              -1);
+              DDS.Length.Unlimited);
         }
         public DDS.ReturnCode Take(
            ref MagneticField_[] dataValues,
@@ -107,7 +107,7 @@ namespace sensor_msgs.msg.dds_
             return this.Take(
               ref dataValues,
               ref sampleInfos,
-              -1,
+              DDS.Length.Unlimited,
               sampleStates,
               viewStates,
               instanceStates);
@@ -140,7 +140,7 @@ namespace sensor_msgs.msg.dds_
             return this.ReadWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                DDS.Length.Unlimited,
                 readCondition);
         }
         public override DDS.ReturnCode ReadWithCondition(
@@ -163,7 +163,7 @@ namespace sensor_msgs.msg.dds_
             return this.TakeWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                DDS.Length.Unlimited,
                 readCondition);
         }
         public override DDS.ReturnCode TakeWithCondition(
@@ -210,7 +210,7 @@ namespace sensor_msgs.msg.dds_
             return this.ReadInstance(
               ref dataValues,
               ref sampleInfos,
-              -1,
+              DDS.Length.Unlimited,
               instanceHandle);
         }
         /// <summary>
@@ -261,7 +261,7 @@ namespace sensor_msgs.msg.dds_
             return this.TakeInstance(
               ref dataValues,
               ref sampleInfos,
-              -1,
+              DDS.Length.Unlimited,
               instanceHandle);
         }
         public DDS.ReturnCode TakeInstance(
@@ -311,7 +311,7 @@ namespace sensor_msgs.msg.dds_
             return this.ReadNextInstance(
               ref dataValues,
               ref sampleInfos,
-              -1,
+              DDS.Length.Unlimited,
               instanceHandle);
         }
         public DDS.ReturnCode ReadNextInstance(
@@ -355,7 +355,7 @@ namespace sensor_msgs.msg.dds_
             return this.TakeNextInstance(
               ref dataValues,
               ref sampleInfos,
-              -1,
+              DDS.Length.Unlimited,
               instanceHandle);
         }
         public DDS.ReturnCode TakeNextInstance(
@@ -404,7 +404,7 @@ namespace sensor_msgs.msg.dds_
             return this.ReadNextInstanceWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                DDS.Length.Unlimited,
                 instanceHandle,
                 readCondition);
         }
@@ -431,7 +431,7 @@ namespace sensor_msgs.msg.dds_
             return this.TakeNextInstanceWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                DDS.Length.Unlimited,
                 instanceHandle,
                 readCondition);
         }

@@ -22,7 +22,7 @@ namespace sensor_msgs
                 {
                     // In DDS a maxSamples of -1 means no limit, so this returns every matching
                     // sample in the cache. The other short overloads pass -1 for the same reason.
-                    return Read (ref dataValues, ref sampleInfos, -1);
+                    return Read (ref dataValues, ref sampleInfos, DDS.Length.Unlimited);
                 }
 
 
@@ -46,7 +46,7 @@ namespace sensor_msgs
                     DDS.ViewStateKind viewStates,
                     DDS.InstanceStateKind instanceStates)
                 {
-                    return Read (ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+                    return Read (ref dataValues, ref sampleInfos, DDS.Length.Unlimited, sampleStates, viewStates, instanceStates);
                 }
 
                 /// <summary>
@@ -68,7 +68,7 @@ namespace sensor_msgs
                     ref PointCloud_[] dataValues,
                     ref DDS.SampleInfo[] sampleInfos)
                 {
-                    return Take (ref dataValues, ref sampleInfos, -1);
+                    return Take (ref dataValues, ref sampleInfos, DDS.Length.Unlimited);
                 }
 
 
@@ -89,7 +89,7 @@ namespace sensor_msgs
                     DDS.ViewStateKind viewStates,
                     DDS.InstanceStateKind instanceStates)
                 {
-                    return Take (ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+                    return Take (ref dataValues, ref sampleInfos, DDS.Length.Unlimited, sampleStates, viewStates, instanceStates);
                 }
 
                 /// <summary>
@@ -116,7 +116,7 @@ namespace sensor_msgs
                     ref DDS.SampleInfo[] sampleInfos,
                     DDS.IReadCondition readCondition)
                 {
-                    return ReadWithCondition (ref dataValues, ref sampleInfos, -1, readCondition);
+                    return ReadWithCondition (ref dataValues, ref sampleInfos, DDS.Length.Unlimited, readCondition);
                 }
 
                 public override DDS.ReturnCode ReadWithCondition(
@@ -140,7 +140,7 @@ namespace sensor_msgs
                     ref DDS.SampleInfo[] sampleInfos,
                     DDS.IReadCondition readCondition)
                 {
-                    return TakeWithCondition (ref dataValues, ref sampleInfos, -1, readCondition);
+                    return TakeWithCondition (ref dataValues, ref sampleInfos, DDS.Length.Unlimited, readCondition);
                 }
 
                 public override DDS.ReturnCode TakeWithCondition(
@@ -195,7 +195,7 @@ namespace sensor_msgs
                     return ReadInstance (
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         instanceHandle);
                 }
 
@@ -242,7 +242,7 @@ namespace sensor_msgs
                     return TakeInstance (
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         instanceHandle);
                 }
 
@@ -295,7 +295,7 @@ namespace sensor_msgs
                     return ReadNextInstance (
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         instanceHandle);
                 }
 
@@ -346,7 +346,7 @@ namespace sensor_msgs
                     return TakeNextInstance (
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         instanceHandle);
                 }
 
@@ -398,7 +398,7 @@ namespace sensor_msgs
                     return ReadNextInstanceWithCondition (
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         instanceHandle,
                         readCondition);
                 }
@@ -431,7 +431,7 @@ namespace sensor_msgs
                     return TakeNextInstanceWithCondition (
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         instanceHandle,
                         readCondition);
                 }

@@ -35,7 +35,7 @@ namespace sensor_msgs
                     return Read(
                         ref dataValues,
                         ref sampleInfos,
-                        -1);
+                        Length.Unlimited);
                 }
     
                 /// <summary>
@@ -69,7 +69,7 @@ namespace sensor_msgs
                     return Read(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         sampleStates,
                         viewStates,
                         instanceStates);
@@ -107,7 +107,7 @@ namespace sensor_msgs
                     return Take(
                         ref dataValues,
                         ref sampleInfos,
-                        -1);
+                        Length.Unlimited);
                 }
     
                 public DDS.ReturnCode Take(
@@ -139,7 +139,7 @@ namespace sensor_msgs
                     return Take(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         sampleStates,
                         viewStates,
                         instanceStates);
@@ -180,7 +180,7 @@ namespace sensor_msgs
                     return ReadWithCondition(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         readCondition);
                 }
     
@@ -213,7 +213,7 @@ namespace sensor_msgs
                     return TakeWithCondition(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         readCondition);
                 }
 
@@ -272,7 +272,7 @@ namespace sensor_msgs
                     return ReadInstance(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         instanceHandle);
                 }
     
@@ -327,7 +327,7 @@ namespace sensor_msgs
                     return TakeInstance(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         instanceHandle);
                 }
     
@@ -381,7 +381,7 @@ namespace sensor_msgs
                     return ReadNextInstance(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         instanceHandle);
                 }
     
@@ -437,7 +437,7 @@ namespace sensor_msgs
                     return TakeNextInstance(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         instanceHandle);
                 }
     
@@ -492,7 +492,7 @@ namespace sensor_msgs
                     return ReadNextInstanceWithCondition(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         instanceHandle,
                         readCondition);
                 }
@@ -525,7 +525,7 @@ namespace sensor_msgs
                     return TakeNextInstanceWithCondition(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         instanceHandle,
                         readCondition);
                 }

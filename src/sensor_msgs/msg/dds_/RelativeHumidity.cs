@@ -25,7 +25,7 @@ namespace sensor_msgs.msg.dds_
             return Read(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                DDS.Length.Unlimited, 
                 DDS.SampleStateKind.Any, 
                 DDS.ViewStateKind.Any, 
                 DDS.InstanceStateKind.Any);
@@ -55,7 +55,7 @@ namespace sensor_msgs.msg.dds_
             return Read(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                DDS.Length.Unlimited, 
                 sampleStates, 
                 viewStates, 
                 instanceStates);
@@ -90,7 +90,7 @@ namespace sensor_msgs.msg.dds_
             return Take(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                DDS.Length.Unlimited, 
                 DDS.SampleStateKind.Any, 
                 DDS.ViewStateKind.Any, 
                 DDS.InstanceStateKind.Any);
@@ -124,7 +124,7 @@ namespace sensor_msgs.msg.dds_
             return Take(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                DDS.Length.Unlimited, 
                 sampleStates, 
                 viewStates, 
                 instanceStates);
@@ -163,7 +163,7 @@ namespace sensor_msgs.msg.dds_
             return ReadWithCondition(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                DDS.Length.Unlimited, 
                 readCondition);
         }
 
@@ -192,7 +192,7 @@ namespace sensor_msgs.msg.dds_
             return TakeWithCondition(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                DDS.Length.Unlimited, 
                 readCondition);
         }
 
@@ -249,7 +249,7 @@ namespace sensor_msgs.msg.dds_
             return ReadInstance(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                DDS.Length.Unlimited, 
                 instanceHandle);
         }
 
@@ -299,7 +299,7 @@ namespace sensor_msgs.msg.dds_
             return TakeInstance(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                DDS.Length.Unlimited, 
                 instanceHandle);
         }
 
@@ -351,7 +351,7 @@ namespace sensor_msgs.msg.dds_
             return ReadNextInstance(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                DDS.Length.Unlimited, 
                 instanceHandle);
         }
 
@@ -401,7 +401,7 @@ namespace sensor_msgs.msg.dds_
             return TakeNextInstance(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                DDS.Length.Unlimited, 
                 instanceHandle);
         }
 
@@ -453,7 +453,7 @@ namespace sensor_msgs.msg.dds_
             return ReadNextInstanceWithCondition(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                DDS.Length.Unlimited, 
                 instanceHandle, 
                 readCondition);
         }
@@ -482,7 +482,7 @@ namespace sensor_msgs.msg.dds_
             return TakeNextInstanceWithCondition(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                DDS.Length.Unlimited, 
                 instanceHandle, 
                 readCondition);
         }

@@ -23,7 +23,7 @@ namespace sensor_msgs.msg.dds_
         public DDS.ReturnCode Read(ref TimeReference_[] dataValues, ref DDS.SampleInfo[] sampleInfos)
         {
             // -1 is the DDS unlimited length, so every available sample is returned.
-            return this.Read(ref dataValues, ref sampleInfos, -1);
+            return this.Read(ref dataValues, ref sampleInfos, Length.Unlimited);
         }
     
         public DDS.ReturnCode Read(ref TimeReference_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
@@ -35,7 +35,7 @@ namespace sensor_msgs.msg.dds_
     
         public DDS.ReturnCode Read(ref TimeReference_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
         {
-            return this.Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+            return this.Read(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
         }
     
         /// <summary>
@@ -53,7 +53,7 @@ namespace sensor_msgs.msg.dds_
         /// </summary>
         public DDS.ReturnCode Take(ref TimeReference_[] dataValues, ref DDS.SampleInfo[] sampleInfos)
         {
-            return this.Take(ref dataValues, ref sampleInfos, -1);
+            return this.Take(ref dataValues, ref sampleInfos, Length.Unlimited);
         }
     
         public DDS.ReturnCode Take(ref TimeReference_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
@@ -63,7 +63,7 @@ namespace sensor_msgs.msg.dds_
     
         public DDS.ReturnCode Take(ref TimeReference_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
         {
-            return this.Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+            return this.Take(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
         }
     
         public override DDS.ReturnCode Take(ref TimeReference_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -77,7 +77,7 @@ namespace sensor_msgs.msg.dds_
         /// </summary>
         public DDS.ReturnCode ReadWithCondition(ref TimeReference_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.IReadCondition readCondition)
         {
-            return this.ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+            return this.ReadWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
         }
     
         public override DDS.ReturnCode ReadWithCondition(ref TimeReference_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -87,7 +87,7 @@ namespace sensor_msgs.msg.dds_
 
         public DDS.ReturnCode TakeWithCondition(ref TimeReference_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.IReadCondition readCondition)
         {
-            return this.TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+            return this.TakeWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
         }
     
         public override DDS.ReturnCode TakeWithCondition(ref TimeReference_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -115,7 +115,7 @@ namespace sensor_msgs.msg.dds_
         /// </summary>
         public DDS.ReturnCode ReadInstance(ref TimeReference_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-            return this.ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.ReadInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
     
         public DDS.ReturnCode ReadInstance(ref TimeReference_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -130,7 +130,7 @@ namespace sensor_msgs.msg.dds_
 
         public DDS.ReturnCode TakeInstance(ref TimeReference_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-            return this.TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.TakeInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
     
         public DDS.ReturnCode TakeInstance(ref TimeReference_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -149,7 +149,7 @@ namespace sensor_msgs.msg.dds_
         /// </summary>
         public DDS.ReturnCode ReadNextInstance(ref TimeReference_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-            return this.ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.ReadNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
     
         public DDS.ReturnCode ReadNextInstance(ref TimeReference_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -168,7 +168,7 @@ namespace sensor_msgs.msg.dds_
         /// </summary>
         public DDS.ReturnCode TakeNextInstance(ref TimeReference_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-            return this.TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.TakeNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
     
         public DDS.ReturnCode TakeNextInstance(ref TimeReference_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -187,7 +187,7 @@ namespace sensor_msgs.msg.dds_
         /// </summary>
         public DDS.ReturnCode ReadNextInstanceWithCondition(ref TimeReference_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
         {
-            return this.ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+            return this.ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
         }
     
         public override DDS.ReturnCode ReadNextInstanceWithCondition(ref TimeReference_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
@@ -197,7 +197,7 @@ namespace sensor_msgs.msg.dds_
 
         public DDS.ReturnCode TakeNextInstanceWithCondition(ref TimeReference_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
         {
-            return this.TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+            return this.TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
         }
     
         public override DDS.ReturnCode TakeNextInstanceWithCondition(ref TimeReference_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)

@@ -34,7 +34,7 @@ public class Illuminance_DataReader : FooDataReader<Illuminance_, __Illuminance_
         return this.Read(
             ref dataValues,
             ref sampleInfos,
-            -1);
+            Length.Unlimited);
     }
 
     public ReturnCode Read(
@@ -63,7 +63,7 @@ public class Illuminance_DataReader : FooDataReader<Illuminance_, __Illuminance_
         return this.Read(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             sampleStates,
             viewStates,
             instanceStates);
@@ -102,7 +102,7 @@ public class Illuminance_DataReader : FooDataReader<Illuminance_, __Illuminance_
         return this.Take(
             ref dataValues,
             ref sampleInfos,
-            -1);
+            Length.Unlimited);
     }
 
     public ReturnCode Take(
@@ -129,7 +129,7 @@ public class Illuminance_DataReader : FooDataReader<Illuminance_, __Illuminance_
         return this.Take(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             sampleStates,
             viewStates,
             instanceStates);
@@ -164,7 +164,7 @@ public class Illuminance_DataReader : FooDataReader<Illuminance_, __Illuminance_
         return this.ReadWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             readCondition);
     }
 
@@ -189,7 +189,7 @@ public class Illuminance_DataReader : FooDataReader<Illuminance_, __Illuminance_
         return this.TakeWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             readCondition);
     }
 
@@ -235,7 +235,7 @@ public class Illuminance_DataReader : FooDataReader<Illuminance_, __Illuminance_
         return this.ReadInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             instanceHandle);
     }
 
@@ -282,7 +282,7 @@ public class Illuminance_DataReader : FooDataReader<Illuminance_, __Illuminance_
         return this.TakeInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             instanceHandle);
     }
 
@@ -334,7 +334,7 @@ public class Illuminance_DataReader : FooDataReader<Illuminance_, __Illuminance_
         return this.ReadNextInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             instanceHandle);
     }
 
@@ -381,7 +381,7 @@ public class Illuminance_DataReader : FooDataReader<Illuminance_, __Illuminance_
         return this.TakeNextInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             instanceHandle);
     }
 
@@ -433,7 +433,7 @@ public class Illuminance_DataReader : FooDataReader<Illuminance_, __Illuminance_
         return this.ReadNextInstanceWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             instanceHandle,
             readCondition);
     }
@@ -462,7 +462,7 @@ public class Illuminance_DataReader : FooDataReader<Illuminance_, __Illuminance_
         return this.TakeNextInstanceWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             instanceHandle,
             readCondition);
     }

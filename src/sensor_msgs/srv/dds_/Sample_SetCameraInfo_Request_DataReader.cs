@@ -25,7 +25,7 @@ namespace sensor_msgs.srv.dds_
         {
             // A maxSamples of -1 is the "no limit" value used by every short overload in this
             // class, so the call returns as many samples as the reader holds.
-            return this.Read(ref dataValues, ref sampleInfos, -1);
+            return this.Read(ref dataValues, ref sampleInfos, Length.Unlimited);
         }
         
         public DDS.ReturnCode Read(ref Sample_SetCameraInfo_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
@@ -37,7 +37,7 @@ namespace sensor_msgs.srv.dds_
         
         public DDS.ReturnCode Read(ref Sample_SetCameraInfo_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
         {
-            return this.Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+            return this.Read(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
         }
         
         /// <summary>
@@ -55,7 +55,7 @@ namespace sensor_msgs.srv.dds_
         /// </summary>
         public DDS.ReturnCode Take(ref Sample_SetCameraInfo_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos)
         {
-            return this.Take(ref dataValues, ref sampleInfos, -1);
+            return this.Take(ref dataValues, ref sampleInfos, Length.Unlimited);
         }
         
         public DDS.ReturnCode Take(ref Sample_SetCameraInfo_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
@@ -65,7 +65,7 @@ namespace sensor_msgs.srv.dds_
         
         public DDS.ReturnCode Take(ref Sample_SetCameraInfo_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
         {
-            return this.Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+            return this.Take(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
         }
         
         /// <summary>
@@ -82,7 +82,7 @@ namespace sensor_msgs.srv.dds_
         /// </summary>
         public DDS.ReturnCode ReadWithCondition(ref Sample_SetCameraInfo_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.IReadCondition readCondition)
         {
-            return this.ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+            return this.ReadWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
         }
         
         public override DDS.ReturnCode ReadWithCondition(ref Sample_SetCameraInfo_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -92,7 +92,7 @@ namespace sensor_msgs.srv.dds_
         
         public DDS.ReturnCode TakeWithCondition(ref Sample_SetCameraInfo_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.IReadCondition readCondition)
         {
-            return this.TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+            return this.TakeWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
         }
         
         public override DDS.ReturnCode TakeWithCondition(ref Sample_SetCameraInfo_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -120,7 +120,7 @@ namespace sensor_msgs.srv.dds_
         /// </summary>
         public DDS.ReturnCode ReadInstance(ref Sample_SetCameraInfo_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-            return this.ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.ReadInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
         
         public DDS.ReturnCode ReadInstance(ref Sample_SetCameraInfo_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -139,7 +139,7 @@ namespace sensor_msgs.srv.dds_
         
         public DDS.ReturnCode TakeInstance(ref Sample_SetCameraInfo_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-            return this.TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.TakeInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
         
         public DDS.ReturnCode TakeInstance(ref Sample_SetCameraInfo_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -158,7 +158,7 @@ namespace sensor_msgs.srv.dds_
         /// </summary>
         public DDS.ReturnCode ReadNextInstance(ref Sample_SetCameraInfo_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-            return this.ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.ReadNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
         
         public DDS.ReturnCode ReadNextInstance(ref Sample_SetCameraInfo_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -173,7 +173,7 @@ namespace sensor_msgs.srv.dds_
         
         public DDS.ReturnCode TakeNextInstance(ref Sample_SetCameraInfo_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-            return this.TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.TakeNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
         
         public DDS.ReturnCode TakeNextInstance(ref Sample_SetCameraInfo_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -191,7 +191,7 @@ namespace sensor_msgs.srv.dds_
         /// </summary>
         public DDS.ReturnCode ReadNextInstanceWithCondition(ref Sample_SetCameraInfo_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
         {
-            return this.ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+            return this.ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
         }
         
         public override DDS.ReturnCode ReadNextInstanceWithCondition(ref Sample_SetCameraInfo_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
@@ -201,7 +201,7 @@ namespace sensor_msgs.srv.dds_
         
         public DDS.ReturnCode TakeNextInstanceWithCondition(ref Sample_SetCameraInfo_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
         {
-            return this.TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+            return this.TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
         }
         
         public override DDS.ReturnCode TakeNextInstanceWithCondition(ref Sample_SetCameraInfo_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)

@@ -18,7 +18,7 @@ public class Sample_SetCameraInfo_Response_DataReader : DDS.OpenSplice.FooDataRe
     public DDS.ReturnCode Read (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos)
     {
         // -1 means no upper bound on how many samples one call may return.
-        return Read(ref dataValues, ref sampleInfos, -1);
+        return Read(ref dataValues, ref sampleInfos, DDS.Length.Unlimited);
     }
 
     public DDS.ReturnCode Read (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
@@ -29,7 +29,7 @@ public class Sample_SetCameraInfo_Response_DataReader : DDS.OpenSplice.FooDataRe
 
     public DDS.ReturnCode Read (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
     {
-        return Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+        return Read(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, sampleStates, viewStates, instanceStates);
     }
 
     public override DDS.ReturnCode Read (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -43,7 +43,7 @@ public class Sample_SetCameraInfo_Response_DataReader : DDS.OpenSplice.FooDataRe
     /// </summary>
     public DDS.ReturnCode Take (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos)
     {
-        return Take(ref dataValues, ref sampleInfos, -1);
+        return Take(ref dataValues, ref sampleInfos, DDS.Length.Unlimited);
     }
 
     public DDS.ReturnCode Take (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
@@ -53,7 +53,7 @@ public class Sample_SetCameraInfo_Response_DataReader : DDS.OpenSplice.FooDataRe
 
     public DDS.ReturnCode Take (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
     {
-        return Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+        return Take(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, sampleStates, viewStates, instanceStates);
     }
 
     public override DDS.ReturnCode Take (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -66,7 +66,7 @@ public class Sample_SetCameraInfo_Response_DataReader : DDS.OpenSplice.FooDataRe
     /// </summary>
     public DDS.ReturnCode ReadWithCondition (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.IReadCondition readCondition)
     {
-        return ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+        return ReadWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, readCondition);
     }
 
     public override DDS.ReturnCode ReadWithCondition (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -76,7 +76,7 @@ public class Sample_SetCameraInfo_Response_DataReader : DDS.OpenSplice.FooDataRe
 
     public DDS.ReturnCode TakeWithCondition (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.IReadCondition readCondition)
     {
-        return TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+        return TakeWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, readCondition);
     }
 
     public override DDS.ReturnCode TakeWithCondition (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -104,7 +104,7 @@ public class Sample_SetCameraInfo_Response_DataReader : DDS.OpenSplice.FooDataRe
     /// </summary>
     public DDS.ReturnCode ReadInstance (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
     {
-        return ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+        return ReadInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
     }
 
     public DDS.ReturnCode ReadInstance (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -119,7 +119,7 @@ public class Sample_SetCameraInfo_Response_DataReader : DDS.OpenSplice.FooDataRe
 
     public DDS.ReturnCode TakeInstance (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
     {
-        return TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+        return TakeInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
     }
 
     public DDS.ReturnCode TakeInstance (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -139,7 +139,7 @@ public class Sample_SetCameraInfo_Response_DataReader : DDS.OpenSplice.FooDataRe
     /// </summary>
     public DDS.ReturnCode ReadNextInstance (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
     {
-        return ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+        return ReadNextInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
     }
 
     public DDS.ReturnCode ReadNextInstance (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -154,7 +154,7 @@ public class Sample_SetCameraInfo_Response_DataReader : DDS.OpenSplice.FooDataRe
 
     public DDS.ReturnCode TakeNextInstance (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
     {
-        return TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+        return TakeNextInstance(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle);
     }
 
     public DDS.ReturnCode TakeNextInstance (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -173,7 +173,7 @@ public class Sample_SetCameraInfo_Response_DataReader : DDS.OpenSplice.FooDataRe
     /// </summary>
     public DDS.ReturnCode ReadNextInstanceWithCondition (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
     {
-        return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+        return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle, readCondition);
     }
 
     public override DDS.ReturnCode ReadNextInstanceWithCondition (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
@@ -183,7 +183,7 @@ public class Sample_SetCameraInfo_Response_DataReader : DDS.OpenSplice.FooDataRe
 
     public DDS.ReturnCode TakeNextInstanceWithCondition (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
     {
-        return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+        return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, DDS.Length.Unlimited, instanceHandle, readCondition);
     }
 
     public override DDS.ReturnCode TakeNextInstanceWithCondition (ref Sample_SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)

@@ -146,7 +146,7 @@ namespace sensor_msgs
         {
           // -1 is the DDS "length unlimited" value, so this returns every available sample and
           // does not cap the count.
-          return Read(ref dataValues, ref sampleInfos, -1);
+          return Read(ref dataValues, ref sampleInfos, Length.Unlimited);
         }
         
         public DDS.ReturnCode Read(ref sensor_msgs.srv.dds_.SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
@@ -157,7 +157,7 @@ namespace sensor_msgs
         
         public DDS.ReturnCode Read(ref sensor_msgs.srv.dds_.SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
         {
-          return Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+          return Read(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
         }
 
         public override DDS.ReturnCode Read(ref sensor_msgs.srv.dds_.SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -169,7 +169,7 @@ namespace sensor_msgs
         {
           // Take removes the returned samples from the reader's cache, while Read leaves them
           // there to be read again. -1 again means no limit on the count.
-          return Take(ref dataValues, ref sampleInfos, -1);
+          return Take(ref dataValues, ref sampleInfos, Length.Unlimited);
         }
         
         public DDS.ReturnCode Take(ref sensor_msgs.srv.dds_.SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
@@ -179,7 +179,7 @@ namespace sensor_msgs
         
         public DDS.ReturnCode Take(ref sensor_msgs.srv.dds_.SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
         {
-          return Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+          return Take(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
         }
 
         public override DDS.ReturnCode Take(ref sensor_msgs.srv.dds_.SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -191,7 +191,7 @@ namespace sensor_msgs
         {
           // -1 means no sample cap. Which samples match is decided only by readCondition, and the
           // condition should belong to this reader.
-          return ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+          return ReadWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
         }
 
         public override DDS.ReturnCode ReadWithCondition(ref sensor_msgs.srv.dds_.SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -201,7 +201,7 @@ namespace sensor_msgs
         
         public DDS.ReturnCode TakeWithCondition(ref sensor_msgs.srv.dds_.SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.IReadCondition readCondition)
         {
-          return TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+          return TakeWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
         }
 
         public override DDS.ReturnCode TakeWithCondition(ref sensor_msgs.srv.dds_.SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -229,7 +229,7 @@ namespace sensor_msgs
         /// </summary>
         public DDS.ReturnCode ReadInstance(ref sensor_msgs.srv.dds_.SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-          return ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+          return ReadInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
         
         public DDS.ReturnCode ReadInstance(ref sensor_msgs.srv.dds_.SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -247,7 +247,7 @@ namespace sensor_msgs
         /// </summary>
         public DDS.ReturnCode TakeInstance(ref sensor_msgs.srv.dds_.SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-          return TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+          return TakeInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
         
         public DDS.ReturnCode TakeInstance(ref sensor_msgs.srv.dds_.SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -266,7 +266,7 @@ namespace sensor_msgs
         /// </summary>
         public DDS.ReturnCode ReadNextInstance(ref sensor_msgs.srv.dds_.SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-          return ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+          return ReadNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
         
         public DDS.ReturnCode ReadNextInstance(ref sensor_msgs.srv.dds_.SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -281,7 +281,7 @@ namespace sensor_msgs
         
         public DDS.ReturnCode TakeNextInstance(ref sensor_msgs.srv.dds_.SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-          return TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+          return TakeNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
         
         public DDS.ReturnCode TakeNextInstance(ref sensor_msgs.srv.dds_.SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -298,7 +298,7 @@ namespace sensor_msgs
         {
           // Combines next-instance iteration with a read condition. -1 leaves the number of
           // samples uncapped.
-          return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+          return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
         }
 
         public override DDS.ReturnCode ReadNextInstanceWithCondition(ref sensor_msgs.srv.dds_.SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
@@ -308,7 +308,7 @@ namespace sensor_msgs
         
         public DDS.ReturnCode TakeNextInstanceWithCondition(ref sensor_msgs.srv.dds_.SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
         {
-          return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+          return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
         }
 
         public override DDS.ReturnCode TakeNextInstanceWithCondition(ref sensor_msgs.srv.dds_.SetCameraInfo_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)

@@ -201,7 +201,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode Read(ref Header_[] dataValues, ref SampleInfo[] sampleInfos) {
-			return Read(ref dataValues, ref sampleInfos, -1);
+			return Read(ref dataValues, ref sampleInfos, Length.Unlimited);
 		}
 		
 		public ReturnCode Read(ref Header_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples) {
@@ -209,7 +209,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode Read(ref Header_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
-			return Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+			return Read(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
 		}
 		
 		public override ReturnCode Read(ref Header_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
@@ -217,7 +217,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode Take(ref Header_[] dataValues, ref SampleInfo[] sampleInfos) {
-			return Take(ref dataValues, ref sampleInfos, -1);
+			return Take(ref dataValues, ref sampleInfos, Length.Unlimited);
 		}
 		
 		public ReturnCode Take(ref Header_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples) {
@@ -225,7 +225,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode Take(ref Header_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
-			return Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+			return Take(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
 		}
 		
 		public override ReturnCode Take(ref Header_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
@@ -233,7 +233,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode ReadWithCondition(ref Header_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition) {
-			return ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+			return ReadWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
 		}
 		
 		public override ReturnCode ReadWithCondition(ref Header_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, IReadCondition readCondition) {
@@ -241,7 +241,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode TakeWithCondition(ref Header_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition) {
-			return TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+			return TakeWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
 		}
 		
 		public override ReturnCode TakeWithCondition(ref Header_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, IReadCondition readCondition) {
@@ -257,7 +257,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode ReadInstance(ref Header_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
-			return ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+			return ReadInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
 		}
 		
 		public ReturnCode ReadInstance(ref Header_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
@@ -269,7 +269,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode TakeInstance(ref Header_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
-			return TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+			return TakeInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
 		}
 		
 		public ReturnCode TakeInstance(ref Header_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
@@ -281,7 +281,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode ReadNextInstance(ref Header_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
-			return ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+			return ReadNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
 		}
 		
 		public ReturnCode ReadNextInstance(ref Header_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
@@ -293,7 +293,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode TakeNextInstance(ref Header_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
-			return TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+			return TakeNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
 		}
 		
 		public ReturnCode TakeNextInstance(ref Header_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
@@ -305,7 +305,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode ReadNextInstanceWithCondition(ref Header_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition) {
-			return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+			return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
 		}
 		
 		public override ReturnCode ReadNextInstanceWithCondition(ref Header_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition) {
@@ -313,7 +313,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode TakeNextInstanceWithCondition(ref Header_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition) {
-			return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+			return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
 		}
 		
 		public override ReturnCode TakeNextInstanceWithCondition(ref Header_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition) {

@@ -200,7 +200,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode Read(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos) {
-			return Read(ref dataValues, ref sampleInfos, -1);
+			return Read(ref dataValues, ref sampleInfos, Length.Unlimited);
 		}
 		
 		public ReturnCode Read(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples) {
@@ -208,7 +208,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode Read(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
-			return Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+			return Read(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
 		}
 		
 		public override ReturnCode Read(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
@@ -216,7 +216,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode Take(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos) {
-			return Take(ref dataValues, ref sampleInfos, -1);
+			return Take(ref dataValues, ref sampleInfos, Length.Unlimited);
 		}
 		
 		public ReturnCode Take(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples) {
@@ -224,7 +224,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode Take(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
-			return Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+			return Take(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
 		}
 		
 		public override ReturnCode Take(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
@@ -232,7 +232,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode ReadWithCondition(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition) {
-			return ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+			return ReadWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
 		}
 		
 		public override ReturnCode ReadWithCondition(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, IReadCondition readCondition) {
@@ -240,7 +240,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode TakeWithCondition(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition) {
-			return TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+			return TakeWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
 		}
 		
 		public override ReturnCode TakeWithCondition(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, IReadCondition readCondition) {
@@ -256,7 +256,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode ReadInstance(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
-			return ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+			return ReadInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
 		}
 		
 		public ReturnCode ReadInstance(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
@@ -268,7 +268,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode TakeInstance(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
-			return TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+			return TakeInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
 		}
 		
 		public ReturnCode TakeInstance(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
@@ -280,7 +280,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode ReadNextInstance(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
-			return ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+			return ReadNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
 		}
 		
 		public ReturnCode ReadNextInstance(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
@@ -292,7 +292,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode TakeNextInstance(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
-			return TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+			return TakeNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
 		}
 		
 		public ReturnCode TakeNextInstance(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
@@ -304,7 +304,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode ReadNextInstanceWithCondition(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition) {
-			return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+			return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
 		}
 		
 		public override ReturnCode ReadNextInstanceWithCondition(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition) {
@@ -312,7 +312,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode TakeNextInstanceWithCondition(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition) {
-			return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+			return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
 		}
 		
 		public override ReturnCode TakeNextInstanceWithCondition(ref Int32MultiArray_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition) {

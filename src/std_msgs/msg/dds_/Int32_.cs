@@ -183,7 +183,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode Read(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos) {
-			return Read(ref dataValues, ref sampleInfos, -1);
+			return Read(ref dataValues, ref sampleInfos, Length.Unlimited);
 		}
 		
 		public ReturnCode Read(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples) {
@@ -191,7 +191,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode Read(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
-			return Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+			return Read(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
 		}
 		
 		public override ReturnCode Read(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
@@ -199,7 +199,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode Take(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos) {
-			return Take(ref dataValues, ref sampleInfos, -1);
+			return Take(ref dataValues, ref sampleInfos, Length.Unlimited);
 		}
 		
 		public ReturnCode Take(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples) {
@@ -207,7 +207,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode Take(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
-			return Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+			return Take(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
 		}
 		
 		public override ReturnCode Take(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
@@ -215,7 +215,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode ReadWithCondition(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition) {
-			return ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+			return ReadWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
 		}
 		
 		public override ReturnCode ReadWithCondition(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, IReadCondition readCondition) {
@@ -223,7 +223,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode TakeWithCondition(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition) {
-			return TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+			return TakeWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
 		}
 		
 		public override ReturnCode TakeWithCondition(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, IReadCondition readCondition) {
@@ -239,7 +239,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode ReadInstance(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
-			return ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+			return ReadInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
 		}
 		
 		public ReturnCode ReadInstance(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
@@ -251,7 +251,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode TakeInstance(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
-			return TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+			return TakeInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
 		}
 		
 		public ReturnCode TakeInstance(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
@@ -263,7 +263,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode ReadNextInstance(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
-			return ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+			return ReadNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
 		}
 		
 		public ReturnCode ReadNextInstance(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
@@ -275,7 +275,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode TakeNextInstance(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
-			return TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+			return TakeNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
 		}
 		
 		public ReturnCode TakeNextInstance(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
@@ -287,7 +287,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode ReadNextInstanceWithCondition(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition) {
-			return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+			return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
 		}
 		
 		public override ReturnCode ReadNextInstanceWithCondition(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition) {
@@ -295,7 +295,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode TakeNextInstanceWithCondition(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition) {
-			return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+			return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
 		}
 		
 		public override ReturnCode TakeNextInstanceWithCondition(ref Int32_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition) {

@@ -192,7 +192,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode Read(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos) {
-			return Read(ref dataValues, ref sampleInfos, -1);
+			return Read(ref dataValues, ref sampleInfos, Length.Unlimited);
 		}
 		
 		public ReturnCode Read(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples) {
@@ -200,7 +200,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode Read(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
-			return Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+			return Read(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
 		}
 		
 		public override ReturnCode Read(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
@@ -208,7 +208,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode Take(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos) {
-			return Take(ref dataValues, ref sampleInfos, -1);
+			return Take(ref dataValues, ref sampleInfos, Length.Unlimited);
 		}
 		
 		public ReturnCode Take(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples) {
@@ -216,7 +216,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode Take(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
-			return Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+			return Take(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
 		}
 		
 		public override ReturnCode Take(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates) {
@@ -224,7 +224,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode ReadWithCondition(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition) {
-			return ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+			return ReadWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
 		}
 		
 		public override ReturnCode ReadWithCondition(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, IReadCondition readCondition) {
@@ -232,7 +232,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode TakeWithCondition(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition) {
-			return TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+			return TakeWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
 		}
 		
 		public override ReturnCode TakeWithCondition(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, IReadCondition readCondition) {
@@ -248,7 +248,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode ReadInstance(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
-			return ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+			return ReadInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
 		}
 		
 		public ReturnCode ReadInstance(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
@@ -260,7 +260,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode TakeInstance(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
-			return TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+			return TakeInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
 		}
 		
 		public ReturnCode TakeInstance(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
@@ -272,7 +272,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode ReadNextInstance(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
-			return ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+			return ReadNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
 		}
 		
 		public ReturnCode ReadNextInstance(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
@@ -284,7 +284,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode TakeNextInstance(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle) {
-			return TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+			return TakeNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
 		}
 		
 		public ReturnCode TakeNextInstance(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle) {
@@ -296,7 +296,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode ReadNextInstanceWithCondition(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition) {
-			return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+			return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
 		}
 		
 		public override ReturnCode ReadNextInstanceWithCondition(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition) {
@@ -304,7 +304,7 @@ namespace std_msgs.msg.dds_
 		}
 		
 		public ReturnCode TakeNextInstanceWithCondition(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition) {
-			return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+			return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
 		}
 		
 		public override ReturnCode TakeNextInstanceWithCondition(ref MultiArrayDimension_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition) {

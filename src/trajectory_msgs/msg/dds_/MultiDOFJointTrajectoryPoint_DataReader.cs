@@ -30,7 +30,7 @@ namespace trajectory_msgs.msg.dds_
         {
             // Passing -1 as the sample limit leaves the count unbounded, so the DDS layer may
             // return every available sample in one call.
-            return this.Read(ref dataValues, ref sampleInfos, -1);
+            return this.Read(ref dataValues, ref sampleInfos, Length.Unlimited);
         }
         
         public ReturnCode Read(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples)
@@ -44,7 +44,7 @@ namespace trajectory_msgs.msg.dds_
         {
             // Same unbounded -1 limit as the short form, but the caller's state masks are kept, so
             // filtering still applies.
-            return this.Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+            return this.Read(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
         }
         
         public override ReturnCode Read(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -58,7 +58,7 @@ namespace trajectory_msgs.msg.dds_
         {
             // Take removes the returned samples from the reader, unlike Read, which leaves them in
             // place for later calls.
-            return this.Take(ref dataValues, ref sampleInfos, -1);
+            return this.Take(ref dataValues, ref sampleInfos, Length.Unlimited);
         }
         
         public ReturnCode Take(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples)
@@ -68,7 +68,7 @@ namespace trajectory_msgs.msg.dds_
         
         public ReturnCode Take(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
         {
-            return this.Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+            return this.Take(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
         }
         
         /// <summary>
@@ -84,7 +84,7 @@ namespace trajectory_msgs.msg.dds_
         {
             // The read condition supplies the state filter here, so no state masks are passed
             // alongside it.
-            return this.ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+            return this.ReadWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
         }
         
         public override ReturnCode ReadWithCondition(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -94,7 +94,7 @@ namespace trajectory_msgs.msg.dds_
         
         public ReturnCode TakeWithCondition(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, DDS.IReadCondition readCondition)
         {
-            return this.TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+            return this.TakeWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
         }
         
         public override ReturnCode TakeWithCondition(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -120,7 +120,7 @@ namespace trajectory_msgs.msg.dds_
         {
             // Restricts the result to the one instance identified by the handle, with no limit on
             // the count.
-            return this.ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.ReadInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
         
         public ReturnCode ReadInstance(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -135,7 +135,7 @@ namespace trajectory_msgs.msg.dds_
         
         public ReturnCode TakeInstance(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-            return this.TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.TakeInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
         
         public ReturnCode TakeInstance(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -152,7 +152,7 @@ namespace trajectory_msgs.msg.dds_
         {
             // ReadNextInstance works on the instance that follows the given handle, not on the
             // handle itself; callers step through instances by passing the handle they last saw.
-            return this.ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.ReadNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
         
         public ReturnCode ReadNextInstance(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -167,7 +167,7 @@ namespace trajectory_msgs.msg.dds_
         
         public ReturnCode TakeNextInstance(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle)
         {
-            return this.TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return this.TakeNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
         
         public ReturnCode TakeNextInstance(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
@@ -184,7 +184,7 @@ namespace trajectory_msgs.msg.dds_
         {
             // Combines stepping to the next instance with a read condition; -1 again lifts the
             // sample limit.
-            return this.ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+            return this.ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
         }
         
         public override ReturnCode ReadNextInstanceWithCondition(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
@@ -194,7 +194,7 @@ namespace trajectory_msgs.msg.dds_
         
         public ReturnCode TakeNextInstanceWithCondition(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
         {
-            return this.TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+            return this.TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
         }
         
         public override ReturnCode TakeNextInstanceWithCondition(ref MultiDOFJointTrajectoryPoint_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.IReadCondition readCondition)

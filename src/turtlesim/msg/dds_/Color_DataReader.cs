@@ -18,7 +18,7 @@ public class Color_DataReader : DDS.OpenSplice.FooDataReader<Color_, __Color_Mar
 
     public ReturnCode Read(ref Color_[] dataValues, ref SampleInfo[] sampleInfos)
     {
-        return Read(ref dataValues, ref sampleInfos, -1);
+        return Read(ref dataValues, ref sampleInfos, Length.Unlimited);
     }
 
     public ReturnCode Read(ref Color_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples)
@@ -28,7 +28,7 @@ public class Color_DataReader : DDS.OpenSplice.FooDataReader<Color_, __Color_Mar
 
     public ReturnCode Read(ref Color_[] dataValues, ref SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
     {
-        return Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+        return Read(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
     }
 
     public override ReturnCode Read(ref Color_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -38,7 +38,7 @@ public class Color_DataReader : DDS.OpenSplice.FooDataReader<Color_, __Color_Mar
 
     public ReturnCode Take(ref Color_[] dataValues, ref SampleInfo[] sampleInfos)
     {
-        return Take(ref dataValues, ref sampleInfos, -1);
+        return Take(ref dataValues, ref sampleInfos, Length.Unlimited);
     }
 
     public ReturnCode Take(ref Color_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples)
@@ -48,7 +48,7 @@ public class Color_DataReader : DDS.OpenSplice.FooDataReader<Color_, __Color_Mar
 
     public ReturnCode Take(ref Color_[] dataValues, ref SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
     {
-        return Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+        return Take(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
     }
 
     public override ReturnCode Take(ref Color_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -58,7 +58,7 @@ public class Color_DataReader : DDS.OpenSplice.FooDataReader<Color_, __Color_Mar
 
     public ReturnCode ReadWithCondition(ref Color_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition)
     {
-        return ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+        return ReadWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
     }
 
     public override ReturnCode ReadWithCondition(ref Color_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples, IReadCondition readCondition)
@@ -68,7 +68,7 @@ public class Color_DataReader : DDS.OpenSplice.FooDataReader<Color_, __Color_Mar
 
     public ReturnCode TakeWithCondition(ref Color_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition)
     {
-        return TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+        return TakeWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
     }
 
     public override ReturnCode TakeWithCondition(ref Color_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples, IReadCondition readCondition)
@@ -88,7 +88,7 @@ public class Color_DataReader : DDS.OpenSplice.FooDataReader<Color_, __Color_Mar
 
     public ReturnCode ReadInstance(ref Color_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)
     {
-        return ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+        return ReadInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
     }
 
     public ReturnCode ReadInstance(ref Color_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples, InstanceHandle instanceHandle)
@@ -103,7 +103,7 @@ public class Color_DataReader : DDS.OpenSplice.FooDataReader<Color_, __Color_Mar
 
     public ReturnCode TakeInstance(ref Color_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)
     {
-        return TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+        return TakeInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
     }
 
     public ReturnCode TakeInstance(ref Color_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples, InstanceHandle instanceHandle)
@@ -118,7 +118,7 @@ public class Color_DataReader : DDS.OpenSplice.FooDataReader<Color_, __Color_Mar
 
     public ReturnCode ReadNextInstance(ref Color_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)
     {
-        return ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+        return ReadNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
     }
 
     public ReturnCode ReadNextInstance(ref Color_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples, InstanceHandle instanceHandle)
@@ -133,7 +133,7 @@ public class Color_DataReader : DDS.OpenSplice.FooDataReader<Color_, __Color_Mar
 
     public ReturnCode TakeNextInstance(ref Color_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)
     {
-        return TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+        return TakeNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
     }
 
     public ReturnCode TakeNextInstance(ref Color_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples, InstanceHandle instanceHandle)
@@ -148,7 +148,7 @@ public class Color_DataReader : DDS.OpenSplice.FooDataReader<Color_, __Color_Mar
 
     public ReturnCode ReadNextInstanceWithCondition(ref Color_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition)
     {
-        return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+        return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
     }
 
     public override ReturnCode ReadNextInstanceWithCondition(ref Color_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition)
@@ -158,7 +158,7 @@ public class Color_DataReader : DDS.OpenSplice.FooDataReader<Color_, __Color_Mar
 
     public ReturnCode TakeNextInstanceWithCondition(ref Color_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition)
     {
-        return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+        return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
     }
 
     public override ReturnCode TakeNextInstanceWithCondition(ref Color_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition)

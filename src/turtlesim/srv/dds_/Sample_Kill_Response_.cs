@@ -19,7 +19,7 @@ namespace turtlesim.srv.dds_
 
         public ReturnCode Read(ref Sample_Kill_Response_[] dataValues, ref SampleInfo[] sampleInfos)
         {
-            return Read(ref dataValues, ref sampleInfos, -1);
+            return Read(ref dataValues, ref sampleInfos, Length.Unlimited);
         }
 
         public ReturnCode Read(ref Sample_Kill_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples)
@@ -29,7 +29,7 @@ namespace turtlesim.srv.dds_
 
         public ReturnCode Read(ref Sample_Kill_Response_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates)
         {
-            return Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+            return Read(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
         }
 
         /// <summary>
@@ -43,7 +43,7 @@ namespace turtlesim.srv.dds_
 
         public ReturnCode Take(ref Sample_Kill_Response_[] dataValues, ref SampleInfo[] sampleInfos)
         {
-            return Take(ref dataValues, ref sampleInfos, -1);
+            return Take(ref dataValues, ref sampleInfos, Length.Unlimited);
         }
 
         public ReturnCode Take(ref Sample_Kill_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples)
@@ -53,7 +53,7 @@ namespace turtlesim.srv.dds_
 
         public ReturnCode Take(ref Sample_Kill_Response_[] dataValues, ref SampleInfo[] sampleInfos, SampleStateKind sampleStates, ViewStateKind viewStates, InstanceStateKind instanceStates)
         {
-            return Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+            return Take(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace turtlesim.srv.dds_
         /// </summary>
         public ReturnCode ReadWithCondition(ref Sample_Kill_Response_[] dataValues, ref SampleInfo[] sampleInfos, DDS.IReadCondition readCondition)
         {
-            return ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+            return ReadWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
         }
 
         public override ReturnCode ReadWithCondition(ref Sample_Kill_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -81,7 +81,7 @@ namespace turtlesim.srv.dds_
 
         public ReturnCode TakeWithCondition(ref Sample_Kill_Response_[] dataValues, ref SampleInfo[] sampleInfos, DDS.IReadCondition readCondition)
         {
-            return TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+            return TakeWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
         }
 
         public override ReturnCode TakeWithCondition(ref Sample_Kill_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, DDS.IReadCondition readCondition)
@@ -109,7 +109,7 @@ namespace turtlesim.srv.dds_
         /// </summary>
         public ReturnCode ReadInstance(ref Sample_Kill_Response_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)
         {
-            return ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return ReadInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
 
         public ReturnCode ReadInstance(ref Sample_Kill_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle)
@@ -124,7 +124,7 @@ namespace turtlesim.srv.dds_
 
         public ReturnCode TakeInstance(ref Sample_Kill_Response_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)
         {
-            return TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return TakeInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
 
         public ReturnCode TakeInstance(ref Sample_Kill_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle)
@@ -144,7 +144,7 @@ namespace turtlesim.srv.dds_
         /// </summary>
         public ReturnCode ReadNextInstance(ref Sample_Kill_Response_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)
         {
-            return ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return ReadNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
 
         public ReturnCode ReadNextInstance(ref Sample_Kill_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle)
@@ -159,7 +159,7 @@ namespace turtlesim.srv.dds_
 
         public ReturnCode TakeNextInstance(ref Sample_Kill_Response_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)
         {
-            return TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return TakeNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
 
         public ReturnCode TakeNextInstance(ref Sample_Kill_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle)
@@ -178,7 +178,7 @@ namespace turtlesim.srv.dds_
         /// </summary>
         public ReturnCode ReadNextInstanceWithCondition(ref Sample_Kill_Response_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
         {
-            return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+            return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
         }
 
         public override ReturnCode ReadNextInstanceWithCondition(ref Sample_Kill_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
@@ -188,7 +188,7 @@ namespace turtlesim.srv.dds_
 
         public ReturnCode TakeNextInstanceWithCondition(ref Sample_Kill_Response_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, DDS.IReadCondition readCondition)
         {
-            return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+            return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
         }
 
         public override ReturnCode TakeNextInstanceWithCondition(ref Sample_Kill_Response_[] dataValues, ref SampleInfo[] sampleInfos, int maxSamples, InstanceHandle instanceHandle, DDS.IReadCondition readCondition)

@@ -64,7 +64,7 @@ namespace turtlesim.srv.dds_ {
         {
             // -1 asks for no caller limit. The queue contents and the PRESENTATION QoS can still
             // make the result smaller than everything present.
-            return Read(ref dataValues, ref sampleInfos, -1);
+            return Read(ref dataValues, ref sampleInfos, Length.Unlimited);
         }
 
         /// <summary>
@@ -106,7 +106,7 @@ namespace turtlesim.srv.dds_ {
             return Read(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 sampleStates,
                 viewStates,
                 instanceStates);
@@ -146,7 +146,7 @@ namespace turtlesim.srv.dds_ {
         {
             // With -1 and Any masks, this removes every available sample. A taken sample cannot be
             // read again through this reader.
-            return Take(ref dataValues, ref sampleInfos, -1);
+            return Take(ref dataValues, ref sampleInfos, Length.Unlimited);
         }
 
         /// <summary>
@@ -191,7 +191,7 @@ namespace turtlesim.srv.dds_ {
             return Take(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 sampleStates,
                 viewStates,
                 instanceStates);
@@ -232,7 +232,7 @@ namespace turtlesim.srv.dds_ {
         {
             // -1 is passed here, so only the condition's own masks filter the samples. In DDS the
             // condition must have been created from this reader.
-            return ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+            return ReadWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
         }
 
         /// <summary>
@@ -261,7 +261,7 @@ namespace turtlesim.srv.dds_ {
                         DDS.IReadCondition readCondition)
         {
             // -1 is passed with the given condition, so every matching sample is removed.
-            return TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+            return TakeWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
         }
 
         /// <summary>
@@ -369,7 +369,7 @@ namespace turtlesim.srv.dds_ {
         {
             // The handle should come from a previous SampleInfo or from LookupInstance on this
             // reader. -1 returns all of that instance's samples.
-            return ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return ReadInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
 
         /// <summary>
@@ -480,7 +480,7 @@ namespace turtlesim.srv.dds_ {
         {
             // -1 removes every sample of the given instance. Samples of other instances are
             // untouched.
-            return TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+            return TakeInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
         }
 
         /// <summary>
@@ -574,7 +574,7 @@ namespace turtlesim.srv.dds_ {
             return ReadNextInstance(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         instanceHandle);
         }
 
@@ -655,7 +655,7 @@ namespace turtlesim.srv.dds_ {
             return TakeNextInstance(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         instanceHandle);
         }
 
@@ -739,7 +739,7 @@ namespace turtlesim.srv.dds_ {
             return ReadNextInstanceWithCondition(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        Length.Unlimited,
                         instanceHandle,
                         readCondition);
         }
@@ -794,7 +794,7 @@ namespace turtlesim.srv.dds_ {
             return TakeNextInstanceWithCondition(
                             ref dataValues,
                             ref sampleInfos,
-                            -1,
+                            Length.Unlimited,
                             instanceHandle,
                             readCondition);
         }

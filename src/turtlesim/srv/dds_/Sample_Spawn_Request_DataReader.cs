@@ -33,7 +33,7 @@ namespace turtlesim
                     return Read(
                         ref dataValues,
                         ref sampleInfos,
-                        -1);
+                        DDS.Length.Unlimited);
                 }
 
                 /// <summary>
@@ -68,7 +68,7 @@ namespace turtlesim
                     return Read(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         sampleStates,
                         viewStates,
                         instanceStates);
@@ -107,7 +107,7 @@ namespace turtlesim
                     return Take(
                         ref dataValues,
                         ref sampleInfos,
-                        -1);
+                        DDS.Length.Unlimited);
                 }
 
                 /// <summary>
@@ -142,7 +142,7 @@ namespace turtlesim
                     return Take(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         sampleStates,
                         viewStates,
                         instanceStates);
@@ -182,7 +182,7 @@ namespace turtlesim
                     return ReadWithCondition(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         readCondition);
                 }
 
@@ -215,7 +215,7 @@ namespace turtlesim
                     return TakeWithCondition(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         readCondition);
                 }
 
@@ -276,7 +276,7 @@ namespace turtlesim
                     return ReadInstance(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         instanceHandle);
                 }
 
@@ -335,7 +335,7 @@ namespace turtlesim
                     return TakeInstance(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         instanceHandle);
                 }
 
@@ -394,7 +394,7 @@ namespace turtlesim
                     return ReadNextInstance(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         instanceHandle);
                 }
 
@@ -454,7 +454,7 @@ namespace turtlesim
                     return TakeNextInstance(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         instanceHandle);
                 }
 
@@ -514,7 +514,7 @@ namespace turtlesim
                     return ReadNextInstanceWithCondition(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         instanceHandle,
                         readCondition);
                 }
@@ -551,7 +551,7 @@ namespace turtlesim
                     return TakeNextInstanceWithCondition(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         instanceHandle,
                         readCondition);
                 }

@@ -24,7 +24,7 @@ public class Sample_Spawn_Response_DataReader : DDS.OpenSplice.FooDataReader<Sam
     public ReturnCode Read(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos)
     {
         // -1 is the DDS unlimited length, so every available sample is returned.
-        return Read(ref dataValues, ref sampleInfos, -1);
+        return Read(ref dataValues, ref sampleInfos, Length.Unlimited);
     }
 
     public ReturnCode Read(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples)
@@ -35,7 +35,7 @@ public class Sample_Spawn_Response_DataReader : DDS.OpenSplice.FooDataReader<Sam
 
     public ReturnCode Read(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
     {
-        return Read(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+        return Read(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
     }
 
     public override ReturnCode Read(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -49,7 +49,7 @@ public class Sample_Spawn_Response_DataReader : DDS.OpenSplice.FooDataReader<Sam
     /// </summary>
     public ReturnCode Take(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos)
     {
-        return Take(ref dataValues, ref sampleInfos, -1);
+        return Take(ref dataValues, ref sampleInfos, Length.Unlimited);
     }
 
     public ReturnCode Take(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples)
@@ -59,7 +59,7 @@ public class Sample_Spawn_Response_DataReader : DDS.OpenSplice.FooDataReader<Sam
 
     public ReturnCode Take(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
     {
-        return Take(ref dataValues, ref sampleInfos, -1, sampleStates, viewStates, instanceStates);
+        return Take(ref dataValues, ref sampleInfos, Length.Unlimited, sampleStates, viewStates, instanceStates);
     }
 
     public override ReturnCode Take(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -72,7 +72,7 @@ public class Sample_Spawn_Response_DataReader : DDS.OpenSplice.FooDataReader<Sam
     /// </summary>
     public ReturnCode ReadWithCondition(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition)
     {
-        return ReadWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+        return ReadWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
     }
 
     public override ReturnCode ReadWithCondition(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples, IReadCondition readCondition)
@@ -82,7 +82,7 @@ public class Sample_Spawn_Response_DataReader : DDS.OpenSplice.FooDataReader<Sam
 
     public ReturnCode TakeWithCondition(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos, IReadCondition readCondition)
     {
-        return TakeWithCondition(ref dataValues, ref sampleInfos, -1, readCondition);
+        return TakeWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, readCondition);
     }
 
     public override ReturnCode TakeWithCondition(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples, IReadCondition readCondition)
@@ -109,7 +109,7 @@ public class Sample_Spawn_Response_DataReader : DDS.OpenSplice.FooDataReader<Sam
     /// </summary>
     public ReturnCode ReadInstance(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)
     {
-        return ReadInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+        return ReadInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
     }
 
     public ReturnCode ReadInstance(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples, InstanceHandle instanceHandle)
@@ -124,7 +124,7 @@ public class Sample_Spawn_Response_DataReader : DDS.OpenSplice.FooDataReader<Sam
 
     public ReturnCode TakeInstance(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)
     {
-        return TakeInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+        return TakeInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
     }
 
     public ReturnCode TakeInstance(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples, InstanceHandle instanceHandle)
@@ -143,7 +143,7 @@ public class Sample_Spawn_Response_DataReader : DDS.OpenSplice.FooDataReader<Sam
     /// </summary>
     public ReturnCode ReadNextInstance(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)
     {
-        return ReadNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+        return ReadNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
     }
 
     public ReturnCode ReadNextInstance(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples, InstanceHandle instanceHandle)
@@ -158,7 +158,7 @@ public class Sample_Spawn_Response_DataReader : DDS.OpenSplice.FooDataReader<Sam
 
     public ReturnCode TakeNextInstance(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle)
     {
-        return TakeNextInstance(ref dataValues, ref sampleInfos, -1, instanceHandle);
+        return TakeNextInstance(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle);
     }
 
     public ReturnCode TakeNextInstance(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples, InstanceHandle instanceHandle)
@@ -177,7 +177,7 @@ public class Sample_Spawn_Response_DataReader : DDS.OpenSplice.FooDataReader<Sam
     /// </summary>
     public ReturnCode ReadNextInstanceWithCondition(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition)
     {
-        return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+        return ReadNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
     }
 
     public override ReturnCode ReadNextInstanceWithCondition(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition)
@@ -191,7 +191,7 @@ public class Sample_Spawn_Response_DataReader : DDS.OpenSplice.FooDataReader<Sam
     /// </summary>
     public ReturnCode TakeNextInstanceWithCondition(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos, InstanceHandle instanceHandle, IReadCondition readCondition)
     {
-        return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, -1, instanceHandle, readCondition);
+        return TakeNextInstanceWithCondition(ref dataValues, ref sampleInfos, Length.Unlimited, instanceHandle, readCondition);
     }
 
     public override ReturnCode TakeNextInstanceWithCondition(ref Sample_Spawn_Response_[] dataValues, ref SampleInfo[] sampleInfos, Int32 maxSamples, InstanceHandle instanceHandle, IReadCondition readCondition)

@@ -29,7 +29,7 @@ namespace turtlesim.srv.dds_
             return Read(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1);
+                Length.Unlimited);
         }
 
 
@@ -66,7 +66,7 @@ namespace turtlesim.srv.dds_
             return Read(
                 ref dataValues, 
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 sampleStates,
                 viewStates,
                 instanceStates);
@@ -107,7 +107,7 @@ namespace turtlesim.srv.dds_
             return Take(
                 ref dataValues,
                 ref sampleInfos, 
-                -1);
+                Length.Unlimited);
         }
 
 
@@ -136,7 +136,7 @@ namespace turtlesim.srv.dds_
             return Take(
                  ref dataValues, 
                  ref sampleInfos, 
-                 -1,
+                 Length.Unlimited,
                  sampleStates,
                  viewStates,
                  instanceStates);
@@ -172,7 +172,7 @@ namespace turtlesim.srv.dds_
             return ReadWithCondition(
                 ref dataValues, 
                 ref sampleInfos,
-                -1, 
+                Length.Unlimited, 
                 readCondition);
         }
 
@@ -198,7 +198,7 @@ namespace turtlesim.srv.dds_
             return TakeWithCondition(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1, 
+                Length.Unlimited, 
                 readCondition);
         }
 
@@ -252,7 +252,7 @@ namespace turtlesim.srv.dds_
             return ReadInstance(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1,
+                Length.Unlimited,
                 instanceHandle);
         }
 
@@ -301,7 +301,7 @@ namespace turtlesim.srv.dds_
             return TakeInstance(
                 ref dataValues,
                 ref sampleInfos,
-                -1, 
+                Length.Unlimited, 
                 instanceHandle); 
         }
 
@@ -356,7 +356,7 @@ namespace turtlesim.srv.dds_
             return this.ReadNextInstance(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1,
+                Length.Unlimited,
                 instanceHandle);
         }
 
@@ -410,7 +410,7 @@ namespace turtlesim.srv.dds_
             return this.TakeNextInstance(
                 ref dataValues, 
                 ref sampleInfos, 
-                -1,
+                Length.Unlimited,
                 instanceHandle); 
         }
 
@@ -465,7 +465,7 @@ namespace turtlesim.srv.dds_
             return this.ReadNextInstanceWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle,
                 readCondition);
         }
@@ -496,7 +496,7 @@ namespace turtlesim.srv.dds_
             return this.TakeNextInstanceWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle,
                 readCondition);
         }

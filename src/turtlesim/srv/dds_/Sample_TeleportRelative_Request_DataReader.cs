@@ -26,7 +26,7 @@ namespace turtlesim.srv.dds_
         return this.Read(
             ref dataValues,
             ref sampleInfos,
-            -1);
+            Length.Unlimited);
     }
 
     /// <summary>
@@ -56,7 +56,7 @@ namespace turtlesim.srv.dds_
         return this.Read(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             sampleStates,
             viewStates,
             instanceStates);
@@ -93,7 +93,7 @@ namespace turtlesim.srv.dds_
         return this.Take(
             ref dataValues,
             ref sampleInfos,
-            -1);
+            Length.Unlimited);
     }
 
     /// <summary>
@@ -123,7 +123,7 @@ namespace turtlesim.srv.dds_
         return this.Take(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             sampleStates,
             viewStates,
             instanceStates);
@@ -161,7 +161,7 @@ namespace turtlesim.srv.dds_
         return this.ReadWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             readCondition);
     }
 
@@ -190,7 +190,7 @@ namespace turtlesim.srv.dds_
         return this.TakeWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             readCondition);
     }
 
@@ -245,7 +245,7 @@ namespace turtlesim.srv.dds_
         return this.ReadInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             instanceHandle);
     }
 
@@ -296,7 +296,7 @@ namespace turtlesim.srv.dds_
         return this.TakeInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             instanceHandle);
     }
 
@@ -347,7 +347,7 @@ namespace turtlesim.srv.dds_
         return this.ReadNextInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             instanceHandle);
     }
 
@@ -398,7 +398,7 @@ namespace turtlesim.srv.dds_
         return this.TakeNextInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             instanceHandle);
     }
 
@@ -450,7 +450,7 @@ namespace turtlesim.srv.dds_
         return this.ReadNextInstanceWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             instanceHandle,
             readCondition);
     }
@@ -483,7 +483,7 @@ namespace turtlesim.srv.dds_
         return this.TakeNextInstanceWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             instanceHandle,
             readCondition);
     }

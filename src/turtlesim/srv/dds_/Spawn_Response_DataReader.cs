@@ -31,7 +31,7 @@ namespace turtlesim
                     return Read(
                         ref dataValues,
                         ref sampleInfos,
-                        -1);
+                        DDS.Length.Unlimited);
                 }
 
                 /// <summary>
@@ -68,7 +68,7 @@ namespace turtlesim
                     return Read(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         sampleStates,
                         viewStates,
                         instanceStates);
@@ -110,7 +110,7 @@ namespace turtlesim
                     return Take(
                         ref dataValues,
                         ref sampleInfos,
-                        -1);
+                        DDS.Length.Unlimited);
                 }
 
                 /// <summary>
@@ -147,7 +147,7 @@ namespace turtlesim
                     return Take(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         sampleStates,
                         viewStates,
                         instanceStates);
@@ -189,7 +189,7 @@ namespace turtlesim
                     return ReadWithCondition(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         readCondition);
                 }
 
@@ -224,7 +224,7 @@ namespace turtlesim
                     return TakeWithCondition(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         readCondition);
                 }
 
@@ -287,7 +287,7 @@ namespace turtlesim
                     return ReadInstance(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         instanceHandle);
                 }
 
@@ -346,7 +346,7 @@ namespace turtlesim
                     return TakeInstance(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         instanceHandle);
                 }
 
@@ -407,7 +407,7 @@ namespace turtlesim
                     return ReadNextInstance(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         instanceHandle);
                 }
 
@@ -468,7 +468,7 @@ namespace turtlesim
                     return TakeNextInstance(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         instanceHandle);
                 }
 
@@ -528,7 +528,7 @@ namespace turtlesim
                     return ReadNextInstanceWithCondition(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         instanceHandle,
                         readCondition);
                 }
@@ -565,7 +565,7 @@ namespace turtlesim
                     return TakeNextInstanceWithCondition(
                         ref dataValues,
                         ref sampleInfos,
-                        -1,
+                        DDS.Length.Unlimited,
                         instanceHandle,
                         readCondition);
                 }

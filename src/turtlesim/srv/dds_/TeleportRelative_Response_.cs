@@ -35,7 +35,7 @@ namespace turtlesim.srv.dds_
         return this.Read(
             ref dataValues,
             ref sampleInfos,
-            -1);
+            Length.Unlimited);
     }
 
     /// <summary>
@@ -72,7 +72,7 @@ namespace turtlesim.srv.dds_
         return this.Read(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             sampleStates,
             viewStates,
             instanceStates);
@@ -111,7 +111,7 @@ namespace turtlesim.srv.dds_
         return this.Take(
             ref dataValues,
             ref sampleInfos,
-            -1);
+            Length.Unlimited);
     }
 
     /// <summary>
@@ -145,7 +145,7 @@ namespace turtlesim.srv.dds_
         return this.Take(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             sampleStates,
             viewStates,
             instanceStates);
@@ -184,7 +184,7 @@ namespace turtlesim.srv.dds_
         return this.ReadWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             readCondition);
     }
 
@@ -216,7 +216,7 @@ namespace turtlesim.srv.dds_
         return this.TakeWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             readCondition);
     }
 
@@ -275,7 +275,7 @@ namespace turtlesim.srv.dds_
         return this.ReadInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             instanceHandle);
     }
 
@@ -333,7 +333,7 @@ namespace turtlesim.srv.dds_
         return this.TakeInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             instanceHandle);
     }
 
@@ -391,7 +391,7 @@ namespace turtlesim.srv.dds_
         return this.ReadNextInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             instanceHandle);
     }
 
@@ -448,7 +448,7 @@ namespace turtlesim.srv.dds_
         return this.TakeNextInstance(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             instanceHandle);
     }
 
@@ -506,7 +506,7 @@ namespace turtlesim.srv.dds_
         return this.ReadNextInstanceWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             instanceHandle,
             readCondition);
     }
@@ -542,7 +542,7 @@ namespace turtlesim.srv.dds_
         return this.TakeNextInstanceWithCondition(
             ref dataValues,
             ref sampleInfos,
-            -1,
+            Length.Unlimited,
             instanceHandle,
             readCondition);
     }

@@ -30,7 +30,7 @@ namespace turtlesim.srv.dds_
             return Read(
                 ref dataValues,
                 ref sampleInfos,
-                -1);
+                Length.Unlimited);
         }
         
         /// <summary>
@@ -61,7 +61,7 @@ namespace turtlesim.srv.dds_
             return Read(
                ref dataValues,
                ref sampleInfos,
-               -1,
+               Length.Unlimited,
                sampleStates,
                viewStates,
                instanceStates);
@@ -99,7 +99,7 @@ namespace turtlesim.srv.dds_
             return Take(
                 ref dataValues,
                 ref sampleInfos,
-                -1);
+                Length.Unlimited);
         }
 
         public ReturnCode Take(
@@ -126,7 +126,7 @@ namespace turtlesim.srv.dds_
             return Take(
                ref dataValues,
                ref sampleInfos,
-               -1,
+               Length.Unlimited,
                sampleStates,
                viewStates,
                instanceStates);
@@ -161,7 +161,7 @@ namespace turtlesim.srv.dds_
             return ReadWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 readCondition);
         }
 
@@ -186,7 +186,7 @@ namespace turtlesim.srv.dds_
             return TakeWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 readCondition);
         }
 
@@ -234,7 +234,7 @@ namespace turtlesim.srv.dds_
             return ReadInstance(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle);
         }
 
@@ -281,7 +281,7 @@ namespace turtlesim.srv.dds_
             return TakeInstance(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle);
         }
 
@@ -332,7 +332,7 @@ namespace turtlesim.srv.dds_
             return ReadNextInstance(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle);
         }
 
@@ -379,7 +379,7 @@ namespace turtlesim.srv.dds_
             return TakeNextInstance(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle);
         }
 
@@ -427,7 +427,7 @@ namespace turtlesim.srv.dds_
             return ReadNextInstanceWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle,
                 readCondition);
         }
@@ -456,7 +456,7 @@ namespace turtlesim.srv.dds_
             return TakeNextInstanceWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle,
                 readCondition);
         }
@@ -811,7 +811,7 @@ namespace turtlesim.srv.dds_
             return Read(
                 ref dataValues,
                 ref sampleInfos,
-                -1);
+                Length.Unlimited);
         }
         
         /// <summary>
@@ -842,7 +842,7 @@ namespace turtlesim.srv.dds_
             return Read(
                ref dataValues,
                ref sampleInfos,
-               -1,
+               Length.Unlimited,
                sampleStates,
                viewStates,
                instanceStates);
@@ -876,7 +876,7 @@ namespace turtlesim.srv.dds_
             return Take(
                 ref dataValues,
                 ref sampleInfos,
-                -1);
+                Length.Unlimited);
         }
 
         public ReturnCode Take(
@@ -903,7 +903,7 @@ namespace turtlesim.srv.dds_
             return Take(
                ref dataValues,
                ref sampleInfos,
-               -1,
+               Length.Unlimited,
                sampleStates,
                viewStates,
                instanceStates);
@@ -937,7 +937,7 @@ namespace turtlesim.srv.dds_
             return ReadWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 readCondition);
         }
 
@@ -962,7 +962,7 @@ namespace turtlesim.srv.dds_
             return TakeWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 readCondition);
         }
 
@@ -1006,7 +1006,7 @@ namespace turtlesim.srv.dds_
             return ReadInstance(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle);
         }
 
@@ -1057,7 +1057,7 @@ namespace turtlesim.srv.dds_
             return TakeInstance(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle);
         }
 
@@ -1107,7 +1107,7 @@ namespace turtlesim.srv.dds_
             return ReadNextInstance(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle);
         }
 
@@ -1154,7 +1154,7 @@ namespace turtlesim.srv.dds_
             return TakeNextInstance(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle);
         }
 
@@ -1202,7 +1202,7 @@ namespace turtlesim.srv.dds_
             return ReadNextInstanceWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle,
                 readCondition);
         }
@@ -1231,7 +1231,7 @@ namespace turtlesim.srv.dds_
             return TakeNextInstanceWithCondition(
                 ref dataValues,
                 ref sampleInfos,
-                -1,
+                Length.Unlimited,
                 instanceHandle,
                 readCondition);
         }
