@@ -413,8 +413,7 @@ public partial class ParameterValue : MessageInternals, Message, IExtendedDispos
       {
         // Any non-zero byte counts as true. For example, stored bytes 0, 1 and 2 read back as
         // false, true and true.
-        bool __tmp = __Bool_array_value[i] != 0;
-        this.Bool_array_value[i] = __tmp;
+        this.Bool_array_value[i] = __Bool_array_value[i] != 0;
       }
     }
 

@@ -142,8 +142,7 @@ namespace rcl_interfaces
           System.IntPtr pStr = native_read_field_reason(handle);
           // PtrToStringAnsi returns null for a zero pointer, so Reason can become null here even
           // though the constructor starts it as an empty string.
-          string s = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(pStr);
-          Reason = s;
+          Reason = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(pStr);
         }
       
       }

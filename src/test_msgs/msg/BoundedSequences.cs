@@ -735,8 +735,7 @@ public partial class BoundedSequences : MessageInternals, Message
         Marshal.Copy(__Bool_values_ptr, __Bool_values_values, __Bool_values_i, __Bool_values_array_size);
       for (int i = 0; i < __Bool_values_array_size; ++i) {
         // Any nonzero byte reads as true, not just 1, so a byte of 2 still gives true.
-        bool __Bool_values_value_tmp = __Bool_values_values[i] != 0;
-        Bool_values[i] = __Bool_values_value_tmp;
+        Bool_values[i] = __Bool_values_values[i] != 0;
       }  // for i
     }  // Bool_values
 
@@ -777,8 +776,7 @@ public partial class BoundedSequences : MessageInternals, Message
       if (__Float32_values_array_size > 0)
         Marshal.Copy(__Float32_values_ptr, __Float32_values_values, __Float32_values_i, __Float32_values_array_size);
       for (int i = 0; i < __Float32_values_array_size; ++i) {
-        float __Float32_values_value_tmp = __Float32_values_values[i];
-        Float32_values[i] = __Float32_values_value_tmp;
+        Float32_values[i] = __Float32_values_values[i];
       }  // for i
     }  // Float32_values
 
@@ -791,8 +789,7 @@ public partial class BoundedSequences : MessageInternals, Message
       if (__Float64_values_array_size > 0)
         Marshal.Copy(__Float64_values_ptr, __Float64_values_values, __Float64_values_i, __Float64_values_array_size);
       for (int i = 0; i < __Float64_values_array_size; ++i) {
-        double __Float64_values_value_tmp = __Float64_values_values[i];
-        Float64_values[i] = __Float64_values_value_tmp;
+        Float64_values[i] = __Float64_values_values[i];
       }  // for i
     }  // Float64_values
 
@@ -808,8 +805,7 @@ public partial class BoundedSequences : MessageInternals, Message
         Marshal.Copy(__Int8_values_ptr, __Int8_values_values, __Int8_values_i, __Int8_values_array_size);
       for (int i = 0; i < __Int8_values_array_size; ++i) {
         // Bytes up to 127 keep their value. Byte 128 becomes -128 and byte 255 becomes -1.
-        sbyte __Int8_values_value_tmp = (sbyte)(__Int8_values_values[i]);
-        Int8_values[i] = __Int8_values_value_tmp;
+        Int8_values[i] = (sbyte)(__Int8_values_values[i]);
       }  // for i
     }  // Int8_values
 
@@ -852,8 +848,7 @@ public partial class BoundedSequences : MessageInternals, Message
         // into a short buffer and reinterpreted here. In the default unchecked context the cast
         // keeps the bit pattern: short -1 (0xFFFF) becomes ushort 65535, and short -32768 becomes
         // 32768.
-        ushort __Uint16_values_value_tmp = (ushort)(__Uint16_values_values[i]);
-        Uint16_values[i] = __Uint16_values_value_tmp;
+        Uint16_values[i] = (ushort)(__Uint16_values_values[i]);
       }  // for i
     }  // Uint16_values
 
@@ -884,8 +879,7 @@ public partial class BoundedSequences : MessageInternals, Message
         // This cast keeps the bits and does not convert the value. Int -1 becomes 4294967295 and
         // int.MinValue becomes 2147483648, so values above int.MaxValue survive the trip through
         // the int buffer.
-        uint __Uint32_values_value_tmp = (uint)(__Uint32_values_values[i]);
-        Uint32_values[i] = __Uint32_values_value_tmp;
+        Uint32_values[i] = (uint)(__Uint32_values_values[i]);
       }  // for i
     }  // Uint32_values
 
@@ -915,8 +909,7 @@ public partial class BoundedSequences : MessageInternals, Message
       for (int i = 0; i < __Uint64_values_array_size; ++i) {
         // This cast keeps the bits. Long -1 becomes 18446744073709551615 (ulong.MaxValue), so the
         // full unsigned range survives the trip through the long buffer.
-        ulong __Uint64_values_value_tmp = (ulong)(__Uint64_values_values[i]);
-        Uint64_values[i] = __Uint64_values_value_tmp;
+        Uint64_values[i] = (ulong)(__Uint64_values_values[i]);
       }  // for i
     }  // Uint64_values
 
@@ -975,8 +968,7 @@ public partial class BoundedSequences : MessageInternals, Message
       if (__Bool_values_default_array_size > 0)
         Marshal.Copy(__Bool_values_default_ptr, __Bool_values_default_values, __Bool_values_default_i, __Bool_values_default_array_size);
       for (int i = 0; i < __Bool_values_default_array_size; ++i) {
-        bool __Bool_values_default_value_tmp = __Bool_values_default_values[i] != 0;
-        Bool_values_default[i] = __Bool_values_default_value_tmp;
+        Bool_values_default[i] = __Bool_values_default_values[i] != 0;
       }  // for i
     }  // Bool_values_default
 
@@ -1015,8 +1007,7 @@ public partial class BoundedSequences : MessageInternals, Message
       if (__Float32_values_default_array_size > 0)
         Marshal.Copy(__Float32_values_default_ptr, __Float32_values_default_values, __Float32_values_default_i, __Float32_values_default_array_size);
       for (int i = 0; i < __Float32_values_default_array_size; ++i) {
-        float __Float32_values_default_value_tmp = __Float32_values_default_values[i];
-        Float32_values_default[i] = __Float32_values_default_value_tmp;
+        Float32_values_default[i] = __Float32_values_default_values[i];
       }  // for i
     }  // Float32_values_default
 
@@ -1029,8 +1020,7 @@ public partial class BoundedSequences : MessageInternals, Message
       if (__Float64_values_default_array_size > 0)
         Marshal.Copy(__Float64_values_default_ptr, __Float64_values_default_values, __Float64_values_default_i, __Float64_values_default_array_size);
       for (int i = 0; i < __Float64_values_default_array_size; ++i) {
-        double __Float64_values_default_value_tmp = __Float64_values_default_values[i];
-        Float64_values_default[i] = __Float64_values_default_value_tmp;
+        Float64_values_default[i] = __Float64_values_default_values[i];
       }  // for i
     }  // Float64_values_default
 
@@ -1044,8 +1034,7 @@ public partial class BoundedSequences : MessageInternals, Message
       if (__Int8_values_default_array_size > 0)
         Marshal.Copy(__Int8_values_default_ptr, __Int8_values_default_values, __Int8_values_default_i, __Int8_values_default_array_size);
       for (int i = 0; i < __Int8_values_default_array_size; ++i) {
-        sbyte __Int8_values_default_value_tmp = (sbyte)(__Int8_values_default_values[i]);
-        Int8_values_default[i] = __Int8_values_default_value_tmp;
+        Int8_values_default[i] = (sbyte)(__Int8_values_default_values[i]);
       }  // for i
     }  // Int8_values_default
 
@@ -1085,8 +1074,7 @@ public partial class BoundedSequences : MessageInternals, Message
       if (__Uint16_values_default_array_size > 0)
         Marshal.Copy(__Uint16_values_default_ptr, __Uint16_values_default_values, __Uint16_values_default_i, __Uint16_values_default_array_size);
       for (int i = 0; i < __Uint16_values_default_array_size; ++i) {
-        ushort __Uint16_values_default_value_tmp = (ushort)(__Uint16_values_default_values[i]);
-        Uint16_values_default[i] = __Uint16_values_default_value_tmp;
+        Uint16_values_default[i] = (ushort)(__Uint16_values_default_values[i]);
       }  // for i
     }  // Uint16_values_default
 
@@ -1113,8 +1101,7 @@ public partial class BoundedSequences : MessageInternals, Message
       if (__Uint32_values_default_array_size > 0)
         Marshal.Copy(__Uint32_values_default_ptr, __Uint32_values_default_values, __Uint32_values_default_i, __Uint32_values_default_array_size);
       for (int i = 0; i < __Uint32_values_default_array_size; ++i) {
-        uint __Uint32_values_default_value_tmp = (uint)(__Uint32_values_default_values[i]);
-        Uint32_values_default[i] = __Uint32_values_default_value_tmp;
+        Uint32_values_default[i] = (uint)(__Uint32_values_default_values[i]);
       }  // for i
     }  // Uint32_values_default
 
@@ -1141,8 +1128,7 @@ public partial class BoundedSequences : MessageInternals, Message
       if (__Uint64_values_default_array_size > 0)
         Marshal.Copy(__Uint64_values_default_ptr, __Uint64_values_default_values, __Uint64_values_default_i, __Uint64_values_default_array_size);
       for (int i = 0; i < __Uint64_values_default_array_size; ++i) {
-        ulong __Uint64_values_default_value_tmp = (ulong)(__Uint64_values_default_values[i]);
-        Uint64_values_default[i] = __Uint64_values_default_value_tmp;
+        Uint64_values_default[i] = (ulong)(__Uint64_values_default_values[i]);
       }  // for i
     }  // Uint64_values_default
 

@@ -663,8 +663,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       if (__Bool_values_array_size > 0)
         Marshal.Copy(__Bool_values_ptr, __Bool_values_values, __Bool_values_i, __Bool_values_array_size);
       for (int i = 0; i < __Bool_values_array_size; ++i) {
-        bool __Bool_values_value_tmp = __Bool_values_values[i] != 0;
-        Bool_values[i] = __Bool_values_value_tmp;
+        Bool_values[i] = __Bool_values_values[i] != 0;
       }  // for i
     }  // Bool_values
 
@@ -703,8 +702,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       if (__Float32_values_array_size > 0)
         Marshal.Copy(__Float32_values_ptr, __Float32_values_values, __Float32_values_i, __Float32_values_array_size);
       for (int i = 0; i < __Float32_values_array_size; ++i) {
-        float __Float32_values_value_tmp = __Float32_values_values[i];
-        Float32_values[i] = __Float32_values_value_tmp;
+        Float32_values[i] = __Float32_values_values[i];
       }  // for i
     }  // Float32_values
 
@@ -717,8 +715,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       if (__Float64_values_array_size > 0)
         Marshal.Copy(__Float64_values_ptr, __Float64_values_values, __Float64_values_i, __Float64_values_array_size);
       for (int i = 0; i < __Float64_values_array_size; ++i) {
-        double __Float64_values_value_tmp = __Float64_values_values[i];
-        Float64_values[i] = __Float64_values_value_tmp;
+        Float64_values[i] = __Float64_values_values[i];
       }  // for i
     }  // Float64_values
 
@@ -731,8 +728,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       if (__Int8_values_array_size > 0)
         Marshal.Copy(__Int8_values_ptr, __Int8_values_values, __Int8_values_i, __Int8_values_array_size);
       for (int i = 0; i < __Int8_values_array_size; ++i) {
-        sbyte __Int8_values_value_tmp = (sbyte)(__Int8_values_values[i]);
-        Int8_values[i] = __Int8_values_value_tmp;
+        Int8_values[i] = (sbyte)(__Int8_values_values[i]);
       }  // for i
     }  // Int8_values
 
@@ -771,8 +767,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       if (__Uint16_values_array_size > 0)
         Marshal.Copy(__Uint16_values_ptr, __Uint16_values_values, __Uint16_values_i, __Uint16_values_array_size);
       for (int i = 0; i < __Uint16_values_array_size; ++i) {
-        ushort __Uint16_values_value_tmp = (ushort)(__Uint16_values_values[i]);
-        Uint16_values[i] = __Uint16_values_value_tmp;
+        Uint16_values[i] = (ushort)(__Uint16_values_values[i]);
       }  // for i
     }  // Uint16_values
 
@@ -798,8 +793,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       if (__Uint32_values_array_size > 0)
         Marshal.Copy(__Uint32_values_ptr, __Uint32_values_values, __Uint32_values_i, __Uint32_values_array_size);
       for (int i = 0; i < __Uint32_values_array_size; ++i) {
-        uint __Uint32_values_value_tmp = (uint)(__Uint32_values_values[i]);
-        Uint32_values[i] = __Uint32_values_value_tmp;
+        Uint32_values[i] = (uint)(__Uint32_values_values[i]);
       }  // for i
     }  // Uint32_values
 
@@ -825,8 +819,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       if (__Uint64_values_array_size > 0)
         Marshal.Copy(__Uint64_values_ptr, __Uint64_values_values, __Uint64_values_i, __Uint64_values_array_size);
       for (int i = 0; i < __Uint64_values_array_size; ++i) {
-        ulong __Uint64_values_value_tmp = (ulong)(__Uint64_values_values[i]);
-        Uint64_values[i] = __Uint64_values_value_tmp;
+        Uint64_values[i] = (ulong)(__Uint64_values_values[i]);
       }  // for i
     }  // Uint64_values
 
@@ -874,8 +867,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       if (__Bool_values_default_array_size > 0)
         Marshal.Copy(__Bool_values_default_ptr, __Bool_values_default_values, __Bool_values_default_i, __Bool_values_default_array_size);
       for (int i = 0; i < __Bool_values_default_array_size; ++i) {
-        bool __Bool_values_default_value_tmp = __Bool_values_default_values[i] != 0;
-        Bool_values_default[i] = __Bool_values_default_value_tmp;
+        Bool_values_default[i] = __Bool_values_default_values[i] != 0;
       }  // for i
     }  // Bool_values_default
 
@@ -914,8 +906,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       if (__Float32_values_default_array_size > 0)
         Marshal.Copy(__Float32_values_default_ptr, __Float32_values_default_values, __Float32_values_default_i, __Float32_values_default_array_size);
       for (int i = 0; i < __Float32_values_default_array_size; ++i) {
-        float __Float32_values_default_value_tmp = __Float32_values_default_values[i];
-        Float32_values_default[i] = __Float32_values_default_value_tmp;
+        Float32_values_default[i] = __Float32_values_default_values[i];
       }  // for i
     }  // Float32_values_default
 
@@ -928,8 +919,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       if (__Float64_values_default_array_size > 0)
         Marshal.Copy(__Float64_values_default_ptr, __Float64_values_default_values, __Float64_values_default_i, __Float64_values_default_array_size);
       for (int i = 0; i < __Float64_values_default_array_size; ++i) {
-        double __Float64_values_default_value_tmp = __Float64_values_default_values[i];
-        Float64_values_default[i] = __Float64_values_default_value_tmp;
+        Float64_values_default[i] = __Float64_values_default_values[i];
       }  // for i
     }  // Float64_values_default
 
@@ -942,8 +932,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       if (__Int8_values_default_array_size > 0)
         Marshal.Copy(__Int8_values_default_ptr, __Int8_values_default_values, __Int8_values_default_i, __Int8_values_default_array_size);
       for (int i = 0; i < __Int8_values_default_array_size; ++i) {
-        sbyte __Int8_values_default_value_tmp = (sbyte)(__Int8_values_default_values[i]);
-        Int8_values_default[i] = __Int8_values_default_value_tmp;
+        Int8_values_default[i] = (sbyte)(__Int8_values_default_values[i]);
       }  // for i
     }  // Int8_values_default
 
@@ -982,8 +971,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       if (__Uint16_values_default_array_size > 0)
         Marshal.Copy(__Uint16_values_default_ptr, __Uint16_values_default_values, __Uint16_values_default_i, __Uint16_values_default_array_size);
       for (int i = 0; i < __Uint16_values_default_array_size; ++i) {
-        ushort __Uint16_values_default_value_tmp = (ushort)(__Uint16_values_default_values[i]);
-        Uint16_values_default[i] = __Uint16_values_default_value_tmp;
+        Uint16_values_default[i] = (ushort)(__Uint16_values_default_values[i]);
       }  // for i
     }  // Uint16_values_default
 
@@ -1009,8 +997,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       if (__Uint32_values_default_array_size > 0)
         Marshal.Copy(__Uint32_values_default_ptr, __Uint32_values_default_values, __Uint32_values_default_i, __Uint32_values_default_array_size);
       for (int i = 0; i < __Uint32_values_default_array_size; ++i) {
-        uint __Uint32_values_default_value_tmp = (uint)(__Uint32_values_default_values[i]);
-        Uint32_values_default[i] = __Uint32_values_default_value_tmp;
+        Uint32_values_default[i] = (uint)(__Uint32_values_default_values[i]);
       }  // for i
     }  // Uint32_values_default
 
@@ -1036,8 +1023,7 @@ public partial class UnboundedSequences : MessageInternals, Message
       if (__Uint64_values_default_array_size > 0)
         Marshal.Copy(__Uint64_values_default_ptr, __Uint64_values_default_values, __Uint64_values_default_i, __Uint64_values_default_array_size);
       for (int i = 0; i < __Uint64_values_default_array_size; ++i) {
-        ulong __Uint64_values_default_value_tmp = (ulong)(__Uint64_values_default_values[i]);
-        Uint64_values_default[i] = __Uint64_values_default_value_tmp;
+        Uint64_values_default[i] = (ulong)(__Uint64_values_default_values[i]);
       }  // for i
     }  // Uint64_values_default
 
