@@ -153,12 +153,12 @@ public partial class GoalInfo : MessageInternals, Message, IExtendedDisposable
       {
         // The nested handle points into the parent message's memory. Goal_id reads from there, not
         // from its own Handle.
-        IntPtr pStr = native_get_nested_message_handle_goal_id(handle);
-        Goal_id.ReadNativeMessage(pStr);
+        IntPtr pGoal_id = native_get_nested_message_handle_goal_id(handle);
+        Goal_id.ReadNativeMessage(pGoal_id);
       }
       {
-        IntPtr pStr = native_get_nested_message_handle_stamp(handle);
-        Stamp.ReadNativeMessage(pStr);
+        IntPtr pStamp = native_get_nested_message_handle_stamp(handle);
+        Stamp.ReadNativeMessage(pStamp);
       }
     
     }
@@ -181,12 +181,12 @@ public partial class GoalInfo : MessageInternals, Message, IExtendedDisposable
       {
         // The same rule applies when writing: the child writes into the parent's memory, and the
         // child's own Handle is never created by this call.
-        IntPtr pStr = native_get_nested_message_handle_goal_id(handle);
-        Goal_id.WriteNativeMessage(pStr);
+        IntPtr pGoal_id = native_get_nested_message_handle_goal_id(handle);
+        Goal_id.WriteNativeMessage(pGoal_id);
       }
       {
-        IntPtr pStr = native_get_nested_message_handle_stamp(handle);
-        Stamp.WriteNativeMessage(pStr);
+        IntPtr pStamp = native_get_nested_message_handle_stamp(handle);
+        Stamp.WriteNativeMessage(pStamp);
       }
     
     }

@@ -166,8 +166,8 @@ public partial class GoalStatus : MessageInternals, Message, IExtendedDisposable
       {
         // Goal_info is read in place inside this message's memory. Its reads then follow the same
         // nested handles down to Goal_id and Stamp.
-        IntPtr pStr = native_get_nested_message_handle_goal_info(handle);
-        Goal_info.ReadNativeMessage(pStr);
+        IntPtr pGoal_info = native_get_nested_message_handle_goal_info(handle);
+        Goal_info.ReadNativeMessage(pGoal_info);
       }
       // The scalar is copied by value, so later changes to the native message do not affect
       // Status.
@@ -190,10 +190,10 @@ public partial class GoalStatus : MessageInternals, Message, IExtendedDisposable
       if (handle == IntPtr.Zero)
         throw new System.InvalidOperationException("Invalid handle for writing");
       {
-        IntPtr pStr = native_get_nested_message_handle_goal_info(handle);
+        IntPtr pGoal_info = native_get_nested_message_handle_goal_info(handle);
         // The child writes into this message's memory, not into a separate native message of its
         // own.
-        Goal_info.WriteNativeMessage(pStr);
+        Goal_info.WriteNativeMessage(pGoal_info);
       }
       native_write_field_status(handle, Status);
     

@@ -153,8 +153,8 @@ public partial class GoalStatusArray : MessageInternals, Message, IExtendedDispo
           // Each element is a fresh GoalStatus that reads in place from the sequence slot at index
           // i. Its own Handle is never created.
           Status_list[i] = new GoalStatus();
-          IntPtr pStr = native_get_nested_message_handle_status_list(handle, i);
-          Status_list[i].ReadNativeMessage(pStr);
+          IntPtr pStatus_list = native_get_nested_message_handle_status_list(handle, i);
+          Status_list[i].ReadNativeMessage(pStatus_list);
         }
       }
     
@@ -183,11 +183,11 @@ public partial class GoalStatusArray : MessageInternals, Message, IExtendedDispo
           throw new System.InvalidOperationException("Error initializing sequence for status_list");
         for (int i = 0; i < Status_list.Length; ++i)
         {
-          IntPtr pStr = native_get_nested_message_handle_status_list(handle, i);
+          IntPtr pStatus_list = native_get_nested_message_handle_status_list(handle, i);
           // A null element throws NullReferenceException after the sequence has been sized.
           // Earlier slots are then already written, and later ones are left untouched by this
           // call.
-          Status_list[i].WriteNativeMessage(pStr);
+          Status_list[i].WriteNativeMessage(pStatus_list);
         }
       }
     

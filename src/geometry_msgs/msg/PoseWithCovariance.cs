@@ -155,13 +155,13 @@ public partial class PoseWithCovariance : MessageInternals, Message
       int length;
       // The length comes from the native side. If the native message holds other than 36 values,
       // Covariance takes that size. With length 0 both arrays are empty.
-      IntPtr pStr = native_read_field_covariance(out length, handle);
+      IntPtr pArray = native_read_field_covariance(out length, handle);
 
       Covariance = new double[length];
       double[] valueArray = new double[length];
       int start = 0;
       // Copies length doubles from native memory into the managed buffer, starting at index 0.
-      Marshal.Copy(pStr, valueArray, start, length);
+      Marshal.Copy(pArray, valueArray, start, length);
 
       for (int i = 0; i < length; ++i)
         Covariance[i] = valueArray[i];

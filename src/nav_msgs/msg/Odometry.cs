@@ -164,8 +164,8 @@ public partial class Odometry : MessageInternals, MessageWithHeader
     {
       // The nested handle is fetched from the parent handle on every call rather than cached, so
       // it always matches the handle passed in.
-      IntPtr pStr = native_get_nested_message_handle_header(handle);
-      Header.ReadNativeMessage(pStr);
+      IntPtr pHeader = native_get_nested_message_handle_header(handle);
+      Header.ReadNativeMessage(pHeader);
     }
 
     {
@@ -175,12 +175,12 @@ public partial class Odometry : MessageInternals, MessageWithHeader
       Child_frame_id = Marshal.PtrToStringAnsi(pStr);
     }
     {
-      IntPtr pStr = native_get_nested_message_handle_pose(handle);
-      Pose.ReadNativeMessage(pStr);
+      IntPtr pPose = native_get_nested_message_handle_pose(handle);
+      Pose.ReadNativeMessage(pPose);
     }
     {
-      IntPtr pStr = native_get_nested_message_handle_twist(handle);
-      Twist.ReadNativeMessage(pStr);
+      IntPtr pTwist = native_get_nested_message_handle_twist(handle);
+      Twist.ReadNativeMessage(pTwist);
     }
   }
 
@@ -207,19 +207,19 @@ public partial class Odometry : MessageInternals, MessageWithHeader
     if (handle == IntPtr.Zero)
       throw new System.InvalidOperationException("Invalid handle for writing");
     {
-      IntPtr pStr = native_get_nested_message_handle_header(handle);
-      Header.WriteNativeMessage(pStr);
+      IntPtr pHeader = native_get_nested_message_handle_header(handle);
+      Header.WriteNativeMessage(pHeader);
     }
 
     // The string is converted to a temporary LPStr buffer that lasts only for this call.
     native_write_field_child_frame_id(handle, Child_frame_id);
     {
-      IntPtr pStr = native_get_nested_message_handle_pose(handle);
-      Pose.WriteNativeMessage(pStr);
+      IntPtr pPose = native_get_nested_message_handle_pose(handle);
+      Pose.WriteNativeMessage(pPose);
     }
     {
-      IntPtr pStr = native_get_nested_message_handle_twist(handle);
-      Twist.WriteNativeMessage(pStr);
+      IntPtr pTwist = native_get_nested_message_handle_twist(handle);
+      Twist.WriteNativeMessage(pTwist);
     }
   }
 

@@ -138,8 +138,8 @@ public partial class Path : MessageInternals, MessageWithHeader
     if (handle == IntPtr.Zero)
       throw new System.InvalidOperationException("Invalid handle for reading");
     {
-      IntPtr pStr = native_get_nested_message_handle_header(handle);
-      Header.ReadNativeMessage(pStr);
+      IntPtr pHeader = native_get_nested_message_handle_header(handle);
+      Header.ReadNativeMessage(pHeader);
     }
 
     {
@@ -151,8 +151,8 @@ public partial class Path : MessageInternals, MessageWithHeader
       {
         Poses[i] = new geometry_msgs.msg.PoseStamped();
         // Valid indices run from 0 to size-1. For example, a size of 3 fetches indices 0, 1 and 2.
-        IntPtr pStr = native_get_nested_message_handle_poses(handle, i);
-        Poses[i].ReadNativeMessage(pStr);
+        IntPtr pPoses = native_get_nested_message_handle_poses(handle, i);
+        Poses[i].ReadNativeMessage(pPoses);
       }
     }
   }
@@ -174,8 +174,8 @@ public partial class Path : MessageInternals, MessageWithHeader
     if (handle == IntPtr.Zero)
       throw new System.InvalidOperationException("Invalid handle for writing");
     {
-      IntPtr pStr = native_get_nested_message_handle_header(handle);
-      Header.WriteNativeMessage(pStr);
+      IntPtr pHeader = native_get_nested_message_handle_header(handle);
+      Header.WriteNativeMessage(pHeader);
     }
 
     {
@@ -187,10 +187,10 @@ public partial class Path : MessageInternals, MessageWithHeader
         throw new System.InvalidOperationException("Error initializing sequence for poses");
       for (int i = 0; i < Poses.Length; ++i)
       {
-        IntPtr pStr = native_get_nested_message_handle_poses(handle, i);
+        IntPtr pPoses = native_get_nested_message_handle_poses(handle, i);
         // A null element throws NullReferenceException here, leaving the elements before it
         // written and the rest at whatever the init left.
-        Poses[i].WriteNativeMessage(pStr);
+        Poses[i].WriteNativeMessage(pPoses);
       }
     }
   }

@@ -700,8 +700,8 @@ namespace sensor_msgs
         {
           // The header is a nested message. It is read through the handle the parent message hands
           // out for it, and Header does the field copying.
-          IntPtr pStr = native_get_nested_message_handle_header(handle);
-          Header.ReadNativeMessage(pStr);
+          IntPtr pHeader = native_get_nested_message_handle_header(handle);
+          Header.ReadNativeMessage(pHeader);
         }
             
         // Fields are read in message order. If a native call throws partway, the properties read
@@ -742,7 +742,7 @@ namespace sensor_msgs
           int __cell_voltage_len;
           // The pointer refers to storage owned by the native message. It is only valid while that
           // message lives, which is why the values are copied into managed arrays straight away.
-          IntPtr pStr = native_read_field_cell_voltage(out __cell_voltage_len, handle);
+          IntPtr pArray = native_read_field_cell_voltage(out __cell_voltage_len, handle);
           // A new array is assigned on every read, so a reference a caller took from Cell_voltage
           // before the read keeps the old values.
           Cell_voltage = new float[__cell_voltage_len];
@@ -751,7 +751,7 @@ namespace sensor_msgs
           // Copies __cell_voltage_len floats, 4 bytes each. For example, a 3-cell pack copies 12
           // bytes. A length of 0 copies nothing.
           if (__cell_voltage_len > 0)
-            Marshal.Copy(pStr, dst, start, __cell_voltage_len);
+            Marshal.Copy(pArray, dst, start, __cell_voltage_len);
           for (int i = 0; i < __cell_voltage_len; ++i)
           {
             Cell_voltage[i] = dst[i];
@@ -762,13 +762,13 @@ namespace sensor_msgs
           int __cell_temperature_len;
           // Same copy rule as cell_voltage: the length comes from the native sequence, and a new
           // array replaces the old one.
-          IntPtr pStr = native_read_field_cell_temperature(out __cell_temperature_len, handle);
+          IntPtr pArray = native_read_field_cell_temperature(out __cell_temperature_len, handle);
           Cell_temperature = new float[__cell_temperature_len];
           float[] dst = new float[__cell_temperature_len];
           int start = 0;
           // Copies __cell_temperature_len 4-byte floats. For example, 4 cells copy 16 bytes.
           if (__cell_temperature_len > 0)
-            Marshal.Copy(pStr, dst, start, __cell_temperature_len);
+            Marshal.Copy(pArray, dst, start, __cell_temperature_len);
           for (int i = 0; i < __cell_temperature_len; ++i)
           {
             Cell_temperature[i] = dst[i];
@@ -812,8 +812,8 @@ namespace sensor_msgs
         {
           // The header goes first through its nested handle, then the scalars, sequences and
           // strings in message order.
-          IntPtr pStr = native_get_nested_message_handle_header(handle);
-          Header.WriteNativeMessage(pStr);
+          IntPtr pHeader = native_get_nested_message_handle_header(handle);
+          Header.WriteNativeMessage(pHeader);
         }
             
         native_write_field_voltage(handle, Voltage);

@@ -314,48 +314,48 @@ public partial class CameraInfo : ROS2.Internal.MessageInternals, ROS2.MessageWi
       // The array is replaced, not filled, and its length comes from the native count. A native d
       // holding 5 coefficients leaves D.Length == 5, whatever D held before. Marshal.Copy copies,
       // so D never points into native memory.
-      int arraySize0;
-      IntPtr pArray = native_read_field_d(out arraySize0, handle);
-      D = new double[arraySize0];
-      double[] managedArray = new double[arraySize0];
-      if (arraySize0 > 0)
-        Marshal.Copy(pArray, managedArray, 0 /* start index */, arraySize0);
-      for (int i = 0; i < arraySize0; ++i)
+      int arraySize;
+      IntPtr pArray = native_read_field_d(out arraySize, handle);
+      D = new double[arraySize];
+      double[] managedArray = new double[arraySize];
+      if (arraySize > 0)
+        Marshal.Copy(pArray, managedArray, 0 /* start index */, arraySize);
+      for (int i = 0; i < arraySize; ++i)
       {
         D[i] = managedArray[i];
       }
     }
     { // Handle K
-      int arraySize0;
+      int arraySize;
       // K, R and P are resized the same way, so they keep 9, 9 and 12 elements only while the
       // native message reports those counts.
-      IntPtr pArray = native_read_field_k(out arraySize0, handle);
-      K = new double[arraySize0];
-      double[] managedArray = new double[arraySize0];
-      Marshal.Copy(pArray, managedArray, 0 /* start index */, arraySize0);
-      for (int i = 0; i < arraySize0; ++i)
+      IntPtr pArray = native_read_field_k(out arraySize, handle);
+      K = new double[arraySize];
+      double[] managedArray = new double[arraySize];
+      Marshal.Copy(pArray, managedArray, 0 /* start index */, arraySize);
+      for (int i = 0; i < arraySize; ++i)
       {
         K[i] = managedArray[i];
       }
     }
     { // Handle R
-      int arraySize0;
-      IntPtr pArray = native_read_field_r(out arraySize0, handle);
-      R = new double[arraySize0];
-      double[] managedArray = new double[arraySize0];
-      Marshal.Copy(pArray, managedArray, 0 /* start index */, arraySize0);
-      for (int i = 0; i < arraySize0; ++i)
+      int arraySize;
+      IntPtr pArray = native_read_field_r(out arraySize, handle);
+      R = new double[arraySize];
+      double[] managedArray = new double[arraySize];
+      Marshal.Copy(pArray, managedArray, 0 /* start index */, arraySize);
+      for (int i = 0; i < arraySize; ++i)
       {
         R[i] = managedArray[i];
       }
     }
     { // Handle P
-      int arraySize0;
-      IntPtr pArray = native_read_field_p(out arraySize0, handle);
-      P = new double[arraySize0];
-      double[] managedArray = new double[arraySize0];
-      Marshal.Copy(pArray, managedArray, 0 /* start index */, arraySize0);
-      for (int i = 0; i < arraySize0; ++i)
+      int arraySize;
+      IntPtr pArray = native_read_field_p(out arraySize, handle);
+      P = new double[arraySize];
+      double[] managedArray = new double[arraySize];
+      Marshal.Copy(pArray, managedArray, 0 /* start index */, arraySize);
+      for (int i = 0; i < arraySize; ++i)
       {
         P[i] = managedArray[i];
       }

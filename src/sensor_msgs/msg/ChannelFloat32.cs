@@ -141,16 +141,16 @@ public partial class ChannelFloat32 : ROS2.Internal.MessageInternals, ROS2.Messa
       Name = Marshal.PtrToStringAnsi(pStr);
     }
     { // Handle Values
-      int arraySize0;
+      int arraySize;
       // Values is replaced with an array of the native count. A native count of 3 gives
       // Values.Length == 3, copied out of native memory.
-      IntPtr pArray = native_read_field_values(out arraySize0, handle);
-      Values = new float[arraySize0];
-      float[] managedArray = new float[arraySize0];
-      if (arraySize0 > 0)
-        Marshal.Copy(pArray, managedArray, 0 /* start index */, arraySize0);
+      IntPtr pArray = native_read_field_values(out arraySize, handle);
+      Values = new float[arraySize];
+      float[] managedArray = new float[arraySize];
+      if (arraySize > 0)
+        Marshal.Copy(pArray, managedArray, 0 /* start index */, arraySize);
 
-      for (int i = 0; i < arraySize0; ++i)
+      for (int i = 0; i < arraySize; ++i)
       {
         Values[i] = managedArray[i];
       }

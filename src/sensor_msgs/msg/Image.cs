@@ -241,12 +241,12 @@ public partial class Image : MessageInternals, MessageWithHeader, IExtendedDispo
       // Data is replaced with a new array sized by the native count. Arrays handed out before this
       // call keep their old contents.
       int arraySize = 0;
-      IntPtr pStr = native_read_field_data(out arraySize, handle);
+      IntPtr pArray = native_read_field_data(out arraySize, handle);
       Data = new byte[arraySize];
       byte[] byteVals = new byte[arraySize];
       System.Int32 offset = 0;
       if (arraySize > 0)
-        Marshal.Copy(pStr, byteVals, offset, arraySize);
+        Marshal.Copy(pArray, byteVals, offset, arraySize);
       for (int i = 0; i < arraySize; ++i) {
         Data[i] = byteVals[i];
       }

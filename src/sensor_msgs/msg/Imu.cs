@@ -205,11 +205,11 @@ public partial class Imu : MessageInternals, MessageWithHeader, IExtendedDisposa
       // The array length comes from the native count, not from the nine set up in the constructor.
       // References taken before this call still see the old array.
       int arraySize = 0;
-      IntPtr pStr = native_read_field_orientation_covariance(out arraySize, handle);
+      IntPtr pArray = native_read_field_orientation_covariance(out arraySize, handle);
       Orientation_covariance = new double[arraySize];
       double[] doubleVals = new double[arraySize];
       System.Int32 offset = 0;
-      Marshal.Copy(pStr, doubleVals, offset, arraySize);
+      Marshal.Copy(pArray, doubleVals, offset, arraySize);
       for (int i = 0; i < arraySize; ++i) {
         Orientation_covariance[i] = doubleVals[i];
       }
@@ -217,11 +217,11 @@ public partial class Imu : MessageInternals, MessageWithHeader, IExtendedDisposa
     Angular_velocity.ReadNativeMessage(native_get_nested_message_handle_angular_velocity(handle));
     {   
       int arraySize = 0;
-      IntPtr pStr = native_read_field_angular_velocity_covariance(out arraySize, handle);
+      IntPtr pArray = native_read_field_angular_velocity_covariance(out arraySize, handle);
       Angular_velocity_covariance = new double[arraySize];
       double[] doubleVals = new double[arraySize];
       System.Int32 offset = 0;
-      Marshal.Copy(pStr, doubleVals, offset, arraySize);
+      Marshal.Copy(pArray, doubleVals, offset, arraySize);
       for (int i = 0; i < arraySize; ++i) {
         Angular_velocity_covariance[i] = doubleVals[i];
       }
@@ -229,11 +229,11 @@ public partial class Imu : MessageInternals, MessageWithHeader, IExtendedDisposa
     Linear_acceleration.ReadNativeMessage(native_get_nested_message_handle_linear_acceleration(handle));
     {   
       int arraySize = 0;
-      IntPtr pStr = native_read_field_linear_acceleration_covariance(out arraySize, handle);
+      IntPtr pArray = native_read_field_linear_acceleration_covariance(out arraySize, handle);
       Linear_acceleration_covariance = new double[arraySize];
       double[] doubleVals = new double[arraySize];
       System.Int32 offset = 0;
-      Marshal.Copy(pStr, doubleVals, offset, arraySize);
+      Marshal.Copy(pArray, doubleVals, offset, arraySize);
       for (int i = 0; i < arraySize; ++i) {
         Linear_acceleration_covariance[i] = doubleVals[i];
       }

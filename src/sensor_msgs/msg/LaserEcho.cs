@@ -106,14 +106,14 @@ public partial class LaserEcho : ROS2.Internal.MessageInternals, ROS2.Message, R
     if (handle == IntPtr.Zero)
       throw new System.InvalidOperationException("Invalid handle for reading");
     { // Handle Echoes
-      int arraySize0;
-      IntPtr pArray = native_read_field_echoes(out arraySize0, handle);
-      Echoes = new float[arraySize0];
-      float[] managedArray = new float[arraySize0];
-      if (arraySize0 > 0)
-        Marshal.Copy(pArray, managedArray, 0 /* start index */, arraySize0);
+      int arraySize;
+      IntPtr pArray = native_read_field_echoes(out arraySize, handle);
+      Echoes = new float[arraySize];
+      float[] managedArray = new float[arraySize];
+      if (arraySize > 0)
+        Marshal.Copy(pArray, managedArray, 0 /* start index */, arraySize);
 
-      for (int i = 0; i < arraySize0; ++i)
+      for (int i = 0; i < arraySize; ++i)
       {
         Echoes[i] = managedArray[i];
       }

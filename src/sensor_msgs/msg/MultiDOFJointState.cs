@@ -277,10 +277,10 @@ public partial class MultiDOFJointState : MessageInternals, MessageWithHeader, M
       Joint_names = new string[__subMsgArraySize];
       for (int i = 0; i < __subMsgArraySize; ++i)
       {
-        IntPtr pStr0 = native_read_field_joint_names(
+        IntPtr pStr = native_read_field_joint_names(
           i, handle);
         // PtrToStringAnsi returns null for a zero pointer, so an entry can come back null.
-        Joint_names[i] = Marshal.PtrToStringAnsi(pStr0);
+        Joint_names[i] = Marshal.PtrToStringAnsi(pStr);
       }
     }
 

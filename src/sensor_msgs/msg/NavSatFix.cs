@@ -260,12 +260,12 @@ public partial class NavSatFix : MessageInternals, MessageWithHeader, Message
     {
       // The nested handle is fetched from the parent on each call. Header and Status then read
       // themselves from it.
-      IntPtr pStr = native_get_nested_message_handle_header(handle);
-      Header.ReadNativeMessage(pStr);
+      IntPtr pHeader = native_get_nested_message_handle_header(handle);
+      Header.ReadNativeMessage(pHeader);
     }
     {
-      IntPtr pStr = native_get_nested_message_handle_status(handle);
-      Status.ReadNativeMessage(pStr);
+      IntPtr pStatus = native_get_nested_message_handle_status(handle);
+      Status.ReadNativeMessage(pStatus);
     }
     
     {

@@ -200,10 +200,10 @@ public partial class Mesh : MessageInternals, Message
       bool success = native_init_sequence_triangles(handle, Triangles.Length);
       if (!success)
         throw new System.InvalidOperationException("Error initializing sequence for triangles");
-            for (int i0 = 0; i0 < Triangles.Length; ++i0)
+            for (int i = 0; i < Triangles.Length; ++i)
             {
-              IntPtr pMsg = native_get_nested_message_handle_triangles(handle, i0);
-              Triangles[i0].WriteNativeMessage(pMsg);
+              IntPtr pMsg = native_get_nested_message_handle_triangles(handle, i);
+              Triangles[i].WriteNativeMessage(pMsg);
             }
     }
     {
@@ -211,10 +211,10 @@ public partial class Mesh : MessageInternals, Message
       bool success = native_init_sequence_vertices(handle, Vertices.Length);
       if (!success)
         throw new System.InvalidOperationException("Error initializing sequence for vertices");
-      for (int i0 = 0; i0 < Vertices.Length; ++i0)
+      for (int i = 0; i < Vertices.Length; ++i)
       {
-        IntPtr pMsg = native_get_nested_message_handle_vertices(handle, i0);
-        Vertices[i0].WriteNativeMessage(pMsg);
+        IntPtr pMsg = native_get_nested_message_handle_vertices(handle, i);
+        Vertices[i].WriteNativeMessage(pMsg);
       }
     }    
   }

@@ -108,21 +108,21 @@ public partial class ByteMultiArray : MessageInternals, Message
       Layout.ReadNativeMessage(native_get_nested_message_handle_layout(handle));
     }
     {
-      int arraySize0;
+      int arraySize;
       // Returns a pointer to the native bytes and their count. For example, a 3-byte field gives
-      // arraySize0 = 3, and Marshal.Copy then copies exactly 3 bytes.
-      IntPtr pArray1 = native_read_field_data(
-        out arraySize0,
+      // arraySize = 3, and Marshal.Copy then copies exactly 3 bytes.
+      IntPtr pArray = native_read_field_data(
+        out arraySize,
         handle);
       // Data is replaced by a fresh array on every read, so arrays handed out earlier keep their
       // old contents. A count of zero yields an empty array.
-      Data = new System.Byte[arraySize0];
-      byte[] dataArray1 = new byte[arraySize0];
-      int offset2 = 0;
-      if (arraySize0 > 0)
-        Marshal.Copy(pArray1, dataArray1, offset2, arraySize0);
-      for (int i1 = 0; i1 < arraySize0; ++i1) {
-        Data[i1] = dataArray1[i1];
+      Data = new System.Byte[arraySize];
+      byte[] dataArray = new byte[arraySize];
+      int offset = 0;
+      if (arraySize > 0)
+        Marshal.Copy(pArray, dataArray, offset, arraySize);
+      for (int i = 0; i < arraySize; ++i) {
+        Data[i] = dataArray[i];
       }
     }
   }

@@ -150,14 +150,14 @@ public partial class Int16MultiArray : MessageInternals, Message
       int length = 0;
       // For example, length 3 copies 3 elements, 6 bytes, from the native buffer; length 0 copies
       // nothing and leaves Data empty.
-      IntPtr pStr = native_read_field_data(out length, handle);
+      IntPtr pArray = native_read_field_data(out length, handle);
       // Data is replaced by a new array on every read, so arrays held from earlier reads are not
       // updated.
       Data = new System.Int16[length];
       System.Int16[] dataArray = new System.Int16[length];
       int doffset = 0;
       if (length > 0)
-        Marshal.Copy(pStr, dataArray, doffset, length);
+        Marshal.Copy(pArray, dataArray, doffset, length);
       for (int i = 0; i < length; ++i){
         Data[i] = dataArray[i];
       }

@@ -176,9 +176,9 @@ public partial class MultiArrayLayout : MessageInternals, Message
       {
         // Each element reads straight from the nested pointer inside this parent message. Its own
         // Handle is never touched, so no separate native message is created for it.
-        IntPtr pStr = MultiArrayLayout.native_get_nested_message_handle_dim(handle, i);
+        IntPtr pDim = MultiArrayLayout.native_get_nested_message_handle_dim(handle, i);
         this.Dim[i] = new MultiArrayDimension();
-        Dim[i].ReadNativeMessage(pStr);
+        Dim[i].ReadNativeMessage(pDim);
       }
     }
 
@@ -212,11 +212,11 @@ public partial class MultiArrayLayout : MessageInternals, Message
         throw new System.InvalidOperationException("Error initializing sequence for dim");
       for (int i = 0; i < Dim.Length; ++i)
       {
-        IntPtr pStr = MultiArrayLayout.native_get_nested_message_handle_dim(handle, i);
+        IntPtr pDim = MultiArrayLayout.native_get_nested_message_handle_dim(handle, i);
         // A null entry in Dim throws NullReferenceException here, after the sequence was resized
         // and the earlier elements were written. Each element is written into the parent's
         // storage, not through its own Handle.
-        Dim[i].WriteNativeMessage(pStr);
+        Dim[i].WriteNativeMessage(pDim);
       }
     }
     // Written only after the whole sequence, so an exception above leaves it untouched.

@@ -136,15 +136,15 @@ public partial class TFMessage : MessageInternals, Message
     {
       // Replaces the managed array instead of merging. Example: 5 managed transforms and 3 native
       // ones give Length 3 after reading.
-      int arraySize0 = native_get_array_size_transforms(handle);
-      Transforms = new geometry_msgs.msg.TransformStamped[arraySize0];
-      for (int i0 = 0; i0 < arraySize0; ++i0)
+      int arraySize = native_get_array_size_transforms(handle);
+      Transforms = new geometry_msgs.msg.TransformStamped[arraySize];
+      for (int i = 0; i < arraySize; ++i)
       {
         // The nested handle is passed straight to the element's reader; each element gets a fresh
         // TransformStamped.
-        IntPtr pMessage0 = native_get_nested_message_handle_transforms(handle, i0);
-        Transforms[i0] = new geometry_msgs.msg.TransformStamped();
-        Transforms[i0].ReadNativeMessage(pMessage0);
+        IntPtr pMessage = native_get_nested_message_handle_transforms(handle, i);
+        Transforms[i] = new geometry_msgs.msg.TransformStamped();
+        Transforms[i].ReadNativeMessage(pMessage);
       }
     }
   }

@@ -102,15 +102,15 @@ public partial class UUID : MessageInternals, Message
       throw new System.InvalidOperationException("Invalid handle for reading");
     {
       Int32 native_array_size;
-      IntPtr pStr = native_read_field_uuid(out native_array_size, handle);
+      IntPtr pArray = native_read_field_uuid(out native_array_size, handle);
       // The array is resized to the native count, so Uuid's length follows the native side rather
       // than the default 16.
       Uuid = new byte[native_array_size];
       byte[] dst_array = new byte[native_array_size];
       int start_index = 0;
 
-      // Copies native_array_size bytes starting at pStr; a count of zero leaves Uuid empty.
-      Marshal.Copy(pStr, dst_array, start_index, native_array_size);
+      // Copies native_array_size bytes starting at pArray; a count of zero leaves Uuid empty.
+      Marshal.Copy(pArray, dst_array, start_index, native_array_size);
       for (int i = 0; i < native_array_size; ++i)
       {
         Uuid[i] = dst_array[i];

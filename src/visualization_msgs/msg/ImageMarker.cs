@@ -410,8 +410,8 @@ public partial class ImageMarker : MessageInternals, MessageWithHeader, Message,
       // Nested messages are not replaced. The existing Header, Position, colour and Lifetime
       // objects are filled in place from handles taken from the parent, so callers holding
       // references to them see the new values.
-      IntPtr pStr = native_get_nested_message_handle_header(handle);
-      Header.ReadNativeMessage(pStr);
+      IntPtr pHeader = native_get_nested_message_handle_header(handle);
+      Header.ReadNativeMessage(pHeader);
     }
     {
       IntPtr pStr = native_read_field_ns(handle);
@@ -423,22 +423,22 @@ public partial class ImageMarker : MessageInternals, MessageWithHeader, Message,
     Type = native_read_field_type(handle);
     Action = native_read_field_action(handle);
     {
-      IntPtr pStr = native_get_nested_message_handle_position(handle);
-      Position.ReadNativeMessage(pStr);
+      IntPtr pPosition = native_get_nested_message_handle_position(handle);
+      Position.ReadNativeMessage(pPosition);
     }
     Scale = native_read_field_scale(handle);
     {
-      IntPtr pStr = native_get_nested_message_handle_outline_color(handle);
-      Outline_color.ReadNativeMessage(pStr);
+      IntPtr pOutline_color = native_get_nested_message_handle_outline_color(handle);
+      Outline_color.ReadNativeMessage(pOutline_color);
     }
     Filled = native_read_field_filled(handle);
     {
-      IntPtr pStr = native_get_nested_message_handle_fill_color(handle);
-      Fill_color.ReadNativeMessage(pStr);
+      IntPtr pFill_color = native_get_nested_message_handle_fill_color(handle);
+      Fill_color.ReadNativeMessage(pFill_color);
     }
     {
-      IntPtr pStr = native_get_nested_message_handle_lifetime(handle);
-      Lifetime.ReadNativeMessage(pStr);
+      IntPtr pLifetime = native_get_nested_message_handle_lifetime(handle);
+      Lifetime.ReadNativeMessage(pLifetime);
     }
 
     // Points
@@ -451,8 +451,8 @@ public partial class ImageMarker : MessageInternals, MessageWithHeader, Message,
       for (var i=0; i<arraySize; ++i)
       {
         Points[i] = new geometry_msgs.msg.Point();
-        var pStr = native_get_nested_message_handle_points(handle, i);
-                Points[i].ReadNativeMessage(pStr);
+        var pPoints = native_get_nested_message_handle_points(handle, i);
+                Points[i].ReadNativeMessage(pPoints);
       }
     }
     // Outline_colors
@@ -464,8 +464,8 @@ public partial class ImageMarker : MessageInternals, MessageWithHeader, Message,
       for (var i=0; i<arraySize; ++i)
       {
         Outline_colors[i] = new std_msgs.msg.ColorRGBA();
-        var pStr = native_get_nested_message_handle_outline_colors(handle, i);
-                Outline_colors[i].ReadNativeMessage(pStr);
+        var pOutline_colors = native_get_nested_message_handle_outline_colors(handle, i);
+                Outline_colors[i].ReadNativeMessage(pOutline_colors);
       }
     }
   }
@@ -494,8 +494,8 @@ public partial class ImageMarker : MessageInternals, MessageWithHeader, Message,
       // Fields are written in declaration order, with the two sequences last. If a sequence fails
       // to initialise, the header and scalar fields have already been written, so the native
       // message is left partly updated when the exception propagates.
-      IntPtr pStr = native_get_nested_message_handle_header(handle);
-      Header.WriteNativeMessage(pStr);
+      IntPtr pHeader = native_get_nested_message_handle_header(handle);
+      Header.WriteNativeMessage(pHeader);
     }
     // Ns is marshalled as an ANSI, null-terminated copy that lasts only for the duration of this
     // call.
@@ -504,22 +504,22 @@ public partial class ImageMarker : MessageInternals, MessageWithHeader, Message,
     native_write_field_type(handle, Type);
     native_write_field_action(handle, Action);
     {
-      IntPtr pStr = native_get_nested_message_handle_position(handle);
-      Position.WriteNativeMessage(pStr);
+      IntPtr pPosition = native_get_nested_message_handle_position(handle);
+      Position.WriteNativeMessage(pPosition);
     }
     native_write_field_scale(handle, Scale);
     {
-      IntPtr pStr = native_get_nested_message_handle_outline_color(handle);
-      Outline_color.WriteNativeMessage(pStr);
+      IntPtr pOutline_color = native_get_nested_message_handle_outline_color(handle);
+      Outline_color.WriteNativeMessage(pOutline_color);
     }
     native_write_field_filled(handle, Filled);
     {
-      IntPtr pStr = native_get_nested_message_handle_fill_color(handle);
-      Fill_color.WriteNativeMessage(pStr);
+      IntPtr pFill_color = native_get_nested_message_handle_fill_color(handle);
+      Fill_color.WriteNativeMessage(pFill_color);
     }
     {
-      IntPtr pStr = native_get_nested_message_handle_lifetime(handle);
-      Lifetime.WriteNativeMessage(pStr);
+      IntPtr pLifetime = native_get_nested_message_handle_lifetime(handle);
+      Lifetime.WriteNativeMessage(pLifetime);
     }
 
     // Points
@@ -533,8 +533,8 @@ public partial class ImageMarker : MessageInternals, MessageWithHeader, Message,
         throw new System.InvalidOperationException("Error initializing sequence for points");
       for (var i=0; i<Points.Length; ++i)
       {
-        IntPtr pStr = native_get_nested_message_handle_points(handle, i);
-        Points[i].WriteNativeMessage(pStr);
+        IntPtr pPoints = native_get_nested_message_handle_points(handle, i);
+        Points[i].WriteNativeMessage(pPoints);
       }
     }
     // Outline_colors
@@ -546,8 +546,8 @@ public partial class ImageMarker : MessageInternals, MessageWithHeader, Message,
         throw new System.InvalidOperationException("Error initializing sequence for outline_colors");
       for (var i=0; i<Outline_colors.Length; ++i)
       {
-        IntPtr pStr = native_get_nested_message_handle_outline_colors(handle, i);
-        Outline_colors[i].WriteNativeMessage(pStr);
+        IntPtr pOutline_colors = native_get_nested_message_handle_outline_colors(handle, i);
+        Outline_colors[i].WriteNativeMessage(pOutline_colors);
       }
     }
   }

@@ -342,8 +342,8 @@ public partial class InteractiveMarkerFeedback : MessageInternals, MessageWithHe
     {
       // The nested Header is refilled in place, not replaced. Anyone holding a reference to the
       // Header object sees the new values.
-      IntPtr pStr = native_get_nested_message_handle_header(handle);
-      Header.ReadNativeMessage(pStr);
+      IntPtr pHeader = native_get_nested_message_handle_header(handle);
+      Header.ReadNativeMessage(pHeader);
     }
     {
       IntPtr pStr = native_read_field_client_id(handle);
@@ -363,14 +363,14 @@ public partial class InteractiveMarkerFeedback : MessageInternals, MessageWithHe
     // The raw byte is stored without being checked against the event constants.
     Event_type = native_read_field_event_type(handle);
     {
-      IntPtr pStr = native_get_nested_message_handle_pose(handle);
-      Pose.ReadNativeMessage(pStr);
+      IntPtr pPose = native_get_nested_message_handle_pose(handle);
+      Pose.ReadNativeMessage(pPose);
     }
     Menu_entry_id = native_read_field_menu_entry_id(handle);
     {
-      IntPtr pStr = native_get_nested_message_handle_mouse_point(handle);
+      IntPtr pMouse_point = native_get_nested_message_handle_mouse_point(handle);
       // Mouse_point is read on every call, whatever Mouse_point_valid says.
-      Mouse_point.ReadNativeMessage(pStr);
+      Mouse_point.ReadNativeMessage(pMouse_point);
     }
     Mouse_point_valid = native_read_field_mouse_point_valid(handle);
   }
@@ -395,8 +395,8 @@ public partial class InteractiveMarkerFeedback : MessageInternals, MessageWithHe
     if (handle == IntPtr.Zero)
       throw new System.InvalidOperationException("Invalid handle for writing");
     {
-      IntPtr pStr = native_get_nested_message_handle_header(handle);
-      Header.WriteNativeMessage(pStr);
+      IntPtr pHeader = native_get_nested_message_handle_header(handle);
+      Header.WriteNativeMessage(pHeader);
     }
     // Each string is passed as a temporary NUL-terminated copy that lives only for the duration of
     // the call. A null string is passed as a null pointer, and text after an embedded NUL is not
@@ -406,13 +406,13 @@ public partial class InteractiveMarkerFeedback : MessageInternals, MessageWithHe
     native_write_field_control_name(handle, Control_name);
     native_write_field_event_type(handle, Event_type);
     {
-      IntPtr pStr = native_get_nested_message_handle_pose(handle);
-      Pose.WriteNativeMessage(pStr);
+      IntPtr pPose = native_get_nested_message_handle_pose(handle);
+      Pose.WriteNativeMessage(pPose);
     }
     native_write_field_menu_entry_id(handle, Menu_entry_id);
     {
-      IntPtr pStr = native_get_nested_message_handle_mouse_point(handle);
-      Mouse_point.WriteNativeMessage(pStr);
+      IntPtr pMouse_point = native_get_nested_message_handle_mouse_point(handle);
+      Mouse_point.WriteNativeMessage(pMouse_point);
     }
     native_write_field_mouse_point_valid(handle, Mouse_point_valid);
   }

@@ -184,8 +184,8 @@ public partial class InteractiveMarkerInit : MessageInternals, Message
       for (int i = 0; i < __Markers_size; ++i)
       {
         Markers[i] = new InteractiveMarker();
-        IntPtr pStr = native_get_nested_message_handle_markers(handle, i);
-        Markers[i].ReadNativeMessage(pStr);
+        IntPtr pMarkers = native_get_nested_message_handle_markers(handle, i);
+        Markers[i].ReadNativeMessage(pMarkers);
       }
     }
   }
@@ -219,9 +219,9 @@ public partial class InteractiveMarkerInit : MessageInternals, Message
       for (int i = 0; i < Markers.Length; ++i)
       {
         // Points into the sequence inside the native message, so the element is filled in place.
-        IntPtr pMsgs0i = native_get_nested_message_handle_markers(handle, i);
+        IntPtr pMarkers = native_get_nested_message_handle_markers(handle, i);
         
-        Markers[i].WriteNativeMessage(pMsgs0i);
+        Markers[i].WriteNativeMessage(pMarkers);
       }
     }
   }

@@ -285,14 +285,14 @@ public partial class InteractiveMarkerUpdate : MessageInternals, Message
       int __markers_size =
         native_get_array_size_markers(handle);
       Markers = new global::visualization_msgs.msg.InteractiveMarker[__markers_size];
-      for (int i0 = 0; i0 < __markers_size; ++i0)
+      for (int i = 0; i < __markers_size; ++i)
       {
-        Markers[i0] = new global::visualization_msgs.msg.InteractiveMarker();
+        Markers[i] = new global::visualization_msgs.msg.InteractiveMarker();
         IntPtr pMembermarkers =
-          native_get_nested_message_handle_markers(handle, i0);
+          native_get_nested_message_handle_markers(handle, i);
         // Elements read through handles into this message. The element's own native message is
         // never created by this read.
-        Markers[i0].ReadNativeMessage(pMembermarkers);
+        Markers[i].ReadNativeMessage(pMembermarkers);
       }
     }
 
@@ -300,14 +300,14 @@ public partial class InteractiveMarkerUpdate : MessageInternals, Message
       int __poses_size =
         native_get_array_size_poses(handle);
       Poses = new global::visualization_msgs.msg.InteractiveMarkerPose[__poses_size];
-      for (int i0 = 0; i0 < __poses_size; ++i0)
+      for (int i = 0; i < __poses_size; ++i)
       {
-        Poses[i0] = new global::visualization_msgs.msg.InteractiveMarkerPose();
+        Poses[i] = new global::visualization_msgs.msg.InteractiveMarkerPose();
         IntPtr pMemberposes =
-          native_get_nested_message_handle_poses(handle, i0);
+          native_get_nested_message_handle_poses(handle, i);
         // The new InteractiveMarkerPose instances keep a zero _handle, because reading through the
         // nested handle does not touch their Handle property.
-        Poses[i0].ReadNativeMessage(pMemberposes);
+        Poses[i].ReadNativeMessage(pMemberposes);
       }
     }
 
@@ -315,11 +315,11 @@ public partial class InteractiveMarkerUpdate : MessageInternals, Message
       int __erases_size =
         native_get_array_size_erases(handle);
       Erases = new string[__erases_size];
-      for (int i0 = 0; i0 < __erases_size; ++i0)
+      for (int i = 0; i < __erases_size; ++i)
       {
         // A zero pointer from native code becomes a null entry in Erases.
-        Erases[i0] = Marshal.PtrToStringAnsi(
-          native_read_field_erases(i0, handle));
+        Erases[i] = Marshal.PtrToStringAnsi(
+          native_read_field_erases(i, handle));
       }
     }
   }
@@ -362,13 +362,13 @@ public partial class InteractiveMarkerUpdate : MessageInternals, Message
       if (!success)
         throw new System.InvalidOperationException("Error initializing sequence for markers");
 
-      for (int i0 = 0; i0 < size; ++i0)
+      for (int i = 0; i < size; ++i)
       {
         IntPtr pMembermarkers =
-          native_get_nested_message_handle_markers(handle, i0);
+          native_get_nested_message_handle_markers(handle, i);
         // Each element writes in place through the nested handle, so its own Handle is not
         // created. A null element throws NullReferenceException partway through the sequence.
-        Markers[i0].WriteNativeMessage(pMembermarkers);
+        Markers[i].WriteNativeMessage(pMembermarkers);
       }
     }
 
@@ -378,11 +378,11 @@ public partial class InteractiveMarkerUpdate : MessageInternals, Message
       if (!success)
         throw new System.InvalidOperationException("Error initializing sequence for poses");
 
-      for (int i0 = 0; i0 < size; ++i0)
+      for (int i = 0; i < size; ++i)
       {
         IntPtr pMemberposes =
-          native_get_nested_message_handle_poses(handle, i0);
-        Poses[i0].WriteNativeMessage(pMemberposes);
+          native_get_nested_message_handle_poses(handle, i);
+        Poses[i].WriteNativeMessage(pMemberposes);
       }
     }
 
@@ -393,9 +393,9 @@ public partial class InteractiveMarkerUpdate : MessageInternals, Message
       if (!success)
         throw new System.InvalidOperationException("Error initializing sequence for erases");
 
-      for (int i0 = 0; i0 < Erases.Length; ++i0)
+      for (int i = 0; i < Erases.Length; ++i)
       {
-        native_write_field_erases(Erases[i0], i0, handle);
+        native_write_field_erases(Erases[i], i, handle);
       }
     }
   }

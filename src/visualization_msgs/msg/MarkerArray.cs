@@ -70,8 +70,8 @@ public partial class MarkerArray : MessageInternals, Message
 
     for (int i = 0; i < Markers.Length; ++i)
     {
-      System.IntPtr pStr = native_get_nested_message_handle_markers(handle, i);
-      Markers[i].WriteNativeMessage(pStr);
+      System.IntPtr pMarkers = native_get_nested_message_handle_markers(handle, i);
+      Markers[i].WriteNativeMessage(pMarkers);
     }
   }
 
