@@ -1,6 +1,6 @@
 // Stands in for the DDS C# API's DomainParticipantFactory: participants on the same domain id share one in-process domain.
 using DDS.OpenSplice;
-using DDS.OpenSplice.kernel;
+using DDS.OpenSplice.Kernel;
 
 namespace DDS
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using DDS.OpenSplice.CustomMarshalers;
 using DDS.OpenSplice.Database;
 using DDS.OpenSplice.GenericApi;
-using DDS.OpenSplice.kernel;
+using DDS.OpenSplice.Kernel;
 using DDS.OpenSplice.kernelModule;
 
 namespace DDS.OpenSplice

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using DDS.OpenSplice.CustomMarshalers;
 using DDS.OpenSplice.Database;
 using DDS.OpenSplice.Kernel;
-using DDS.OpenSplice.kernel;
 
 namespace DDS.OpenSplice
 {

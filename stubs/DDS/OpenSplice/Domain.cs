@@ -2,7 +2,7 @@
 using System.Collections.Generic;
 using System.Threading;
 
-namespace DDS.OpenSplice.kernel
+namespace DDS.OpenSplice.Kernel
 {
     internal sealed class Domain
     {

@@ -1,7 +1,7 @@
 // Stands in for the DDS C# API's participant, topic, publisher, subscriber and read condition.
 using System.Collections.Generic;
 using DDS.OpenSplice.CustomMarshalers;
-using DDS.OpenSplice.kernel;
+using DDS.OpenSplice.Kernel;
 
 namespace DDS.OpenSplice
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using DDS.OpenSplice.CustomMarshalers;
 using DDS.OpenSplice.Database;
-using DDS.OpenSplice.kernel;
+using DDS.OpenSplice.Kernel;
 
 namespace DDS.OpenSplice
 {

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using DDS.OpenSplice.CustomMarshalers;
 using DDS.OpenSplice.Kernel;
-using DDS.OpenSplice.database;
+using DDS.OpenSplice.Database;
 
 namespace DDS.OpenSplice.Database
 {

@@ -3,7 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
-namespace DDS.OpenSplice.database
+namespace DDS.OpenSplice.Database
 {
     internal static class SampleAllocations
     {

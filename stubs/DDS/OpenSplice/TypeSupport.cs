@@ -2,7 +2,7 @@
 using System;
 using System.Runtime.InteropServices;
 using DDS.OpenSplice.CustomMarshalers;
-using DDS.OpenSplice.kernel;
+using DDS.OpenSplice.Kernel;
 
 namespace DDS.OpenSplice
 {

@@ -1,7 +1,7 @@
 using DDS;
 using DDS.OpenSplice;
-using DDS.OpenSplice.database;
-using DDS.OpenSplice.kernel;
+using DDS.OpenSplice.Database;
+using DDS.OpenSplice.Kernel;
 using DDS.OpenSplice.CustomMarshalers;
 namespace turtlesim.srv.dds_ {
     /// <summary>

@@ -3,7 +3,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Text;
 using DDS.OpenSplice.Kernel;
-using DDS.OpenSplice.database;
+using DDS.OpenSplice.Database;
 
 namespace DDS.OpenSplice.CustomMarshalers
 {

@@ -1,7 +1,7 @@
 // Stands in for the DDS C# API's sequence copy helpers: a sequence in native memory is its length followed by its elements.
 using System;
 using System.Runtime.InteropServices;
-using DDS.OpenSplice.database;
+using DDS.OpenSplice.Database;
 
 namespace DDS.OpenSplice.CustomMarshalers
 {
