@@ -22,10 +22,10 @@ namespace nav_msgs.srv.dds_
 
         public DDS.ReturnCode Read(ref GetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
         {
-            // 65535 sets all sixteen bits of each state mask, so this overload filters on no
+            // Any sets all sixteen bits of each state mask, so this overload filters on no
             // sample, view or instance state. Narrowing a default here changes what every shorter
             // Read overload returns.
-            return this.Read(ref dataValues, ref sampleInfos, maxSamples, ((DDS.SampleStateKind)(65535)), ((DDS.ViewStateKind)(65535)), ((DDS.InstanceStateKind)(65535)));
+            return this.Read(ref dataValues, ref sampleInfos, maxSamples, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
         }
 
         public DDS.ReturnCode Read(ref GetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -47,7 +47,7 @@ namespace nav_msgs.srv.dds_
         {
             // Take removes the returned samples from the reader, unlike Read. The all-bits masks
             // mean it takes samples in any state.
-            return this.Take(ref dataValues, ref sampleInfos, maxSamples, ((DDS.SampleStateKind)(65535)), ((DDS.ViewStateKind)(65535)), ((DDS.InstanceStateKind)(65535)));
+            return this.Take(ref dataValues, ref sampleInfos, maxSamples, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
         }
 
         public DDS.ReturnCode Take(ref GetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -102,7 +102,7 @@ namespace nav_msgs.srv.dds_
         {
             // Reads only the instance named by the handle. The all-bits masks leave its samples
             // unfiltered by state.
-            return this.ReadInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, ((DDS.SampleStateKind)(65535)), ((DDS.ViewStateKind)(65535)), ((DDS.InstanceStateKind)(65535)));
+            return this.ReadInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
         }
 
         public override DDS.ReturnCode ReadInstance(ref GetMap_Request_ [] dataValues, ref DDS.SampleInfo [] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -118,7 +118,7 @@ namespace nav_msgs.srv.dds_
         public DDS.ReturnCode TakeInstance(ref GetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
         {
             // Takes only samples of the given instance, in any state.
-            return this.TakeInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, ((DDS.SampleStateKind)(65535)), ((DDS.ViewStateKind)(65535)), ((DDS.InstanceStateKind)(65535)));
+            return this.TakeInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
         }
 
         public override DDS.ReturnCode TakeInstance(ref GetMap_Request_ [] dataValues, ref DDS.SampleInfo [] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -135,7 +135,7 @@ namespace nav_msgs.srv.dds_
         {
             // Moves to the instance that follows the given handle. Passing the nil handle starts
             // from the first instance, as the DDS standard defines.
-            return this.ReadNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, ((DDS.SampleStateKind)(65535)), ((DDS.ViewStateKind)(65535)), ((DDS.InstanceStateKind)(65535)));
+            return this.ReadNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
         }
 
         public override DDS.ReturnCode ReadNextInstance(ref GetMap_Request_ [] dataValues, ref DDS.SampleInfo [] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -151,7 +151,7 @@ namespace nav_msgs.srv.dds_
         public DDS.ReturnCode TakeNextInstance(ref GetMap_Request_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
         {
             // Like ReadNextInstance, but the samples are removed from the reader.
-            return this.TakeNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, ((DDS.SampleStateKind)(65535)), ((DDS.ViewStateKind)(65535)), ((DDS.InstanceStateKind)(65535)));
+            return this.TakeNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
         }
 
         public override DDS.ReturnCode TakeNextInstance(ref GetMap_Request_ [] dataValues, ref DDS.SampleInfo [] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)

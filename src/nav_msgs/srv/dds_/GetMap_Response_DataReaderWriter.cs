@@ -21,10 +21,10 @@ namespace nav_msgs.srv.dds_
 
         public DDS.ReturnCode Read(ref GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples)
         {
-            // 65535 sets all sixteen bits of each state mask, so samples come back whatever their
+            // Any sets all sixteen bits of each state mask, so samples come back whatever their
             // sample, view or instance state. Changing this changes the result of every shorter
             // Read overload that chains here.
-            return this.Read(ref dataValues, ref sampleInfos, maxSamples, ((DDS.SampleStateKind)(65535)), ((DDS.ViewStateKind)(65535)), ((DDS.InstanceStateKind)(65535)));
+            return this.Read(ref dataValues, ref sampleInfos, maxSamples, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
         }
 
         public DDS.ReturnCode Read(ref GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -46,7 +46,7 @@ namespace nav_msgs.srv.dds_
         {
             // Take removes the response samples it returns. With every mask bit set, nothing is
             // held back because of its state.
-            return this.Take(ref dataValues, ref sampleInfos, maxSamples, ((DDS.SampleStateKind)(65535)), ((DDS.ViewStateKind)(65535)), ((DDS.InstanceStateKind)(65535)));
+            return this.Take(ref dataValues, ref sampleInfos, maxSamples, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
         }
 
         public DDS.ReturnCode Take(ref GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -100,7 +100,7 @@ namespace nav_msgs.srv.dds_
         public DDS.ReturnCode ReadInstance(ref GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
         {
             // Reads a single response instance. Every state is accepted.
-            return this.ReadInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, ((DDS.SampleStateKind)(65535)), ((DDS.ViewStateKind)(65535)), ((DDS.InstanceStateKind)(65535)));
+            return this.ReadInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
         }
 
         public override DDS.ReturnCode ReadInstance(ref GetMap_Response_ [] dataValues, ref DDS.SampleInfo [] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -116,7 +116,7 @@ namespace nav_msgs.srv.dds_
         public DDS.ReturnCode TakeInstance(ref GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
         {
             // Takes a single response instance. Every state is accepted.
-            return this.TakeInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, ((DDS.SampleStateKind)(65535)), ((DDS.ViewStateKind)(65535)), ((DDS.InstanceStateKind)(65535)));
+            return this.TakeInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
         }
 
         public override DDS.ReturnCode TakeInstance(ref GetMap_Response_ [] dataValues, ref DDS.SampleInfo [] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -133,7 +133,7 @@ namespace nav_msgs.srv.dds_
         {
             // Advances past the given handle to the next response instance. A nil handle starts at
             // the first one.
-            return this.ReadNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, ((DDS.SampleStateKind)(65535)), ((DDS.ViewStateKind)(65535)), ((DDS.InstanceStateKind)(65535)));
+            return this.ReadNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
         }
 
         public override DDS.ReturnCode ReadNextInstance(ref GetMap_Response_ [] dataValues, ref DDS.SampleInfo [] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
@@ -149,7 +149,7 @@ namespace nav_msgs.srv.dds_
         public DDS.ReturnCode TakeNextInstance(ref GetMap_Response_[] dataValues, ref DDS.SampleInfo[] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle)
         {
             // Takes from the next response instance instead of just reading it.
-            return this.TakeNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, ((DDS.SampleStateKind)(65535)), ((DDS.ViewStateKind)(65535)), ((DDS.InstanceStateKind)(65535)));
+            return this.TakeNextInstance(ref dataValues, ref sampleInfos, maxSamples, instanceHandle, DDS.SampleStateKind.Any, DDS.ViewStateKind.Any, DDS.InstanceStateKind.Any);
         }
 
         public override DDS.ReturnCode TakeNextInstance(ref GetMap_Response_ [] dataValues, ref DDS.SampleInfo [] sampleInfos, int maxSamples, DDS.InstanceHandle instanceHandle, DDS.SampleStateKind sampleStates, DDS.ViewStateKind viewStates, DDS.InstanceStateKind instanceStates)
