@@ -81,12 +81,12 @@ namespace rosidl_tutorials_msgs.srv.dds_
          DDS.IReadCondition readCondition);
 
       DDS.ReturnCode ReadNextSample(
-         ref StringService_Response_ dataValues,
-         ref DDS.SampleInfo sampleInfos);
+         ref StringService_Response_ dataValue,
+         ref DDS.SampleInfo sampleInfo);
 
       DDS.ReturnCode TakeNextSample(
-         ref StringService_Response_ dataValues,
-         ref DDS.SampleInfo sampleInfos);
+         ref StringService_Response_ dataValue,
+         ref DDS.SampleInfo sampleInfo);
 
       DDS.ReturnCode ReadInstance(
          ref StringService_Response_[] dataValues,
@@ -170,26 +170,26 @@ namespace rosidl_tutorials_msgs.srv.dds_
 
       DDS.ReturnCode ReadNextInstanceWithCondition(
          ref StringService_Response_[] dataValues,
-         ref DDS.SampleInfo[] sampleState,
+         ref DDS.SampleInfo[] sampleInfos,
          DDS.InstanceHandle instanceHandle,
          DDS.IReadCondition readCondition);
 
       DDS.ReturnCode ReadNextInstanceWithCondition(
          ref StringService_Response_[] dataValues,
-         ref DDS.SampleInfo[] sampleState,
+         ref DDS.SampleInfo[] sampleInfos,
          int maxSamples,
          DDS.InstanceHandle instanceHandle,
          DDS.IReadCondition readCondition);
 
       DDS.ReturnCode TakeNextInstanceWithCondition(
          ref StringService_Response_[] dataValues,
-         ref DDS.SampleInfo[] sampleState,
+         ref DDS.SampleInfo[] sampleInfos,
          DDS.InstanceHandle instanceHandle,
          DDS.IReadCondition readCondition);
 
       DDS.ReturnCode TakeNextInstanceWithCondition(
          ref StringService_Response_[] dataValues,
-         ref DDS.SampleInfo[] sampleState,
+         ref DDS.SampleInfo[] sampleInfos,
          int maxSamples,
          DDS.InstanceHandle instanceHandle,
          DDS.IReadCondition readCondition);
@@ -1113,12 +1113,12 @@ namespace rosidl_tutorials_msgs.srv.dds_
          DDS.IReadCondition readCondition);
 
       DDS.ReturnCode ReadNextSample(
-         ref Sample_StringService_Request_ dataValues,
-         ref DDS.SampleInfo sampleInfos);
+         ref Sample_StringService_Request_ dataValue,
+         ref DDS.SampleInfo sampleInfo);
 
       DDS.ReturnCode TakeNextSample(
-         ref Sample_StringService_Request_ dataValues,
-         ref DDS.SampleInfo sampleInfos);
+         ref Sample_StringService_Request_ dataValue,
+         ref DDS.SampleInfo sampleInfo);
 
       DDS.ReturnCode ReadInstance(
          ref Sample_StringService_Request_[] dataValues,
@@ -1202,26 +1202,26 @@ namespace rosidl_tutorials_msgs.srv.dds_
 
       DDS.ReturnCode ReadNextInstanceWithCondition(
          ref Sample_StringService_Request_[] dataValues,
-         ref DDS.SampleInfo[] sampleState,
+         ref DDS.SampleInfo[] sampleInfos,
          DDS.InstanceHandle instanceHandle,
          DDS.IReadCondition readCondition);
 
       DDS.ReturnCode ReadNextInstanceWithCondition(
          ref Sample_StringService_Request_[] dataValues,
-         ref DDS.SampleInfo[] sampleState,
+         ref DDS.SampleInfo[] sampleInfos,
          int maxSamples,
          DDS.InstanceHandle instanceHandle,
          DDS.IReadCondition readCondition);
 
       DDS.ReturnCode TakeNextInstanceWithCondition(
          ref Sample_StringService_Request_[] dataValues,
-         ref DDS.SampleInfo[] sampleState,
+         ref DDS.SampleInfo[] sampleInfos,
          DDS.InstanceHandle instanceHandle,
          DDS.IReadCondition readCondition);
 
       DDS.ReturnCode TakeNextInstanceWithCondition(
          ref Sample_StringService_Request_[] dataValues,
-         ref DDS.SampleInfo[] sampleState,
+         ref DDS.SampleInfo[] sampleInfos,
          int maxSamples,
          DDS.InstanceHandle instanceHandle,
          DDS.IReadCondition readCondition);
