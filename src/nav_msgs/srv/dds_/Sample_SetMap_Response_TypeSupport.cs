@@ -27,12 +27,9 @@ namespace dds_
 
             // Each registration gets its own marshaler, and that marshaler is later handed to
             // CreateDataReader and CreateDataWriter.
-            __Sample_SetMap_Response_Marshaler marshaler = 
-                new __Sample_SetMap_Response_Marshaler();
-
             return this.RegisterType(participant,
                                      typeName,
-                                     marshaler);
+                                     new __Sample_SetMap_Response_Marshaler());
         }
 
         public override DataWriter CreateDataWriter(DatabaseMarshaler marshaler)

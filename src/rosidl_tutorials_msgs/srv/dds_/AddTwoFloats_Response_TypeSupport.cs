@@ -24,8 +24,7 @@ namespace rosidl_tutorials_msgs
         {
           // Each registration gets its own marshaler instance, and readers and writers of this
           // type are built from it.
-          DDS.OpenSplice.CustomMarshalers.DatabaseMarshaler marshaler = new __AddTwoFloats_Response_Marshaler();
-          return RegisterType(participant, typeName, marshaler);
+          return RegisterType(participant, typeName, new __AddTwoFloats_Response_Marshaler());
         }
       
         /// <summary>

@@ -24,8 +24,7 @@ namespace rosidl_tutorials_msgs
         {
           // Registers with a fresh request marshaler. Readers and writers built later get this
           // same marshaler.
-          DDS.OpenSplice.CustomMarshalers.DatabaseMarshaler marshaler = new __Sample_AddTwoFloats_Request_Marshaler();
-          return RegisterType(participant, typeName, marshaler);
+          return RegisterType(participant, typeName, new __Sample_AddTwoFloats_Request_Marshaler());
         }
       
         /// <summary>

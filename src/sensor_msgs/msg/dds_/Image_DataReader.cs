@@ -49,18 +49,16 @@ namespace sensor_msgs.msg.dds_
         {
             // This is the Read with no count and no state filter. The -1 count and Any for all
             // three state kinds are the defaults every short overload in this class uses.
-            ReturnCode result;
             // This unqualified call resolves to the six-argument override below. A subclass that
             // overrides that one form also changes this shortcut.
-            result = Read(ref dataValues,
-                          ref sampleInfos,
-                          Length.Unlimited,
-                          SampleStateKind.Any,
-                          ViewStateKind.Any,
-                          InstanceStateKind.Any);
             // The middleware's return code is passed on unchanged. This wrapper adds no checks or
             // translation of its own.
-            return result;
+            return Read(ref dataValues,
+                        ref sampleInfos,
+                        Length.Unlimited,
+                        SampleStateKind.Any,
+                        ViewStateKind.Any,
+                        InstanceStateKind.Any);
         }
 
         /// <summary>
@@ -72,18 +70,15 @@ namespace sensor_msgs.msg.dds_
                         ref SampleInfo[] sampleInfos,
                         int maxSamples)
         {
-            ReturnCode result;
-
             // The states default to Any, so only the count limits which samples come back.
-            result = Read(ref dataValues,
-                          ref sampleInfos,
-                          maxSamples,
-                          SampleStateKind.Any,
-                          ViewStateKind.Any,
-                          InstanceStateKind.Any);
             // No post-processing happens between the inner call and the return. Any filtering is
             // done inside the base reader.
-            return result;
+            return Read(ref dataValues,
+                        ref sampleInfos,
+                        maxSamples,
+                        SampleStateKind.Any,
+                        ViewStateKind.Any,
+                        InstanceStateKind.Any);
         }
 
         /// <summary>
@@ -97,16 +92,13 @@ namespace sensor_msgs.msg.dds_
                         ViewStateKind viewStates,
                         InstanceStateKind instanceStates)
         {
-            ReturnCode result;
-
             // The three state masks are passed through without any change or validation.
-            result = Read(ref dataValues,
-                          ref sampleInfos,
-                          Length.Unlimited,
-                          sampleStates,
-                          viewStates,
-                          instanceStates);
-            return result;
+            return Read(ref dataValues,
+                        ref sampleInfos,
+                        Length.Unlimited,
+                        sampleStates,
+                        viewStates,
+                        instanceStates);
         }
 
         //

@@ -30,10 +30,9 @@ namespace turtlesim.srv.dds_
             string typeName)
         {
             // Create the CustomMarshaler for this data type
-            DatabaseMarshaler marshaler = new __Sample_SetPen_Request_Marshaler();
             // This calls the base overload that takes the marshaler. The typeName passed in may
             // differ from the name given to the constructor.
-            return RegisterType(participant, typeName, marshaler);
+            return RegisterType(participant, typeName, new __Sample_SetPen_Request_Marshaler());
         }
 
         /// <summary>

@@ -28,9 +28,8 @@ namespace turtlesim.srv.dds_
             string typeName)
         {
             // Create the CustomMarshaler for this data type
-            DatabaseMarshaler marshaler = new __Sample_SetPen_Response_Marshaler();
             // typeName is passed on as given and may differ from the name set in the constructor.
-            return RegisterType(participant, typeName, marshaler);
+            return RegisterType(participant, typeName, new __Sample_SetPen_Response_Marshaler());
         }
 
         /// <summary>
