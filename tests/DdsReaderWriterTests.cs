@@ -50,13 +50,13 @@ public class DdsReaderWriterTests
         Assert.Equal(ReturnCode.Ok, reader.Read(ref data, ref infos));
         Assert.Equal(new[] { 1f, 2f }, Xs(data));
         Assert.Equal("turtle2", data[1].name_);
-        Assert.All(infos, i => Assert.Equal((SampleStateKind.NotRead, ViewStateKind.New, InstanceStateKind.Alive), (i.SampleState, i.ViewState, i.InstanceState)));
+        Assert.All(infos, info => Assert.Equal((SampleStateKind.NotRead, ViewStateKind.New, InstanceStateKind.Alive), (info.SampleState, info.ViewState, info.InstanceState)));
         Assert.Equal(ReturnCode.Ok, reader.ReturnLoan(ref data, ref infos));
         Assert.Null(data);
         Assert.Equal(ReturnCode.PreconditionNotMet, reader.ReturnLoan(ref data, ref infos));
 
         Assert.Equal(ReturnCode.Ok, reader.Read(ref data, ref infos));
-        Assert.All(infos, i => Assert.Equal((SampleStateKind.Read, ViewStateKind.NotNew), (i.SampleState, i.ViewState)));
+        Assert.All(infos, info => Assert.Equal((SampleStateKind.Read, ViewStateKind.NotNew), (info.SampleState, info.ViewState)));
         Assert.Equal(ReturnCode.Ok, reader.Take(ref data, ref infos));
         Assert.Equal(new[] { 1f, 2f }, Xs(data));
         Assert.Equal(ReturnCode.NoData, reader.Take(ref data, ref infos));
@@ -146,11 +146,11 @@ public class DdsReaderWriterTests
         Assert.Equal(ReturnCode.Ok, reader.GetKeyValue(ref turtle, handle));
         Assert.Equal(ReturnCode.BadParameter, reader.GetKeyValue(ref turtle, InstanceHandle.Nil));
 
-        InstanceHandle otherTopics = new DdsReaderWriterTests().writer.RegisterInstance(turtle);
-        Assert.Equal(ReturnCode.BadParameter, writer.Write(turtle, otherTopics));
+        InstanceHandle foreignHandle = new DdsReaderWriterTests().writer.RegisterInstance(turtle);
+        Assert.Equal(ReturnCode.BadParameter, writer.Write(turtle, foreignHandle));
         Spawn_Request_[] data = null;
         SampleInfo[] infos = null;
-        Assert.Equal(ReturnCode.BadParameter, reader.ReadInstance(ref data, ref infos, otherTopics));
+        Assert.Equal(ReturnCode.BadParameter, reader.ReadInstance(ref data, ref infos, foreignHandle));
         Assert.Equal(ReturnCode.Ok, reader.ReadInstance(ref data, ref infos, handle));
         Assert.Equal(handle, Assert.Single(infos).InstanceHandle);
         Assert.Equal(ReturnCode.NoData, reader.ReadNextInstance(ref data, ref infos, handle));

@@ -149,7 +149,7 @@ public class Ros2NestedMessageTests
 
     Assert.Equal(new[] { "move_x", "menu" }, Array.ConvertAll(copy.Controls, c => c.Name));
     var controlCopy = copy.Controls[0];
-    Assert.Equal((1, 3, true, true, "drag"), (controlCopy.Orientation_mode, controlCopy.Interaction_mode, controlCopy.Always_visible, controlCopy.Independent_marker_orientation, controlCopy.Description));
+    Assert.Equal((visualization_msgs.msg.InteractiveMarkerControl.FIXED, visualization_msgs.msg.InteractiveMarkerControl.MOVE_AXIS, true, true, "drag"), (controlCopy.Orientation_mode, controlCopy.Interaction_mode, controlCopy.Always_visible, controlCopy.Independent_marker_orientation, controlCopy.Description));
     Assert.Equal(1, controlCopy.Orientation.W);
     var markerCopy = Assert.Single(controlCopy.Markers);
     Assert.Equal(("ns", 4), (markerCopy.Ns, markerCopy.Id));
@@ -184,8 +184,8 @@ public class Ros2NestedMessageTests
 
     Assert.Equal((2u, 12u), (cloud2Copy.Width, cloud2Copy.Point_step));
     Assert.Equal(new[] { "x", "rgb" }, Array.ConvertAll(cloud2Copy.Fields, f => f.Name));
-    Assert.Equal((8u, (byte)6, 3u), (cloud2Copy.Fields[1].Offset, cloud2Copy.Fields[1].Datatype, cloud2Copy.Fields[1].Count));
-    Assert.Equal((byte)7, cloud2Copy.Fields[0].Datatype);
+    Assert.Equal((8u, sensor_msgs.msg.PointField.UINT32, 3u), (cloud2Copy.Fields[1].Offset, cloud2Copy.Fields[1].Datatype, cloud2Copy.Fields[1].Count));
+    Assert.Equal(sensor_msgs.msg.PointField.FLOAT32, cloud2Copy.Fields[0].Datatype);
     Assert.Equal(30f, scanCopy.Range_max);
     Assert.Equal(2, scanCopy.Ranges.Length);
     Assert.Equal(new[] { 1.5f, 2.5f }, scanCopy.Ranges[0].Echoes);

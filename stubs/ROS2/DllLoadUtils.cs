@@ -43,11 +43,11 @@ namespace ROS2
         if (!names.TryGetValue(library, out name))
           return IntPtr.Zero;
       }
-      int split = symbol.IndexOf("__msg__", StringComparison.Ordinal);
-      int entry = symbol.IndexOf("_native_", StringComparison.Ordinal);
-      if (split <= 0 || entry <= split)
+      int msgAt = symbol.IndexOf("__msg__", StringComparison.Ordinal);
+      int nativeAt = symbol.IndexOf("_native_", StringComparison.Ordinal);
+      if (msgAt <= 0 || nativeAt <= msgAt)
         return IntPtr.Zero;
-      string exporter = symbol.Substring(0, split) + symbol.Substring(split + 7, entry - split - 7) + "__rosidl_typesupport_c";
+      string exporter = symbol.Substring(0, msgAt) + symbol.Substring(msgAt + 7, nativeAt - msgAt - 7) + "__rosidl_typesupport_c";
       if (!string.Equals(name.Replace("_", ""), exporter.Replace("_", ""), StringComparison.OrdinalIgnoreCase))
         return IntPtr.Zero;
       return NativeEntryPoints.Find(symbol);

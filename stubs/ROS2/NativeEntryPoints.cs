@@ -40,13 +40,13 @@ namespace ROS2
 
     private static Delegate Make(string symbol)
     {
-      int split = symbol.IndexOf("__msg__", StringComparison.Ordinal);
-      int entry = symbol.IndexOf("_native_", StringComparison.Ordinal);
-      string typeName = symbol.Substring(0, split) + ".msg." + symbol.Substring(split + 7, entry - split - 7);
-      string name = symbol.Substring(entry + 1);
+      int msgAt = symbol.IndexOf("__msg__", StringComparison.Ordinal);
+      int nativeAt = symbol.IndexOf("_native_", StringComparison.Ordinal);
+      string typeName = symbol.Substring(0, msgAt) + ".msg." + symbol.Substring(msgAt + 7, nativeAt - msgAt - 7);
+      string name = symbol.Substring(nativeAt + 1);
       Type type = AppDomain.CurrentDomain.GetAssemblies()
         .Select(assembly => assembly.GetType(typeName, false))
-        .FirstOrDefault(found => found != null);
+        .FirstOrDefault(t => t != null);
       FieldInfo slot = type == null ? null : type.GetField(
         name == "native_get_type_support" ? "native_get_typesupport" : name,
         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
