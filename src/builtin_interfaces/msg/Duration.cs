@@ -56,43 +56,43 @@ public partial class Duration : MessageInternals, Message
     dllLoadUtils = DllLoadUtilsFactory.GetDllLoadUtils();
     IntPtr messageLibraryTypesupport = dllLoadUtils.LoadLibraryNoSuffix("builtin_interfaces__rosidl_typesupport_c");
     IntPtr messageLibraryGenerator = dllLoadUtils.LoadLibraryNoSuffix("builtin_interfaces__rosidl_generator_c");
-    IntPtr nativelibrary = dllLoadUtils.LoadLibraryNoSuffix("builtin_interfaces__rosidl_typesupport_introspection_c");
-    IntPtr ptr = dllLoadUtils.LoadLibrary("builtin_interfaces_duration__rosidl_typesupport_c");
+    IntPtr messageLibraryIntro = dllLoadUtils.LoadLibraryNoSuffix("builtin_interfaces__rosidl_typesupport_introspection_c");
+    IntPtr nativelibrary = dllLoadUtils.LoadLibrary("builtin_interfaces_duration__rosidl_typesupport_c");
 
     // Each symbol name must match the native export exactly; all of them are looked up in the
     // per-message library only.
-    IntPtr native_get_typesupport_ptr = dllLoadUtils.GetProcAddress(ptr, "builtin_interfaces__msg__Duration_native_get_type_support");
+    IntPtr native_get_typesupport_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "builtin_interfaces__msg__Duration_native_get_type_support");
     Duration.native_get_typesupport = (NativeGetTypeSupportType)Marshal.GetDelegateForFunctionPointer(
       native_get_typesupport_ptr, typeof(NativeGetTypeSupportType));
 
-    IntPtr native_create_native_message_ptr = dllLoadUtils.GetProcAddress(ptr, "builtin_interfaces__msg__Duration_native_create_native_message");
+    IntPtr native_create_native_message_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "builtin_interfaces__msg__Duration_native_create_native_message");
     Duration.native_create_native_message = (NativeCreateNativeMessageType)Marshal.GetDelegateForFunctionPointer(
       native_create_native_message_ptr, typeof(NativeCreateNativeMessageType));
 
-    IntPtr native_destroy_native_message_ptr = dllLoadUtils.GetProcAddress(ptr, "builtin_interfaces__msg__Duration_native_destroy_native_message");
+    IntPtr native_destroy_native_message_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "builtin_interfaces__msg__Duration_native_destroy_native_message");
     Duration.native_destroy_native_message = (NativeDestroyNativeMessageType)Marshal.GetDelegateForFunctionPointer(
       native_destroy_native_message_ptr, typeof(NativeDestroyNativeMessageType));
 
     IntPtr native_read_field_sec_ptr =
-      dllLoadUtils.GetProcAddress(ptr, "builtin_interfaces__msg__Duration_native_read_field_sec");
+      dllLoadUtils.GetProcAddress(nativelibrary, "builtin_interfaces__msg__Duration_native_read_field_sec");
     Duration.native_read_field_sec =
       (NativeReadFieldSecType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_sec_ptr, typeof(NativeReadFieldSecType));
 
     IntPtr native_write_field_sec_ptr =
-      dllLoadUtils.GetProcAddress(ptr, "builtin_interfaces__msg__Duration_native_write_field_sec");
+      dllLoadUtils.GetProcAddress(nativelibrary, "builtin_interfaces__msg__Duration_native_write_field_sec");
     Duration.native_write_field_sec =
       (NativeWriteFieldSecType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_sec_ptr, typeof(NativeWriteFieldSecType));
 
     IntPtr native_read_field_nanosec_ptr =
-      dllLoadUtils.GetProcAddress(ptr, "builtin_interfaces__msg__Duration_native_read_field_nanosec");
+      dllLoadUtils.GetProcAddress(nativelibrary, "builtin_interfaces__msg__Duration_native_read_field_nanosec");
     Duration.native_read_field_nanosec =
       (NativeReadFieldNanosecType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_nanosec_ptr, typeof(NativeReadFieldNanosecType));
 
     IntPtr native_write_field_nanosec_ptr =
-      dllLoadUtils.GetProcAddress(ptr, "builtin_interfaces__msg__Duration_native_write_field_nanosec");
+      dllLoadUtils.GetProcAddress(nativelibrary, "builtin_interfaces__msg__Duration_native_write_field_nanosec");
     Duration.native_write_field_nanosec =
       (NativeWriteFieldNanosecType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_nanosec_ptr, typeof(NativeWriteFieldNanosecType));

@@ -56,43 +56,43 @@ public partial class Time : MessageInternals, Message
     dllLoadUtils = DllLoadUtilsFactory.GetDllLoadUtils();
     IntPtr messageLibraryTypesupport = dllLoadUtils.LoadLibraryNoSuffix("builtin_interfaces__rosidl_typesupport_c");
     IntPtr messageLibraryGenerator = dllLoadUtils.LoadLibraryNoSuffix("builtin_interfaces__rosidl_generator_c");
-    IntPtr nativelibrary = dllLoadUtils.LoadLibraryNoSuffix("builtin_interfaces__rosidl_typesupport_introspection_c");
-    IntPtr ptr = dllLoadUtils.LoadLibrary("builtin_interfaces_time__rosidl_typesupport_c");
+    IntPtr messageLibraryIntro = dllLoadUtils.LoadLibraryNoSuffix("builtin_interfaces__rosidl_typesupport_introspection_c");
+    IntPtr nativelibrary = dllLoadUtils.LoadLibrary("builtin_interfaces_time__rosidl_typesupport_c");
 
     // Symbol names must match the native exports exactly and are resolved only in the per-message
     // library.
-    IntPtr native_get_typesupport_ptr = dllLoadUtils.GetProcAddress(ptr, "builtin_interfaces__msg__Time_native_get_type_support");
+    IntPtr native_get_typesupport_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "builtin_interfaces__msg__Time_native_get_type_support");
     Time.native_get_typesupport = (NativeGetTypeSupportType)Marshal.GetDelegateForFunctionPointer(
       native_get_typesupport_ptr, typeof(NativeGetTypeSupportType));
 
-    IntPtr native_create_native_message_ptr = dllLoadUtils.GetProcAddress(ptr, "builtin_interfaces__msg__Time_native_create_native_message");
+    IntPtr native_create_native_message_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "builtin_interfaces__msg__Time_native_create_native_message");
     Time.native_create_native_message = (NativeCreateNativeMessageType)Marshal.GetDelegateForFunctionPointer(
       native_create_native_message_ptr, typeof(NativeCreateNativeMessageType));
 
-    IntPtr native_destroy_native_message_ptr = dllLoadUtils.GetProcAddress(ptr, "builtin_interfaces__msg__Time_native_destroy_native_message");
+    IntPtr native_destroy_native_message_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "builtin_interfaces__msg__Time_native_destroy_native_message");
     Time.native_destroy_native_message = (NativeDestroyNativeMessageType)Marshal.GetDelegateForFunctionPointer(
       native_destroy_native_message_ptr, typeof(NativeDestroyNativeMessageType));
 
     IntPtr native_read_field_sec_ptr =
-      dllLoadUtils.GetProcAddress(ptr, "builtin_interfaces__msg__Time_native_read_field_sec");
+      dllLoadUtils.GetProcAddress(nativelibrary, "builtin_interfaces__msg__Time_native_read_field_sec");
     Time.native_read_field_sec =
       (NativeReadFieldSecType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_sec_ptr, typeof(NativeReadFieldSecType));
 
     IntPtr native_write_field_sec_ptr =
-      dllLoadUtils.GetProcAddress(ptr, "builtin_interfaces__msg__Time_native_write_field_sec");
+      dllLoadUtils.GetProcAddress(nativelibrary, "builtin_interfaces__msg__Time_native_write_field_sec");
     Time.native_write_field_sec =
       (NativeWriteFieldSecType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_sec_ptr, typeof(NativeWriteFieldSecType));
 
     IntPtr native_read_field_nanosec_ptr =
-      dllLoadUtils.GetProcAddress(ptr, "builtin_interfaces__msg__Time_native_read_field_nanosec");
+      dllLoadUtils.GetProcAddress(nativelibrary, "builtin_interfaces__msg__Time_native_read_field_nanosec");
     Time.native_read_field_nanosec =
       (NativeReadFieldNanosecType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_nanosec_ptr, typeof(NativeReadFieldNanosecType));
 
     IntPtr native_write_field_nanosec_ptr =
-      dllLoadUtils.GetProcAddress(ptr, "builtin_interfaces__msg__Time_native_write_field_nanosec");
+      dllLoadUtils.GetProcAddress(nativelibrary, "builtin_interfaces__msg__Time_native_write_field_nanosec");
     Time.native_write_field_nanosec =
       (NativeWriteFieldNanosecType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_nanosec_ptr, typeof(NativeWriteFieldNanosecType));

@@ -53,7 +53,7 @@ namespace nav_msgs.msg
       dllLoadUtils = ROS2.DllLoadUtilsFactory.GetDllLoadUtils();
       // The three package-wide nav_msgs libraries are loaded before the per-message library whose
       // entry points are looked up below; their handles are not kept.
-      IntPtr messageLibraryTypesupportForeign = dllLoadUtils.LoadLibraryNoSuffix("nav_msgs__rosidl_typesupport_c");
+      IntPtr messageLibraryTypesupport = dllLoadUtils.LoadLibraryNoSuffix("nav_msgs__rosidl_typesupport_c");
       IntPtr messageLibraryGenerator = dllLoadUtils.LoadLibraryNoSuffix("nav_msgs__rosidl_generator_c");
       IntPtr messageLibraryTypesupportIntro = dllLoadUtils.LoadLibraryNoSuffix("nav_msgs__rosidl_typesupport_introspection_c");
 

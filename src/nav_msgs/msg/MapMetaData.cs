@@ -42,7 +42,7 @@ namespace nav_msgs.msg
       dllLoadUtils = ROS2.DllLoadUtilsFactory.GetDllLoadUtils();
       // Package-wide libraries are loaded ahead of the per-message library whose entry points are
       // resolved below; their handles are not kept.
-      IntPtr messageLibraryTypesupportForeign = dllLoadUtils.LoadLibraryNoSuffix("nav_msgs__rosidl_typesupport_c");
+      IntPtr messageLibraryTypesupport = dllLoadUtils.LoadLibraryNoSuffix("nav_msgs__rosidl_typesupport_c");
       IntPtr messageLibraryGenerator = dllLoadUtils.LoadLibraryNoSuffix("nav_msgs__rosidl_generator_c");
       IntPtr messageLibraryTypesupportIntro = dllLoadUtils.LoadLibraryNoSuffix("nav_msgs__rosidl_typesupport_introspection_c");
 

@@ -37,7 +37,7 @@ namespace nav_msgs.msg
       native_write_field_data = null;
 
       dllLoadUtils = ROS2.DllLoadUtilsFactory.GetDllLoadUtils();
-      IntPtr messageLibraryTypesupportForeign = dllLoadUtils.LoadLibraryNoSuffix("nav_msgs__rosidl_typesupport_c");
+      IntPtr messageLibraryTypesupport = dllLoadUtils.LoadLibraryNoSuffix("nav_msgs__rosidl_typesupport_c");
       IntPtr messageLibraryGenerator = dllLoadUtils.LoadLibraryNoSuffix("nav_msgs__rosidl_generator_c");
       IntPtr messageLibraryTypesupportIntro = dllLoadUtils.LoadLibraryNoSuffix("nav_msgs__rosidl_typesupport_introspection_c");
 

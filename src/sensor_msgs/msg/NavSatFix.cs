@@ -119,7 +119,7 @@ public partial class NavSatFix : MessageInternals, MessageWithHeader, Message
     // process before the per-message library is loaded.
     IntPtr messageLibraryTypesupport = dllLoadUtils.LoadLibraryNoSuffix("sensor_msgs__rosidl_typesupport_c");
     IntPtr messageLibraryGenerator = dllLoadUtils.LoadLibraryNoSuffix("sensor_msgs__rosidl_generator_c");
-    IntPtr nativelibrary = dllLoadUtils.LoadLibraryNoSuffix("sensor_msgs__rosidl_typesupport_introspection_c");
+    IntPtr messageLibraryIntro = dllLoadUtils.LoadLibraryNoSuffix("sensor_msgs__rosidl_typesupport_introspection_c");
     IntPtr messageLibrary = dllLoadUtils.LoadLibrary("sensor_msgs_nav_sat_fix__rosidl_typesupport_c");
     IntPtr native_get_typesupport_ptr = dllLoadUtils.GetProcAddress(messageLibrary, "sensor_msgs__msg__NavSatFix_native_get_type_support");
     NavSatFix.native_get_typesupport = (NativeGetTypeSupportType)Marshal.GetDelegateForFunctionPointer(

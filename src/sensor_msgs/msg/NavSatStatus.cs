@@ -73,7 +73,7 @@ public partial class NavSatStatus : MessageInternals, Message
     // before the per-message library.
     IntPtr messageLibraryTypesupport = dllLoadUtils.LoadLibraryNoSuffix("sensor_msgs__rosidl_typesupport_c");
     IntPtr messageLibraryGenerator = dllLoadUtils.LoadLibraryNoSuffix("sensor_msgs__rosidl_generator_c");
-    IntPtr nativelibrary = dllLoadUtils.LoadLibraryNoSuffix("sensor_msgs__rosidl_typesupport_introspection_c");
+    IntPtr messageLibraryIntro = dllLoadUtils.LoadLibraryNoSuffix("sensor_msgs__rosidl_typesupport_introspection_c");
     IntPtr messageLibrary = dllLoadUtils.LoadLibrary("sensor_msgs_nav_sat_status__rosidl_typesupport_c");
     IntPtr native_get_typesupport_ptr = dllLoadUtils.GetProcAddress(messageLibrary, "sensor_msgs__msg__NavSatStatus_native_get_type_support");
     NavSatStatus.native_get_typesupport = (NativeGetTypeSupportType)Marshal.GetDelegateForFunctionPointer(

@@ -41,28 +41,28 @@ public partial class UInt64 : MessageInternals, Message
     // the type.
     IntPtr messageLibraryTypesupport = dllLoadUtils.LoadLibraryNoSuffix("std_msgs__rosidl_typesupport_c");
     IntPtr messageLibraryGenerator = dllLoadUtils.LoadLibraryNoSuffix("std_msgs__rosidl_generator_c");
-    IntPtr nativelibrary = dllLoadUtils.LoadLibraryNoSuffix("std_msgs__rosidl_typesupport_introspection_c");
-    IntPtr ptr = dllLoadUtils.LoadLibrary("std_msgs_u_int64__rosidl_typesupport_c");
-    IntPtr native_get_typesupport_ptr = dllLoadUtils.GetProcAddress(ptr, "std_msgs__msg__UInt64_native_get_type_support");
+    IntPtr messageLibraryIntro = dllLoadUtils.LoadLibraryNoSuffix("std_msgs__rosidl_typesupport_introspection_c");
+    IntPtr nativelibrary = dllLoadUtils.LoadLibrary("std_msgs_u_int64__rosidl_typesupport_c");
+    IntPtr native_get_typesupport_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__UInt64_native_get_type_support");
     UInt64.native_get_typesupport = (NativeGetTypeSupportType)Marshal.GetDelegateForFunctionPointer(
       native_get_typesupport_ptr, typeof(NativeGetTypeSupportType));
 
-    IntPtr native_create_native_message_ptr = dllLoadUtils.GetProcAddress(ptr, "std_msgs__msg__UInt64_native_create_native_message");
+    IntPtr native_create_native_message_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__UInt64_native_create_native_message");
     UInt64.native_create_native_message = (NativeCreateNativeMessageType)Marshal.GetDelegateForFunctionPointer(
       native_create_native_message_ptr, typeof(NativeCreateNativeMessageType));
 
-    IntPtr native_destroy_native_message_ptr = dllLoadUtils.GetProcAddress(ptr, "std_msgs__msg__UInt64_native_destroy_native_message");
+    IntPtr native_destroy_native_message_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__UInt64_native_destroy_native_message");
     UInt64.native_destroy_native_message = (NativeDestroyNativeMessageType)Marshal.GetDelegateForFunctionPointer(
       native_destroy_native_message_ptr, typeof(NativeDestroyNativeMessageType));
 
     IntPtr native_read_field_data_ptr =
-      dllLoadUtils.GetProcAddress(ptr, "std_msgs__msg__UInt64_native_read_field_data");
+      dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__UInt64_native_read_field_data");
     UInt64.native_read_field_data =
       (NativeReadFieldDataType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_data_ptr, typeof(NativeReadFieldDataType));
 
     IntPtr native_write_field_data_ptr =
-      dllLoadUtils.GetProcAddress(ptr, "std_msgs__msg__UInt64_native_write_field_data");
+      dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__UInt64_native_write_field_data");
     UInt64.native_write_field_data =
       (NativeWriteFieldDataType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_data_ptr, typeof(NativeWriteFieldDataType));

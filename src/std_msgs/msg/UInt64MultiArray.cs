@@ -44,32 +44,32 @@ public partial class UInt64MultiArray : MessageInternals, Message
     // the type.
     IntPtr messageLibraryTypesupport = dllLoadUtils.LoadLibraryNoSuffix("std_msgs__rosidl_typesupport_c");
     IntPtr messageLibraryGenerator = dllLoadUtils.LoadLibraryNoSuffix("std_msgs__rosidl_generator_c");
-    IntPtr nativelibrary = dllLoadUtils.LoadLibraryNoSuffix("std_msgs__rosidl_typesupport_introspection_c");
-    IntPtr ptr = dllLoadUtils.LoadLibrary("std_msgs_u_int64_multi_array__rosidl_typesupport_c");
-    IntPtr native_get_typesupport_ptr = dllLoadUtils.GetProcAddress(ptr, "std_msgs__msg__UInt64MultiArray_native_get_type_support");
+    IntPtr messageLibraryIntro = dllLoadUtils.LoadLibraryNoSuffix("std_msgs__rosidl_typesupport_introspection_c");
+    IntPtr nativelibrary = dllLoadUtils.LoadLibrary("std_msgs_u_int64_multi_array__rosidl_typesupport_c");
+    IntPtr native_get_typesupport_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__UInt64MultiArray_native_get_type_support");
     UInt64MultiArray.native_get_typesupport = (NativeGetTypeSupportType)Marshal.GetDelegateForFunctionPointer(
       native_get_typesupport_ptr, typeof(NativeGetTypeSupportType));
 
-    IntPtr native_create_native_message_ptr = dllLoadUtils.GetProcAddress(ptr, "std_msgs__msg__UInt64MultiArray_native_create_native_message");
+    IntPtr native_create_native_message_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__UInt64MultiArray_native_create_native_message");
     UInt64MultiArray.native_create_native_message = (NativeCreateNativeMessageType)Marshal.GetDelegateForFunctionPointer(
       native_create_native_message_ptr, typeof(NativeCreateNativeMessageType));
 
-    IntPtr native_destroy_native_message_ptr = dllLoadUtils.GetProcAddress(ptr, "std_msgs__msg__UInt64MultiArray_native_destroy_native_message");
+    IntPtr native_destroy_native_message_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__UInt64MultiArray_native_destroy_native_message");
     UInt64MultiArray.native_destroy_native_message = (NativeDestroyNativeMessageType)Marshal.GetDelegateForFunctionPointer(
       native_destroy_native_message_ptr, typeof(NativeDestroyNativeMessageType));
 
-    IntPtr native_get_nested_message_handle_layout_ptr = dllLoadUtils.GetProcAddress(ptr, "std_msgs__msg__UInt64MultiArray_native_get_nested_message_handle_layout");
+    IntPtr native_get_nested_message_handle_layout_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__UInt64MultiArray_native_get_nested_message_handle_layout");
     UInt64MultiArray.native_get_nested_message_handle_layout = (NativeGetNestedHandleLayoutType)Marshal.GetDelegateForFunctionPointer(
       native_get_nested_message_handle_layout_ptr, typeof(NativeGetNestedHandleLayoutType));
 
     IntPtr native_read_field_data_ptr =
-      dllLoadUtils.GetProcAddress(ptr, "std_msgs__msg__UInt64MultiArray_native_read_field_data");
+      dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__UInt64MultiArray_native_read_field_data");
     UInt64MultiArray.native_read_field_data =
       (NativeReadFieldDataType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_data_ptr, typeof(NativeReadFieldDataType));
 
     IntPtr native_write_field_data_ptr =
-      dllLoadUtils.GetProcAddress(ptr, "std_msgs__msg__UInt64MultiArray_native_write_field_data");
+      dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__UInt64MultiArray_native_write_field_data");
     UInt64MultiArray.native_write_field_data =
       (NativeWriteFieldDataType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_data_ptr, typeof(NativeWriteFieldDataType));

@@ -327,183 +327,183 @@ public partial class Marker : ROS2.Internal.MessageInternals, ROS2.MessageWithHe
     nint messageLibraryTypesupport = dllLoadUtils.LoadLibraryNoSuffix("visualization_msgs__rosidl_typesupport_c");
     nint messageLibraryGenerator = dllLoadUtils.LoadLibraryNoSuffix("visualization_msgs__rosidl_generator_c");
 
-    nint nativelibrary = dllLoadUtils.LoadLibraryNoSuffix("visualization_msgs__rosidl_typesupport_introspection_c");
+    nint messageLibraryIntro = dllLoadUtils.LoadLibraryNoSuffix("visualization_msgs__rosidl_typesupport_introspection_c");
     // Unlike the three loads above, this one goes through LoadLibrary rather than
     // LoadLibraryNoSuffix, and every function below is resolved from this library handle only.
-    nint messageLibraryIntro = dllLoadUtils.LoadLibrary("visualization_msgs_marker__rosidl_typesupport_c");
+    nint nativelibrary = dllLoadUtils.LoadLibrary("visualization_msgs_marker__rosidl_typesupport_c");
     // Each symbol is bound once into a static delegate so later calls skip the lookup. The
     // delegate signature must match the exported C function exactly, or arguments and return
     // values are misread.
-    nint native_get_typesupport_ptr = dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_get_type_support");
+    nint native_get_typesupport_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_get_type_support");
     Marker.native_get_typesupport = (NativeGetTypeSupportType)Marshal.GetDelegateForFunctionPointer(
       native_get_typesupport_ptr, typeof(NativeGetTypeSupportType));
 
-    nint native_create_native_message_ptr = dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_create_native_message");
+    nint native_create_native_message_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_create_native_message");
     Marker.native_create_native_message = (NativeCreateNativeMessageType)Marshal.GetDelegateForFunctionPointer(
       native_create_native_message_ptr, typeof(NativeCreateNativeMessageType));
 
-    nint native_destroy_native_message_ptr = dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_destroy_native_message");
+    nint native_destroy_native_message_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_destroy_native_message");
     Marker.native_destroy_native_message = (NativeDestroyNativeMessageType)Marshal.GetDelegateForFunctionPointer(
       native_destroy_native_message_ptr, typeof(NativeDestroyNativeMessageType));
 
     nint native_get_nested_message_handle_header_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_get_nested_message_handle_header");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_get_nested_message_handle_header");
     Marker.native_get_nested_message_handle_header =
       (NativeGetNestedHandleHeaderType)Marshal.GetDelegateForFunctionPointer(
       native_get_nested_message_handle_header_ptr, typeof(NativeGetNestedHandleHeaderType));
 
     nint native_read_field_ns_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_read_field_ns");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_read_field_ns");
     Marker.native_read_field_ns =
       (NativeReadFieldNsType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_ns_ptr, typeof(NativeReadFieldNsType));
 
     nint native_write_field_ns_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_write_field_ns");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_write_field_ns");
     Marker.native_write_field_ns =
       (NativeWriteFieldNsType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_ns_ptr, typeof(NativeWriteFieldNsType));
 
     nint native_read_field_id_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_read_field_id");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_read_field_id");
     Marker.native_read_field_id =
       (NativeReadFieldIdType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_id_ptr, typeof(NativeReadFieldIdType));
 
     nint native_write_field_id_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_write_field_id");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_write_field_id");
     Marker.native_write_field_id =
       (NativeWriteFieldIdType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_id_ptr, typeof(NativeWriteFieldIdType));
 
     nint native_read_field_type_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_read_field_type");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_read_field_type");
     Marker.native_read_field_type =
       (NativeReadFieldTypeType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_type_ptr, typeof(NativeReadFieldTypeType));
 
     nint native_write_field_type_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_write_field_type");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_write_field_type");
     Marker.native_write_field_type =
       (NativeWriteFieldTypeType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_type_ptr, typeof(NativeWriteFieldTypeType));
 
     nint native_read_field_action_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_read_field_action");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_read_field_action");
     Marker.native_read_field_action =
       (NativeReadFieldActionType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_action_ptr, typeof(NativeReadFieldActionType));
 
     nint native_write_field_action_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_write_field_action");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_write_field_action");
     Marker.native_write_field_action =
       (NativeWriteFieldActionType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_action_ptr, typeof(NativeWriteFieldActionType));
 
     nint native_get_nested_message_handle_pose_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_get_nested_message_handle_pose");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_get_nested_message_handle_pose");
     Marker.native_get_nested_message_handle_pose =
       (NativeGetNestedHandlePoseType)Marshal.GetDelegateForFunctionPointer(
       native_get_nested_message_handle_pose_ptr, typeof(NativeGetNestedHandlePoseType));
 
     nint native_get_nested_message_handle_scale_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_get_nested_message_handle_scale");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_get_nested_message_handle_scale");
     Marker.native_get_nested_message_handle_scale =
       (NativeGetNestedHandleScaleType)Marshal.GetDelegateForFunctionPointer(
       native_get_nested_message_handle_scale_ptr, typeof(NativeGetNestedHandleScaleType));
 
     nint native_get_nested_message_handle_color_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_get_nested_message_handle_color");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_get_nested_message_handle_color");
     Marker.native_get_nested_message_handle_color =
       (NativeGetNestedHandleColorType)Marshal.GetDelegateForFunctionPointer(
       native_get_nested_message_handle_color_ptr, typeof(NativeGetNestedHandleColorType));
 
     nint native_get_nested_message_handle_lifetime_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_get_nested_message_handle_lifetime");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_get_nested_message_handle_lifetime");
     Marker.native_get_nested_message_handle_lifetime =
       (NativeGetNestedHandleLifetimeType)Marshal.GetDelegateForFunctionPointer(
       native_get_nested_message_handle_lifetime_ptr, typeof(NativeGetNestedHandleLifetimeType));
 
     nint native_read_field_frame_locked_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_read_field_frame_locked");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_read_field_frame_locked");
     Marker.native_read_field_frame_locked =
       (NativeReadFieldFrame_lockedType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_frame_locked_ptr, typeof(NativeReadFieldFrame_lockedType));
 
     nint native_write_field_frame_locked_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_write_field_frame_locked");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_write_field_frame_locked");
     Marker.native_write_field_frame_locked =
       (NativeWriteFieldFrame_lockedType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_frame_locked_ptr, typeof(NativeWriteFieldFrame_lockedType));
 
     nint native_get_nested_message_handle_points_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_get_nested_message_handle_points");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_get_nested_message_handle_points");
     Marker.native_get_nested_message_handle_points =
       (NativeGetNestedHandlePointsType)Marshal.GetDelegateForFunctionPointer(
       native_get_nested_message_handle_points_ptr, typeof(NativeGetNestedHandlePointsType));
 
     nint native_get_array_size_points_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_get_array_size_points");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_get_array_size_points");
     Marker.native_get_array_size_points =
       (NativeGetArraySizePointsType)Marshal.GetDelegateForFunctionPointer(
       native_get_array_size_points_ptr, typeof(NativeGetArraySizePointsType));
 
     nint native_init_sequence_points_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_init_sequence_points");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_init_sequence_points");
     Marker.native_init_sequence_points =
       (NativeInitSequencePointsType)Marshal.GetDelegateForFunctionPointer(
       native_init_sequence_points_ptr, typeof(NativeInitSequencePointsType));
 
     nint native_get_nested_message_handle_colors_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_get_nested_message_handle_colors");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_get_nested_message_handle_colors");
     Marker.native_get_nested_message_handle_colors =
       (NativeGetNestedHandleColorsType)Marshal.GetDelegateForFunctionPointer(
       native_get_nested_message_handle_colors_ptr, typeof(NativeGetNestedHandleColorsType));
 
     nint native_get_array_size_colors_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_get_array_size_colors");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_get_array_size_colors");
     Marker.native_get_array_size_colors =
       (NativeGetArraySizeColorsType)Marshal.GetDelegateForFunctionPointer(
       native_get_array_size_colors_ptr, typeof(NativeGetArraySizeColorsType));
 
     nint native_init_sequence_colors_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_init_sequence_colors");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_init_sequence_colors");
     Marker.native_init_sequence_colors =
       (NativeInitSequenceColorsType)Marshal.GetDelegateForFunctionPointer(
       native_init_sequence_colors_ptr, typeof(NativeInitSequenceColorsType));
 
     nint native_read_field_text_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_read_field_text");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_read_field_text");
     Marker.native_read_field_text =
       (NativeReadFieldTextType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_text_ptr, typeof(NativeReadFieldTextType));
 
     nint native_write_field_text_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_write_field_text");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_write_field_text");
     Marker.native_write_field_text =
       (NativeWriteFieldTextType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_text_ptr, typeof(NativeWriteFieldTextType));
 
     nint native_read_field_mesh_resource_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_read_field_mesh_resource");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_read_field_mesh_resource");
     Marker.native_read_field_mesh_resource =
       (NativeReadFieldMesh_resourceType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_mesh_resource_ptr, typeof(NativeReadFieldMesh_resourceType));
 
     nint native_write_field_mesh_resource_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_write_field_mesh_resource");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_write_field_mesh_resource");
     Marker.native_write_field_mesh_resource =
       (NativeWriteFieldMesh_resourceType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_mesh_resource_ptr, typeof(NativeWriteFieldMesh_resourceType));
 
     nint native_read_field_mesh_use_embedded_materials_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_read_field_mesh_use_embedded_materials");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_read_field_mesh_use_embedded_materials");
     Marker.native_read_field_mesh_use_embedded_materials =
       (NativeReadFieldMesh_use_embedded_materialsType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_mesh_use_embedded_materials_ptr, typeof(NativeReadFieldMesh_use_embedded_materialsType));
 
     nint native_write_field_mesh_use_embedded_materials_ptr =
-      dllLoadUtils.GetProcAddress(messageLibraryIntro, "visualization_msgs__msg__Marker_native_write_field_mesh_use_embedded_materials");
+      dllLoadUtils.GetProcAddress(nativelibrary, "visualization_msgs__msg__Marker_native_write_field_mesh_use_embedded_materials");
     Marker.native_write_field_mesh_use_embedded_materials =
       (NativeWriteFieldMesh_use_embedded_materialsType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_mesh_use_embedded_materials_ptr, typeof(NativeWriteFieldMesh_use_embedded_materialsType));
