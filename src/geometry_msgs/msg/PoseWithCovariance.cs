@@ -159,9 +159,8 @@ public partial class PoseWithCovariance : MessageInternals, Message
 
       Covariance = new double[length];
       double[] valueArray = new double[length];
-      int start = 0;
       // Copies length doubles from native memory into the managed buffer, starting at index 0.
-      Marshal.Copy(pArray, valueArray, start, length);
+      Marshal.Copy(pArray, valueArray, 0, length);
 
       for (int i = 0; i < length; ++i)
         Covariance[i] = valueArray[i];

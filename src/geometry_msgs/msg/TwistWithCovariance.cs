@@ -175,10 +175,9 @@ public partial class TwistWithCovariance : MessageInternals, Message
       // array keeps the old values. A native size of 0 gives an empty array.
       Covariance = new double[arraySize];
       double[] temp = new double[arraySize];
-      int start = 0;
       // Copies out of native memory, so the managed values do not follow later changes to the
       // native message.
-      Marshal.Copy(pArray, temp, start, arraySize);
+      Marshal.Copy(pArray, temp, 0, arraySize);
       for (int i = 0; i < arraySize; ++i)
       {
         Covariance[i] = temp[i];

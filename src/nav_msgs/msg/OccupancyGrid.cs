@@ -137,9 +137,8 @@ namespace nav_msgs.msg
         pData_ = native_read_field_data(out __data_size, handle);
         Data = new System.SByte[__data_size];
         var native_data = new byte[__data_size];
-        int __data_offset = 0;
         if (__data_size > 0)
-          System.Runtime.InteropServices.Marshal.Copy(pData_, native_data, __data_offset, __data_size);
+          System.Runtime.InteropServices.Marshal.Copy(pData_, native_data, 0, __data_size);
         for (uint i = 0; i < __data_size; ++i)
         {
           // Each byte is reinterpreted as signed in the default unchecked context: 100 stays 100,

@@ -386,12 +386,11 @@ public partial class ParameterValue : MessageInternals, Message, IExtendedDispos
       IntPtr pArr = ParameterValue.native_read_field_byte_array_value(out arraySize, handle);
       this.Byte_array_value = new byte[arraySize];
       byte[] __Byte_array_value = new byte[arraySize];
-      int __byte_array_value_offset = 0;
       // The elements are copied into a scratch buffer and then copied again into the property. The
       // property is always replaced by a new array, so earlier references to the old array do not
       // see the new values.
       if (arraySize > 0)
-        Marshal.Copy(pArr, __Byte_array_value, __byte_array_value_offset, arraySize);
+        Marshal.Copy(pArr, __Byte_array_value, 0, arraySize);
       for (int i = 0; i < arraySize; ++i)
       {
         this.Byte_array_value[i] = __Byte_array_value[i];
@@ -406,9 +405,8 @@ public partial class ParameterValue : MessageInternals, Message, IExtendedDispos
       // writing. A bool[] cannot be the target of Marshal.Copy, so the raw bytes are converted one
       // at a time.
       byte[] __Bool_array_value = new byte[arraySize];
-      int __bool_array_value_offset = 0;
       if (arraySize > 0)
-        Marshal.Copy(pArr, __Bool_array_value, __bool_array_value_offset, arraySize);
+        Marshal.Copy(pArr, __Bool_array_value, 0, arraySize);
       for (int i = 0; i < arraySize; ++i)
       {
         // Any non-zero byte counts as true. For example, stored bytes 0, 1 and 2 read back as
@@ -422,9 +420,8 @@ public partial class ParameterValue : MessageInternals, Message, IExtendedDispos
       IntPtr pArr = ParameterValue.native_read_field_integer_array_value(out arraySize, handle);
       this.Integer_array_value = new long[arraySize];
       long[] __Integer_array_value = new long[arraySize];
-      int __integer_array_value_offset = 0;
       if (arraySize > 0)
-        Marshal.Copy(pArr, __Integer_array_value, __integer_array_value_offset, arraySize);
+        Marshal.Copy(pArr, __Integer_array_value, 0, arraySize);
       for (int i = 0; i < arraySize; ++i)
       {
         this.Integer_array_value[i] = __Integer_array_value[i];
@@ -436,9 +433,8 @@ public partial class ParameterValue : MessageInternals, Message, IExtendedDispos
       IntPtr pArr = ParameterValue.native_read_field_double_array_value(out arraySize, handle);
       this.Double_array_value = new double[arraySize];
       double[] __Double_array_value = new double[arraySize];
-      int __double_array_value_offset = 0;
       if (arraySize > 0)
-        Marshal.Copy(pArr, __Double_array_value, __double_array_value_offset, arraySize);
+        Marshal.Copy(pArr, __Double_array_value, 0, arraySize);
       for (int i = 0; i < arraySize; ++i)
       {
         this.Double_array_value[i] = __Double_array_value[i];

@@ -747,11 +747,10 @@ namespace sensor_msgs
           // before the read keeps the old values.
           Cell_voltage = new float[__cell_voltage_len];
           float[] dst = new float[__cell_voltage_len];
-          int start = 0;
           // Copies __cell_voltage_len floats, 4 bytes each. For example, a 3-cell pack copies 12
           // bytes. A length of 0 copies nothing.
           if (__cell_voltage_len > 0)
-            Marshal.Copy(pArray, dst, start, __cell_voltage_len);
+            Marshal.Copy(pArray, dst, 0, __cell_voltage_len);
           for (int i = 0; i < __cell_voltage_len; ++i)
           {
             Cell_voltage[i] = dst[i];
@@ -765,10 +764,9 @@ namespace sensor_msgs
           IntPtr pArray = native_read_field_cell_temperature(out __cell_temperature_len, handle);
           Cell_temperature = new float[__cell_temperature_len];
           float[] dst = new float[__cell_temperature_len];
-          int start = 0;
           // Copies __cell_temperature_len 4-byte floats. For example, 4 cells copy 16 bytes.
           if (__cell_temperature_len > 0)
-            Marshal.Copy(pArray, dst, start, __cell_temperature_len);
+            Marshal.Copy(pArray, dst, 0, __cell_temperature_len);
           for (int i = 0; i < __cell_temperature_len; ++i)
           {
             Cell_temperature[i] = dst[i];

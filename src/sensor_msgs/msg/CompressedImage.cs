@@ -237,9 +237,8 @@ byte[] values,
     // 4, indices 0 to 3 are filled.
     Data = new byte[Data_arraySize];
     byte[] Data_values = new byte[Data_arraySize];
-    int Data_initial = 0;
     if (Data_arraySize > 0)
-      Marshal.Copy(Data_pArr, Data_values, Data_initial, Data_arraySize);
+      Marshal.Copy(Data_pArr, Data_values, 0, Data_arraySize);
     for (int Data_i = 0; Data_i < Data_arraySize; ++Data_i)
     {
       Data[Data_i] = Data_values[Data_i];

@@ -244,9 +244,8 @@ public partial class Image : MessageInternals, MessageWithHeader, IExtendedDispo
       IntPtr pArray = native_read_field_data(out arraySize, handle);
       Data = new byte[arraySize];
       byte[] byteVals = new byte[arraySize];
-      System.Int32 offset = 0;
       if (arraySize > 0)
-        Marshal.Copy(pArray, byteVals, offset, arraySize);
+        Marshal.Copy(pArray, byteVals, 0, arraySize);
       for (int i = 0; i < arraySize; ++i) {
         Data[i] = byteVals[i];
       }

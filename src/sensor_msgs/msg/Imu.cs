@@ -208,8 +208,7 @@ public partial class Imu : MessageInternals, MessageWithHeader, IExtendedDisposa
       IntPtr pArray = native_read_field_orientation_covariance(out arraySize, handle);
       Orientation_covariance = new double[arraySize];
       double[] doubleVals = new double[arraySize];
-      System.Int32 offset = 0;
-      Marshal.Copy(pArray, doubleVals, offset, arraySize);
+      Marshal.Copy(pArray, doubleVals, 0, arraySize);
       for (int i = 0; i < arraySize; ++i) {
         Orientation_covariance[i] = doubleVals[i];
       }
@@ -220,8 +219,7 @@ public partial class Imu : MessageInternals, MessageWithHeader, IExtendedDisposa
       IntPtr pArray = native_read_field_angular_velocity_covariance(out arraySize, handle);
       Angular_velocity_covariance = new double[arraySize];
       double[] doubleVals = new double[arraySize];
-      System.Int32 offset = 0;
-      Marshal.Copy(pArray, doubleVals, offset, arraySize);
+      Marshal.Copy(pArray, doubleVals, 0, arraySize);
       for (int i = 0; i < arraySize; ++i) {
         Angular_velocity_covariance[i] = doubleVals[i];
       }
@@ -232,8 +230,7 @@ public partial class Imu : MessageInternals, MessageWithHeader, IExtendedDisposa
       IntPtr pArray = native_read_field_linear_acceleration_covariance(out arraySize, handle);
       Linear_acceleration_covariance = new double[arraySize];
       double[] doubleVals = new double[arraySize];
-      System.Int32 offset = 0;
-      Marshal.Copy(pArray, doubleVals, offset, arraySize);
+      Marshal.Copy(pArray, doubleVals, 0, arraySize);
       for (int i = 0; i < arraySize; ++i) {
         Linear_acceleration_covariance[i] = doubleVals[i];
       }

@@ -317,9 +317,8 @@ public partial class JointState : ROS2.Internal.MessageInternals, ROS2.MessageWi
     // Values go into a staging array first and then element by element; for double the cast leaves
     // each value unchanged.
     double[] __position_raw_managed = new double[__position_raw_arraySize];
-    int start = 0;
     if (__position_raw_arraySize > 0)
-      System.Runtime.InteropServices.Marshal.Copy(__position_raw_pointer, __position_raw_managed, start, __position_raw_arraySize);
+      System.Runtime.InteropServices.Marshal.Copy(__position_raw_pointer, __position_raw_managed, 0, __position_raw_arraySize);
     for (int i = 0; i < __position_raw_arraySize; ++i)
     {
      Position[i] = __position_raw_managed[i];
@@ -329,9 +328,8 @@ public partial class JointState : ROS2.Internal.MessageInternals, ROS2.MessageWi
     System.IntPtr __velocity_raw_pointer = native_read_field_velocity(out __velocity_raw_arraySize, handle);
     Velocity = new double[__velocity_raw_arraySize];
     double[] __velocity_raw_managed = new double[__velocity_raw_arraySize];
-    start = 0;
     if (__velocity_raw_arraySize > 0)
-      System.Runtime.InteropServices.Marshal.Copy(__velocity_raw_pointer, __velocity_raw_managed, start, __velocity_raw_arraySize);
+      System.Runtime.InteropServices.Marshal.Copy(__velocity_raw_pointer, __velocity_raw_managed, 0, __velocity_raw_arraySize);
     for (int i = 0; i < __velocity_raw_arraySize; ++i)
     {
      Velocity[i] = __velocity_raw_managed[i];
@@ -341,9 +339,8 @@ public partial class JointState : ROS2.Internal.MessageInternals, ROS2.MessageWi
     System.IntPtr __effort_raw_pointer = native_read_field_effort(out __effort_raw_arraySize, handle);
     Effort = new double[__effort_raw_arraySize];
     double[] __effort_raw_managed = new double[__effort_raw_arraySize];
-    start = 0;
     if (__effort_raw_arraySize > 0)
-      System.Runtime.InteropServices.Marshal.Copy(__effort_raw_pointer, __effort_raw_managed, start, __effort_raw_arraySize);
+      System.Runtime.InteropServices.Marshal.Copy(__effort_raw_pointer, __effort_raw_managed, 0, __effort_raw_arraySize);
     for (int i = 0; i < __effort_raw_arraySize; ++i)
     {
      Effort[i] = __effort_raw_managed[i];

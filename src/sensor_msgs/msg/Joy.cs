@@ -211,9 +211,8 @@ public partial class Joy : ROS2.Internal.MessageInternals, ROS2.MessageWithHeade
     System.IntPtr __axes_raw_pointer = native_read_field_axes(out __axes_raw_arraySize, handle);
     Axes = new float[__axes_raw_arraySize];
     float[] __axes_raw_managed = new float[__axes_raw_arraySize];
-    int start = 0;
     if (__axes_raw_arraySize > 0)
-      System.Runtime.InteropServices.Marshal.Copy(__axes_raw_pointer, __axes_raw_managed, start, __axes_raw_arraySize);
+      System.Runtime.InteropServices.Marshal.Copy(__axes_raw_pointer, __axes_raw_managed, 0, __axes_raw_arraySize);
     for (int i = 0; i < __axes_raw_arraySize; ++i)
     {
      Axes[i] = __axes_raw_managed[i];
@@ -223,9 +222,8 @@ public partial class Joy : ROS2.Internal.MessageInternals, ROS2.MessageWithHeade
     System.IntPtr __buttons_raw_pointer = native_read_field_buttons(out __buttons_raw_arraySize, handle);
     Buttons = new int[__buttons_raw_arraySize];
     int[] __buttons_raw_managed = new int[__buttons_raw_arraySize];
-    start = 0;
     if (__buttons_raw_arraySize > 0)
-      System.Runtime.InteropServices.Marshal.Copy(__buttons_raw_pointer, __buttons_raw_managed, start, __buttons_raw_arraySize);
+      System.Runtime.InteropServices.Marshal.Copy(__buttons_raw_pointer, __buttons_raw_managed, 0, __buttons_raw_arraySize);
     for (int i = 0; i < __buttons_raw_arraySize; ++i)
     {
      Buttons[i] = __buttons_raw_managed[i];

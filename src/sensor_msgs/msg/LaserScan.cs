@@ -295,10 +295,9 @@ public partial class LaserScan : MessageInternals, MessageWithHeader
       // buffer.
       this.Ranges = new float[__ranges_array_size];
       float[] virtual_array = new float[__ranges_array_size];
-      int startIndex = 0;
-      // startIndex is the offset into the managed destination, not into the native buffer.
+      // The start index is the offset into the managed destination, not into the native buffer.
       if (__ranges_array_size > 0)
-        Marshal.Copy(__ranges_ptr, virtual_array, startIndex, __ranges_array_size);
+        Marshal.Copy(__ranges_ptr, virtual_array, 0, __ranges_array_size);
       for (int i = 0; i < __ranges_array_size; i++)
       {
         this.Ranges[i] = virtual_array[i];
@@ -312,9 +311,8 @@ public partial class LaserScan : MessageInternals, MessageWithHeader
       IntPtr __intensities_ptr = native_read_field_intensities(out __intensities_array_size, handle);
       this.Intensities = new float[__intensities_array_size];
       float[] virtual_array = new float[__intensities_array_size];
-      int startIndex = 0;
       if (__intensities_array_size > 0)
-        Marshal.Copy(__intensities_ptr, virtual_array, startIndex, __intensities_array_size);
+        Marshal.Copy(__intensities_ptr, virtual_array, 0, __intensities_array_size);
       for (int i = 0; i < __intensities_array_size; i++)
       {
         this.Intensities[i] = virtual_array[i];

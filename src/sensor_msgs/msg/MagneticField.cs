@@ -146,8 +146,7 @@ public partial class MagneticField : MessageInternals, MessageWithHeader
       // values.
       this.Magnetic_field_covariance = new double[__magnetic_field_covariance_array_size];
       double[] virtual_array = new double[__magnetic_field_covariance_array_size];
-      int startIndex = 0;
-      Marshal.Copy(__magnetic_field_covariance_ptr, virtual_array, startIndex, __magnetic_field_covariance_array_size);
+      Marshal.Copy(__magnetic_field_covariance_ptr, virtual_array, 0, __magnetic_field_covariance_array_size);
       for (int i = 0; i < __magnetic_field_covariance_array_size; i++)
       {
         this.Magnetic_field_covariance[i] = virtual_array[i];

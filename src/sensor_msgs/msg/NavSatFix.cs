@@ -289,8 +289,7 @@ public partial class NavSatFix : MessageInternals, MessageWithHeader, Message
       double[] dest = new double[arraySize];
       // The values are copied into a temporary array first and then element by element into the
       // property's array.
-      int start = 0;
-      Marshal.Copy(pArray, dest, start, arraySize);
+      Marshal.Copy(pArray, dest, 0, arraySize);
       for (int i = 0; i < arraySize; ++i)
       {
         Position_covariance[i] = dest[i];

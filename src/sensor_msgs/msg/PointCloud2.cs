@@ -241,12 +241,11 @@ public partial class PointCloud2 : ROS2.Internal.MessageInternals, ROS2.MessageW
     // zero.
     this.Data = new byte[arraySizeData];
     byte[] arrayMarshalledData = new byte[arraySizeData];
-    int start = 0;
 
-    // Copies arraySizeData bytes into the temporary array, starting at index start, which is 0.
+    // Copies arraySizeData bytes into the temporary array, starting at index 0.
     // For example, 96 native bytes fill indices 0 to 95.
     if (arraySizeData > 0)
-      System.Runtime.InteropServices.Marshal.Copy(pData, arrayMarshalledData, start, arraySizeData);
+      System.Runtime.InteropServices.Marshal.Copy(pData, arrayMarshalledData, 0, arraySizeData);
     for (int i = 0; i < arraySizeData; ++i)
     {
       this.Data[i] = arrayMarshalledData[i];

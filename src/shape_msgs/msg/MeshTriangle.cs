@@ -115,9 +115,8 @@ public partial class MeshTriangle : MessageInternals, Message
     // Marshal.Copy has no uint[] overload, so the values are copied as int and cast back. In the
     // default unchecked context the cast keeps the bits, so -1 read as int becomes 4294967295.
     int[] __Vertex_indices_values = new int[__vertex_indices_array_size];
-    int pos = 0;
     // With a count of 0 nothing is copied, and Vertex_indices ends up empty.
-    Marshal.Copy(__vertex_indices_ptr, __Vertex_indices_values, pos, __vertex_indices_array_size);
+    Marshal.Copy(__vertex_indices_ptr, __Vertex_indices_values, 0, __vertex_indices_array_size);
     for (int i = 0; i < __vertex_indices_array_size; ++i)
     {
       this.Vertex_indices[i] = (uint)__Vertex_indices_values[i];

@@ -112,9 +112,8 @@ public partial class Plane : MessageInternals, Message
       out __coef_array_size, handle);
     this.Coef = new double[__coef_array_size];
     double[] __Coef_values = new double[__coef_array_size];
-    int pos = 0;
     // A count of 0 copies nothing and leaves Coef empty.
-    Marshal.Copy(__coef_ptr, __Coef_values, pos, __coef_array_size);
+    Marshal.Copy(__coef_ptr, __Coef_values, 0, __coef_array_size);
     for (int i = 0; i < __coef_array_size; ++i)
     {
       this.Coef[i] = __Coef_values[i];

@@ -150,9 +150,8 @@ public partial class SolidPrimitive : MessageInternals, Message
       out __dimensions_array_size, handle);
     this.Dimensions = new double[__dimensions_array_size];
     double[] __Dimensions_values = new double[__dimensions_array_size];
-    int pos = 0;
     if (__dimensions_array_size > 0)
-      Marshal.Copy(__dimensions_ptr, __Dimensions_values, pos, __dimensions_array_size);
+      Marshal.Copy(__dimensions_ptr, __Dimensions_values, 0, __dimensions_array_size);
     for (int i = 0; i < __dimensions_array_size; ++i)
     {
       this.Dimensions[i] = __Dimensions_values[i];

@@ -118,9 +118,8 @@ public partial class ByteMultiArray : MessageInternals, Message
       // old contents. A count of zero yields an empty array.
       Data = new System.Byte[arraySize];
       byte[] dataArray = new byte[arraySize];
-      int offset = 0;
       if (arraySize > 0)
-        Marshal.Copy(pArray, dataArray, offset, arraySize);
+        Marshal.Copy(pArray, dataArray, 0, arraySize);
       for (int i = 0; i < arraySize; ++i) {
         Data[i] = dataArray[i];
       }

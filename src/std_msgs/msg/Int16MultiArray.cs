@@ -155,9 +155,8 @@ public partial class Int16MultiArray : MessageInternals, Message
       // updated.
       Data = new System.Int16[length];
       System.Int16[] dataArray = new System.Int16[length];
-      int doffset = 0;
       if (length > 0)
-        Marshal.Copy(pArray, dataArray, doffset, length);
+        Marshal.Copy(pArray, dataArray, 0, length);
       for (int i = 0; i < length; ++i){
         Data[i] = dataArray[i];
       }

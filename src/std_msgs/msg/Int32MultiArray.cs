@@ -155,9 +155,8 @@ public partial class Int32MultiArray : MessageInternals, Message
       // updated.
       Data = new System.Int32[length];
       System.Int32[] dataArray = new System.Int32[length];
-      int doffset = 0;
       if (length > 0)
-        Marshal.Copy(pArray, dataArray, doffset, length);
+        Marshal.Copy(pArray, dataArray, 0, length);
       for (int i = 0; i < length; ++i){
         Data[i] = dataArray[i];
       }

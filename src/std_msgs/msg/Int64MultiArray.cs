@@ -161,9 +161,8 @@ public partial class Int64MultiArray : MessageInternals, Message, IExtendedDispo
       Data = new System.Int64[__native_array_size];
       // Copy the array.
       System.Int64[] __Data_tmp = new System.Int64[__native_array_size];
-      int __ix = 0;
       if (__native_array_size > 0)
-        Marshal.Copy(pArr, __Data_tmp, __ix, __native_array_size);
+        Marshal.Copy(pArr, __Data_tmp, 0, __native_array_size);
       for (int i=0; i < __native_array_size; ++i)
       {
         Data[i] = __Data_tmp[i];

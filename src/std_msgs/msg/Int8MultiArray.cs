@@ -159,9 +159,8 @@ public partial class Int8MultiArray : MessageInternals, Message, IExtendedDispos
       Data = new System.SByte[__native_array_size];
       // Marshal.Copy has no sbyte[] overload, so the raw bytes go through a byte[] first.
       byte[] __Data_tmp = new byte[__native_array_size];
-      int __ix = 0;
       if (__native_array_size > 0)
-        Marshal.Copy(pArr, __Data_tmp, __ix, __native_array_size);
+        Marshal.Copy(pArr, __Data_tmp, 0, __native_array_size);
       for (int i=0; i < __native_array_size; ++i)
       {
         // In the default unchecked context, the cast keeps the bit pattern: byte 200 becomes -56

@@ -119,9 +119,8 @@ public partial class UInt16MultiArray : MessageInternals, Message
       // Marshal.Copy has no ushort[] overload, so the native values are copied into a short[] of
       // the same 2-byte width and cast back below.
       short[] values = new short[arraySize];
-      int startIndex = 0;
       if (arraySize > 0)
-        Marshal.Copy(pData, values, startIndex, arraySize);
+        Marshal.Copy(pData, values, 0, arraySize);
       for (int i = 0; i < arraySize; ++i) {
         // In the default unchecked context the cast keeps the bit pattern, so a value read as
         // short -1 becomes 65535.

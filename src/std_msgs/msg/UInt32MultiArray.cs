@@ -119,9 +119,8 @@ public partial class UInt32MultiArray : MessageInternals, Message
       // Marshal.Copy has no uint[] overload, so the native values are copied into an int[] of the
       // same 4-byte width and cast back below.
       int[] values = new int[arraySize];
-      int startIndex = 0;
       if (arraySize > 0)
-        Marshal.Copy(pData, values, startIndex, arraySize);
+        Marshal.Copy(pData, values, 0, arraySize);
       for (int i = 0; i < arraySize; ++i) {
         // In the default unchecked context the cast keeps the bit pattern, so a value read as int
         // -1 becomes 4294967295.

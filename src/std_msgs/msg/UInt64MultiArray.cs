@@ -119,9 +119,8 @@ public partial class UInt64MultiArray : MessageInternals, Message
       // Marshal.Copy has no ulong[] overload, so the native values are copied into a long[] of the
       // same 8-byte width and cast back below.
       long[] values = new long[arraySize];
-      int startIndex = 0;
       if (arraySize > 0)
-        Marshal.Copy(pData, values, startIndex, arraySize);
+        Marshal.Copy(pData, values, 0, arraySize);
       for (int i = 0; i < arraySize; ++i) {
         // In the default unchecked context the cast keeps the bit pattern, so a value read as long
         // -1 becomes 18446744073709551615.

@@ -108,9 +108,8 @@ public partial class UInt8MultiArray : ROS2.Internal.MessageInternals, ROS2.Mess
     // bytes.
     Data = new byte[__Data_array_size];
     byte[] __Data = new byte[__Data_array_size];
-    int __Data_start = 0;
     if (__Data_array_size > 0)
-      System.Runtime.InteropServices.Marshal.Copy(__Data_handle, __Data, __Data_start, __Data_array_size);
+      System.Runtime.InteropServices.Marshal.Copy(__Data_handle, __Data, 0, __Data_array_size);
     for (int i = 0; i < __Data_array_size; ++i) {
       Data[i] = __Data[i];
     }

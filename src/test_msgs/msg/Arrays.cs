@@ -659,8 +659,7 @@ public partial class Arrays : MessageInternals, Message
       var __Bool_values_ptr = native_read_field_bool_values(out __Bool_values_array_size, handle);
       Bool_values = new bool[__Bool_values_array_size];
       byte[] __Bool_values_values = new byte[__Bool_values_array_size];
-      int __Bool_values_i = 0;
-      Marshal.Copy(__Bool_values_ptr, __Bool_values_values, __Bool_values_i, __Bool_values_array_size);
+      Marshal.Copy(__Bool_values_ptr, __Bool_values_values, 0, __Bool_values_array_size);
       for (int i = 0; i < __Bool_values_array_size; ++i) {
         Bool_values[i] = __Bool_values_values[i] != 0;
       }  // for i
@@ -671,8 +670,7 @@ public partial class Arrays : MessageInternals, Message
       var __Byte_values_ptr = native_read_field_byte_values(out __Byte_values_array_size, handle);
       Byte_values = new byte[__Byte_values_array_size];
       byte[] __Byte_values_values = new byte[__Byte_values_array_size];
-      int __Byte_values_i = 0;
-      Marshal.Copy(__Byte_values_ptr, __Byte_values_values, __Byte_values_i, __Byte_values_array_size);
+      Marshal.Copy(__Byte_values_ptr, __Byte_values_values, 0, __Byte_values_array_size);
       for (int i = 0; i < __Byte_values_array_size; ++i) {
         Byte_values[i] = __Byte_values_values[i];
       }  // for i
@@ -683,8 +681,7 @@ public partial class Arrays : MessageInternals, Message
       var __Char_values_ptr = native_read_field_char_values(out __Char_values_array_size, handle);
       Char_values = new byte[__Char_values_array_size];
       byte[] __Char_values_values = new byte[__Char_values_array_size];
-      int __Char_values_i = 0;
-      Marshal.Copy(__Char_values_ptr, __Char_values_values, __Char_values_i, __Char_values_array_size);
+      Marshal.Copy(__Char_values_ptr, __Char_values_values, 0, __Char_values_array_size);
       for (int i = 0; i < __Char_values_array_size; ++i) {
         Char_values[i] = __Char_values_values[i];
       }  // for i
@@ -695,8 +692,7 @@ public partial class Arrays : MessageInternals, Message
       var __Float32_values_ptr = native_read_field_float32_values(out __Float32_values_array_size, handle);
       Float32_values = new float[__Float32_values_array_size];
       float[] __Float32_values_values = new float[__Float32_values_array_size];
-      int __Float32_values_i = 0;
-      Marshal.Copy(__Float32_values_ptr, __Float32_values_values, __Float32_values_i, __Float32_values_array_size);
+      Marshal.Copy(__Float32_values_ptr, __Float32_values_values, 0, __Float32_values_array_size);
       for (int i = 0; i < __Float32_values_array_size; ++i) {
         Float32_values[i] = __Float32_values_values[i];
       }  // for i
@@ -707,8 +703,7 @@ public partial class Arrays : MessageInternals, Message
       var __Float64_values_ptr = native_read_field_float64_values(out __Float64_values_array_size, handle);
       Float64_values = new double[__Float64_values_array_size];
       double[] __Float64_values_values = new double[__Float64_values_array_size];
-      int __Float64_values_i = 0;
-      Marshal.Copy(__Float64_values_ptr, __Float64_values_values, __Float64_values_i, __Float64_values_array_size);
+      Marshal.Copy(__Float64_values_ptr, __Float64_values_values, 0, __Float64_values_array_size);
       for (int i = 0; i < __Float64_values_array_size; ++i) {
         Float64_values[i] = __Float64_values_values[i];
       }  // for i
@@ -719,8 +714,7 @@ public partial class Arrays : MessageInternals, Message
       var __Int8_values_ptr = native_read_field_int8_values(out __Int8_values_array_size, handle);
       Int8_values = new sbyte[__Int8_values_array_size];
       byte[] __Int8_values_values = new byte[__Int8_values_array_size];
-      int __Int8_values_i = 0;
-      Marshal.Copy(__Int8_values_ptr, __Int8_values_values, __Int8_values_i, __Int8_values_array_size);
+      Marshal.Copy(__Int8_values_ptr, __Int8_values_values, 0, __Int8_values_array_size);
       for (int i = 0; i < __Int8_values_array_size; ++i) {
         Int8_values[i] = (sbyte)(__Int8_values_values[i]);
       }  // for i
@@ -731,8 +725,7 @@ public partial class Arrays : MessageInternals, Message
       var __Uint8_values_ptr = native_read_field_uint8_values(out __Uint8_values_array_size, handle);
       Uint8_values = new byte[__Uint8_values_array_size];
       byte[] __Uint8_values_values = new byte[__Uint8_values_array_size];
-      int __Uint8_values_i = 0;
-      Marshal.Copy(__Uint8_values_ptr, __Uint8_values_values, __Uint8_values_i, __Uint8_values_array_size);
+      Marshal.Copy(__Uint8_values_ptr, __Uint8_values_values, 0, __Uint8_values_array_size);
       for (int i = 0; i < __Uint8_values_array_size; ++i) {
         Uint8_values[i] = __Uint8_values_values[i];
       }  // for i
@@ -743,8 +736,7 @@ public partial class Arrays : MessageInternals, Message
       var __Int16_values_ptr = native_read_field_int16_values(out __Int16_values_array_size, handle);
       Int16_values = new short[__Int16_values_array_size];
       short[] __Int16_values_values = new short[__Int16_values_array_size];
-      int __Int16_values_i = 0;
-      Marshal.Copy(__Int16_values_ptr, __Int16_values_values, __Int16_values_i, __Int16_values_array_size);
+      Marshal.Copy(__Int16_values_ptr, __Int16_values_values, 0, __Int16_values_array_size);
       for (int i = 0; i < __Int16_values_array_size; ++i) {
         Int16_values[i] = __Int16_values_values[i];
       }  // for i
@@ -755,8 +747,7 @@ public partial class Arrays : MessageInternals, Message
       var __Uint16_values_ptr = native_read_field_uint16_values(out __Uint16_values_array_size, handle);
       Uint16_values = new ushort[__Uint16_values_array_size];
       short[] __Uint16_values_values = new short[__Uint16_values_array_size];
-      int __Uint16_values_i = 0;
-      Marshal.Copy(__Uint16_values_ptr, __Uint16_values_values, __Uint16_values_i, __Uint16_values_array_size);
+      Marshal.Copy(__Uint16_values_ptr, __Uint16_values_values, 0, __Uint16_values_array_size);
       for (int i = 0; i < __Uint16_values_array_size; ++i) {
         Uint16_values[i] = (ushort)(__Uint16_values_values[i]);
       }  // for i
@@ -767,8 +758,7 @@ public partial class Arrays : MessageInternals, Message
       var __Int32_values_ptr = native_read_field_int32_values(out __Int32_values_array_size, handle);
       Int32_values = new int[__Int32_values_array_size];
       int[] __Int32_values_values = new int[__Int32_values_array_size];
-      int __Int32_values_i = 0;
-      Marshal.Copy(__Int32_values_ptr, __Int32_values_values, __Int32_values_i, __Int32_values_array_size);
+      Marshal.Copy(__Int32_values_ptr, __Int32_values_values, 0, __Int32_values_array_size);
       for (int i = 0; i < __Int32_values_array_size; ++i) {
         Int32_values[i] = __Int32_values_values[i];
       }  // for i
@@ -779,8 +769,7 @@ public partial class Arrays : MessageInternals, Message
       var __Uint32_values_ptr = native_read_field_uint32_values(out __Uint32_values_array_size, handle);
       Uint32_values = new uint[__Uint32_values_array_size];
       int[] __Uint32_values_values = new int[__Uint32_values_array_size];
-      int __Uint32_values_i = 0;
-      Marshal.Copy(__Uint32_values_ptr, __Uint32_values_values, __Uint32_values_i, __Uint32_values_array_size);
+      Marshal.Copy(__Uint32_values_ptr, __Uint32_values_values, 0, __Uint32_values_array_size);
       for (int i = 0; i < __Uint32_values_array_size; ++i) {
         Uint32_values[i] = (uint)(__Uint32_values_values[i]);
       }  // for i
@@ -791,8 +780,7 @@ public partial class Arrays : MessageInternals, Message
       var __Int64_values_ptr = native_read_field_int64_values(out __Int64_values_array_size, handle);
       Int64_values = new long[__Int64_values_array_size];
       long[] __Int64_values_values = new long[__Int64_values_array_size];
-      int __Int64_values_i = 0;
-      Marshal.Copy(__Int64_values_ptr, __Int64_values_values, __Int64_values_i, __Int64_values_array_size);
+      Marshal.Copy(__Int64_values_ptr, __Int64_values_values, 0, __Int64_values_array_size);
       for (int i = 0; i < __Int64_values_array_size; ++i) {
         Int64_values[i] = __Int64_values_values[i];
       }  // for i
@@ -803,8 +791,7 @@ public partial class Arrays : MessageInternals, Message
       var __Uint64_values_ptr = native_read_field_uint64_values(out __Uint64_values_array_size, handle);
       Uint64_values = new ulong[__Uint64_values_array_size];
       long[] __Uint64_values_values = new long[__Uint64_values_array_size];
-      int __Uint64_values_i = 0;
-      Marshal.Copy(__Uint64_values_ptr, __Uint64_values_values, __Uint64_values_i, __Uint64_values_array_size);
+      Marshal.Copy(__Uint64_values_ptr, __Uint64_values_values, 0, __Uint64_values_array_size);
       for (int i = 0; i < __Uint64_values_array_size; ++i) {
         Uint64_values[i] = (ulong)(__Uint64_values_values[i]);
       }  // for i
@@ -850,8 +837,7 @@ public partial class Arrays : MessageInternals, Message
       var __Bool_values_default_ptr = native_read_field_bool_values_default(out __Bool_values_default_array_size, handle);
       Bool_values_default = new bool[__Bool_values_default_array_size];
       byte[] __Bool_values_default_values = new byte[__Bool_values_default_array_size];
-      int __Bool_values_default_i = 0;
-      Marshal.Copy(__Bool_values_default_ptr, __Bool_values_default_values, __Bool_values_default_i, __Bool_values_default_array_size);
+      Marshal.Copy(__Bool_values_default_ptr, __Bool_values_default_values, 0, __Bool_values_default_array_size);
       for (int i = 0; i < __Bool_values_default_array_size; ++i) {
         Bool_values_default[i] = __Bool_values_default_values[i] != 0;
       }  // for i
@@ -862,8 +848,7 @@ public partial class Arrays : MessageInternals, Message
       var __Byte_values_default_ptr = native_read_field_byte_values_default(out __Byte_values_default_array_size, handle);
       Byte_values_default = new byte[__Byte_values_default_array_size];
       byte[] __Byte_values_default_values = new byte[__Byte_values_default_array_size];
-      int __Byte_values_default_i = 0;
-      Marshal.Copy(__Byte_values_default_ptr, __Byte_values_default_values, __Byte_values_default_i, __Byte_values_default_array_size);
+      Marshal.Copy(__Byte_values_default_ptr, __Byte_values_default_values, 0, __Byte_values_default_array_size);
       for (int i = 0; i < __Byte_values_default_array_size; ++i) {
         Byte_values_default[i] = __Byte_values_default_values[i];
       }  // for i
@@ -874,8 +859,7 @@ public partial class Arrays : MessageInternals, Message
       var __Char_values_default_ptr = native_read_field_char_values_default(out __Char_values_default_array_size, handle);
       Char_values_default = new byte[__Char_values_default_array_size];
       byte[] __Char_values_default_values = new byte[__Char_values_default_array_size];
-      int __Char_values_default_i = 0;
-      Marshal.Copy(__Char_values_default_ptr, __Char_values_default_values, __Char_values_default_i, __Char_values_default_array_size);
+      Marshal.Copy(__Char_values_default_ptr, __Char_values_default_values, 0, __Char_values_default_array_size);
       for (int i = 0; i < __Char_values_default_array_size; ++i) {
         Char_values_default[i] = __Char_values_default_values[i];
       }  // for i
@@ -886,8 +870,7 @@ public partial class Arrays : MessageInternals, Message
       var __Float32_values_default_ptr = native_read_field_float32_values_default(out __Float32_values_default_array_size, handle);
       Float32_values_default = new float[__Float32_values_default_array_size];
       float[] __Float32_values_default_values = new float[__Float32_values_default_array_size];
-      int __Float32_values_default_i = 0;
-      Marshal.Copy(__Float32_values_default_ptr, __Float32_values_default_values, __Float32_values_default_i, __Float32_values_default_array_size);
+      Marshal.Copy(__Float32_values_default_ptr, __Float32_values_default_values, 0, __Float32_values_default_array_size);
       for (int i = 0; i < __Float32_values_default_array_size; ++i) {
         Float32_values_default[i] = __Float32_values_default_values[i];
       }  // for i
@@ -898,8 +881,7 @@ public partial class Arrays : MessageInternals, Message
       var __Float64_values_default_ptr = native_read_field_float64_values_default(out __Float64_values_default_array_size, handle);
       Float64_values_default = new double[__Float64_values_default_array_size];
       double[] __Float64_values_default_values = new double[__Float64_values_default_array_size];
-      int __Float64_values_default_i = 0;
-      Marshal.Copy(__Float64_values_default_ptr, __Float64_values_default_values, __Float64_values_default_i, __Float64_values_default_array_size);
+      Marshal.Copy(__Float64_values_default_ptr, __Float64_values_default_values, 0, __Float64_values_default_array_size);
       for (int i = 0; i < __Float64_values_default_array_size; ++i) {
         Float64_values_default[i] = __Float64_values_default_values[i];
       }  // for i
@@ -910,8 +892,7 @@ public partial class Arrays : MessageInternals, Message
       var __Int8_values_default_ptr = native_read_field_int8_values_default(out __Int8_values_default_array_size, handle);
       Int8_values_default = new sbyte[__Int8_values_default_array_size];
       byte[] __Int8_values_default_values = new byte[__Int8_values_default_array_size];
-      int __Int8_values_default_i = 0;
-      Marshal.Copy(__Int8_values_default_ptr, __Int8_values_default_values, __Int8_values_default_i, __Int8_values_default_array_size);
+      Marshal.Copy(__Int8_values_default_ptr, __Int8_values_default_values, 0, __Int8_values_default_array_size);
       for (int i = 0; i < __Int8_values_default_array_size; ++i) {
         Int8_values_default[i] = (sbyte)(__Int8_values_default_values[i]);
       }  // for i
@@ -922,8 +903,7 @@ public partial class Arrays : MessageInternals, Message
       var __Uint8_values_default_ptr = native_read_field_uint8_values_default(out __Uint8_values_default_array_size, handle);
       Uint8_values_default = new byte[__Uint8_values_default_array_size];
       byte[] __Uint8_values_default_values = new byte[__Uint8_values_default_array_size];
-      int __Uint8_values_default_i = 0;
-      Marshal.Copy(__Uint8_values_default_ptr, __Uint8_values_default_values, __Uint8_values_default_i, __Uint8_values_default_array_size);
+      Marshal.Copy(__Uint8_values_default_ptr, __Uint8_values_default_values, 0, __Uint8_values_default_array_size);
       for (int i = 0; i < __Uint8_values_default_array_size; ++i) {
         Uint8_values_default[i] = __Uint8_values_default_values[i];
       }  // for i
@@ -934,8 +914,7 @@ public partial class Arrays : MessageInternals, Message
       var __Int16_values_default_ptr = native_read_field_int16_values_default(out __Int16_values_default_array_size, handle);
       Int16_values_default = new short[__Int16_values_default_array_size];
       short[] __Int16_values_default_values = new short[__Int16_values_default_array_size];
-      int __Int16_values_default_i = 0;
-      Marshal.Copy(__Int16_values_default_ptr, __Int16_values_default_values, __Int16_values_default_i, __Int16_values_default_array_size);
+      Marshal.Copy(__Int16_values_default_ptr, __Int16_values_default_values, 0, __Int16_values_default_array_size);
       for (int i = 0; i < __Int16_values_default_array_size; ++i) {
         Int16_values_default[i] = __Int16_values_default_values[i];
       }  // for i
@@ -946,8 +925,7 @@ public partial class Arrays : MessageInternals, Message
       var __Uint16_values_default_ptr = native_read_field_uint16_values_default(out __Uint16_values_default_array_size, handle);
       Uint16_values_default = new ushort[__Uint16_values_default_array_size];
       short[] __Uint16_values_default_values = new short[__Uint16_values_default_array_size];
-      int __Uint16_values_default_i = 0;
-      Marshal.Copy(__Uint16_values_default_ptr, __Uint16_values_default_values, __Uint16_values_default_i, __Uint16_values_default_array_size);
+      Marshal.Copy(__Uint16_values_default_ptr, __Uint16_values_default_values, 0, __Uint16_values_default_array_size);
       for (int i = 0; i < __Uint16_values_default_array_size; ++i) {
         Uint16_values_default[i] = (ushort)(__Uint16_values_default_values[i]);
       }  // for i
@@ -958,8 +936,7 @@ public partial class Arrays : MessageInternals, Message
       var __Int32_values_default_ptr = native_read_field_int32_values_default(out __Int32_values_default_array_size, handle);
       Int32_values_default = new int[__Int32_values_default_array_size];
       int[] __Int32_values_default_values = new int[__Int32_values_default_array_size];
-      int __Int32_values_default_i = 0;
-      Marshal.Copy(__Int32_values_default_ptr, __Int32_values_default_values, __Int32_values_default_i, __Int32_values_default_array_size);
+      Marshal.Copy(__Int32_values_default_ptr, __Int32_values_default_values, 0, __Int32_values_default_array_size);
       for (int i = 0; i < __Int32_values_default_array_size; ++i) {
         Int32_values_default[i] = __Int32_values_default_values[i];
       }  // for i
@@ -970,8 +947,7 @@ public partial class Arrays : MessageInternals, Message
       var __Uint32_values_default_ptr = native_read_field_uint32_values_default(out __Uint32_values_default_array_size, handle);
       Uint32_values_default = new uint[__Uint32_values_default_array_size];
       int[] __Uint32_values_default_values = new int[__Uint32_values_default_array_size];
-      int __Uint32_values_default_i = 0;
-      Marshal.Copy(__Uint32_values_default_ptr, __Uint32_values_default_values, __Uint32_values_default_i, __Uint32_values_default_array_size);
+      Marshal.Copy(__Uint32_values_default_ptr, __Uint32_values_default_values, 0, __Uint32_values_default_array_size);
       for (int i = 0; i < __Uint32_values_default_array_size; ++i) {
         Uint32_values_default[i] = (uint)(__Uint32_values_default_values[i]);
       }  // for i
@@ -982,8 +958,7 @@ public partial class Arrays : MessageInternals, Message
       var __Int64_values_default_ptr = native_read_field_int64_values_default(out __Int64_values_default_array_size, handle);
       Int64_values_default = new long[__Int64_values_default_array_size];
       long[] __Int64_values_default_values = new long[__Int64_values_default_array_size];
-      int __Int64_values_default_i = 0;
-      Marshal.Copy(__Int64_values_default_ptr, __Int64_values_default_values, __Int64_values_default_i, __Int64_values_default_array_size);
+      Marshal.Copy(__Int64_values_default_ptr, __Int64_values_default_values, 0, __Int64_values_default_array_size);
       for (int i = 0; i < __Int64_values_default_array_size; ++i) {
         Int64_values_default[i] = __Int64_values_default_values[i];
       }  // for i
@@ -994,8 +969,7 @@ public partial class Arrays : MessageInternals, Message
       var __Uint64_values_default_ptr = native_read_field_uint64_values_default(out __Uint64_values_default_array_size, handle);
       Uint64_values_default = new ulong[__Uint64_values_default_array_size];
       long[] __Uint64_values_default_values = new long[__Uint64_values_default_array_size];
-      int __Uint64_values_default_i = 0;
-      Marshal.Copy(__Uint64_values_default_ptr, __Uint64_values_default_values, __Uint64_values_default_i, __Uint64_values_default_array_size);
+      Marshal.Copy(__Uint64_values_default_ptr, __Uint64_values_default_values, 0, __Uint64_values_default_array_size);
       for (int i = 0; i < __Uint64_values_default_array_size; ++i) {
         Uint64_values_default[i] = (ulong)(__Uint64_values_default_values[i]);
       }  // for i

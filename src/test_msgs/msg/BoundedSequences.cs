@@ -730,9 +730,8 @@ public partial class BoundedSequences : MessageInternals, Message
       // Native bools arrive as one byte each, matching the I1 marshalling used when writing, so
       // they are copied as bytes and converted afterwards.
       byte[] __Bool_values_values = new byte[__Bool_values_array_size];
-      int __Bool_values_i = 0;
       if (__Bool_values_array_size > 0)
-        Marshal.Copy(__Bool_values_ptr, __Bool_values_values, __Bool_values_i, __Bool_values_array_size);
+        Marshal.Copy(__Bool_values_ptr, __Bool_values_values, 0, __Bool_values_array_size);
       for (int i = 0; i < __Bool_values_array_size; ++i) {
         // Any nonzero byte reads as true, not just 1, so a byte of 2 still gives true.
         Bool_values[i] = __Bool_values_values[i] != 0;
@@ -744,9 +743,8 @@ public partial class BoundedSequences : MessageInternals, Message
       var __Byte_values_ptr = native_read_field_byte_values(out __Byte_values_array_size, handle);
       Byte_values = new byte[__Byte_values_array_size];
       byte[] __Byte_values_values = new byte[__Byte_values_array_size];
-      int __Byte_values_i = 0;
       if (__Byte_values_array_size > 0)
-        Marshal.Copy(__Byte_values_ptr, __Byte_values_values, __Byte_values_i, __Byte_values_array_size);
+        Marshal.Copy(__Byte_values_ptr, __Byte_values_values, 0, __Byte_values_array_size);
       for (int i = 0; i < __Byte_values_array_size; ++i) {
         Byte_values[i] = __Byte_values_values[i];
       }  // for i
@@ -757,9 +755,8 @@ public partial class BoundedSequences : MessageInternals, Message
       var __Char_values_ptr = native_read_field_char_values(out __Char_values_array_size, handle);
       Char_values = new byte[__Char_values_array_size];
       byte[] __Char_values_values = new byte[__Char_values_array_size];
-      int __Char_values_i = 0;
       if (__Char_values_array_size > 0)
-        Marshal.Copy(__Char_values_ptr, __Char_values_values, __Char_values_i, __Char_values_array_size);
+        Marshal.Copy(__Char_values_ptr, __Char_values_values, 0, __Char_values_array_size);
       for (int i = 0; i < __Char_values_array_size; ++i) {
         Char_values[i] = __Char_values_values[i];
       }  // for i
@@ -770,11 +767,10 @@ public partial class BoundedSequences : MessageInternals, Message
       var __Float32_values_ptr = native_read_field_float32_values(out __Float32_values_array_size, handle);
       Float32_values = new float[__Float32_values_array_size];
       float[] __Float32_values_values = new float[__Float32_values_array_size];
-      int __Float32_values_i = 0;
       // The length argument counts elements, not bytes. For a count of 3 floats this copies 12
       // bytes.
       if (__Float32_values_array_size > 0)
-        Marshal.Copy(__Float32_values_ptr, __Float32_values_values, __Float32_values_i, __Float32_values_array_size);
+        Marshal.Copy(__Float32_values_ptr, __Float32_values_values, 0, __Float32_values_array_size);
       for (int i = 0; i < __Float32_values_array_size; ++i) {
         Float32_values[i] = __Float32_values_values[i];
       }  // for i
@@ -785,9 +781,8 @@ public partial class BoundedSequences : MessageInternals, Message
       var __Float64_values_ptr = native_read_field_float64_values(out __Float64_values_array_size, handle);
       Float64_values = new double[__Float64_values_array_size];
       double[] __Float64_values_values = new double[__Float64_values_array_size];
-      int __Float64_values_i = 0;
       if (__Float64_values_array_size > 0)
-        Marshal.Copy(__Float64_values_ptr, __Float64_values_values, __Float64_values_i, __Float64_values_array_size);
+        Marshal.Copy(__Float64_values_ptr, __Float64_values_values, 0, __Float64_values_array_size);
       for (int i = 0; i < __Float64_values_array_size; ++i) {
         Float64_values[i] = __Float64_values_values[i];
       }  // for i
@@ -800,9 +795,8 @@ public partial class BoundedSequences : MessageInternals, Message
       // Marshal.Copy has no sbyte overload, so the raw bytes are copied first and converted one
       // element at a time.
       byte[] __Int8_values_values = new byte[__Int8_values_array_size];
-      int __Int8_values_i = 0;
       if (__Int8_values_array_size > 0)
-        Marshal.Copy(__Int8_values_ptr, __Int8_values_values, __Int8_values_i, __Int8_values_array_size);
+        Marshal.Copy(__Int8_values_ptr, __Int8_values_values, 0, __Int8_values_array_size);
       for (int i = 0; i < __Int8_values_array_size; ++i) {
         // Bytes up to 127 keep their value. Byte 128 becomes -128 and byte 255 becomes -1.
         Int8_values[i] = (sbyte)(__Int8_values_values[i]);
@@ -814,9 +808,8 @@ public partial class BoundedSequences : MessageInternals, Message
       var __Uint8_values_ptr = native_read_field_uint8_values(out __Uint8_values_array_size, handle);
       Uint8_values = new byte[__Uint8_values_array_size];
       byte[] __Uint8_values_values = new byte[__Uint8_values_array_size];
-      int __Uint8_values_i = 0;
       if (__Uint8_values_array_size > 0)
-        Marshal.Copy(__Uint8_values_ptr, __Uint8_values_values, __Uint8_values_i, __Uint8_values_array_size);
+        Marshal.Copy(__Uint8_values_ptr, __Uint8_values_values, 0, __Uint8_values_array_size);
       for (int i = 0; i < __Uint8_values_array_size; ++i) {
         Uint8_values[i] = __Uint8_values_values[i];
       }  // for i
@@ -827,9 +820,8 @@ public partial class BoundedSequences : MessageInternals, Message
       var __Int16_values_ptr = native_read_field_int16_values(out __Int16_values_array_size, handle);
       Int16_values = new short[__Int16_values_array_size];
       short[] __Int16_values_values = new short[__Int16_values_array_size];
-      int __Int16_values_i = 0;
       if (__Int16_values_array_size > 0)
-        Marshal.Copy(__Int16_values_ptr, __Int16_values_values, __Int16_values_i, __Int16_values_array_size);
+        Marshal.Copy(__Int16_values_ptr, __Int16_values_values, 0, __Int16_values_array_size);
       for (int i = 0; i < __Int16_values_array_size; ++i) {
         Int16_values[i] = __Int16_values_values[i];
       }  // for i
@@ -840,9 +832,8 @@ public partial class BoundedSequences : MessageInternals, Message
       var __Uint16_values_ptr = native_read_field_uint16_values(out __Uint16_values_array_size, handle);
       Uint16_values = new ushort[__Uint16_values_array_size];
       short[] __Uint16_values_values = new short[__Uint16_values_array_size];
-      int __Uint16_values_i = 0;
       if (__Uint16_values_array_size > 0)
-        Marshal.Copy(__Uint16_values_ptr, __Uint16_values_values, __Uint16_values_i, __Uint16_values_array_size);
+        Marshal.Copy(__Uint16_values_ptr, __Uint16_values_values, 0, __Uint16_values_array_size);
       for (int i = 0; i < __Uint16_values_array_size; ++i) {
         // Marshal.Copy has no overload for unsigned element types, so the 16-bit values are copied
         // into a short buffer and reinterpreted here. In the default unchecked context the cast
@@ -857,9 +848,8 @@ public partial class BoundedSequences : MessageInternals, Message
       var __Int32_values_ptr = native_read_field_int32_values(out __Int32_values_array_size, handle);
       Int32_values = new int[__Int32_values_array_size];
       int[] __Int32_values_values = new int[__Int32_values_array_size];
-      int __Int32_values_i = 0;
       if (__Int32_values_array_size > 0)
-        Marshal.Copy(__Int32_values_ptr, __Int32_values_values, __Int32_values_i, __Int32_values_array_size);
+        Marshal.Copy(__Int32_values_ptr, __Int32_values_values, 0, __Int32_values_array_size);
       for (int i = 0; i < __Int32_values_array_size; ++i) {
         Int32_values[i] = __Int32_values_values[i];
       }  // for i
@@ -872,9 +862,8 @@ public partial class BoundedSequences : MessageInternals, Message
       // The values are copied through int because Marshal.Copy has no uint overload. The same bits
       // are reinterpreted as uint in the loop below.
       int[] __Uint32_values_values = new int[__Uint32_values_array_size];
-      int __Uint32_values_i = 0;
       if (__Uint32_values_array_size > 0)
-        Marshal.Copy(__Uint32_values_ptr, __Uint32_values_values, __Uint32_values_i, __Uint32_values_array_size);
+        Marshal.Copy(__Uint32_values_ptr, __Uint32_values_values, 0, __Uint32_values_array_size);
       for (int i = 0; i < __Uint32_values_array_size; ++i) {
         // This cast keeps the bits and does not convert the value. Int -1 becomes 4294967295 and
         // int.MinValue becomes 2147483648, so values above int.MaxValue survive the trip through
@@ -888,9 +877,8 @@ public partial class BoundedSequences : MessageInternals, Message
       var __Int64_values_ptr = native_read_field_int64_values(out __Int64_values_array_size, handle);
       Int64_values = new long[__Int64_values_array_size];
       long[] __Int64_values_values = new long[__Int64_values_array_size];
-      int __Int64_values_i = 0;
       if (__Int64_values_array_size > 0)
-        Marshal.Copy(__Int64_values_ptr, __Int64_values_values, __Int64_values_i, __Int64_values_array_size);
+        Marshal.Copy(__Int64_values_ptr, __Int64_values_values, 0, __Int64_values_array_size);
       for (int i = 0; i < __Int64_values_array_size; ++i) {
         Int64_values[i] = __Int64_values_values[i];
       }  // for i
@@ -903,9 +891,8 @@ public partial class BoundedSequences : MessageInternals, Message
       // The values are copied through long because Marshal.Copy has no ulong overload. The same
       // bits are reinterpreted as ulong in the loop below.
       long[] __Uint64_values_values = new long[__Uint64_values_array_size];
-      int __Uint64_values_i = 0;
       if (__Uint64_values_array_size > 0)
-        Marshal.Copy(__Uint64_values_ptr, __Uint64_values_values, __Uint64_values_i, __Uint64_values_array_size);
+        Marshal.Copy(__Uint64_values_ptr, __Uint64_values_values, 0, __Uint64_values_array_size);
       for (int i = 0; i < __Uint64_values_array_size; ++i) {
         // This cast keeps the bits. Long -1 becomes 18446744073709551615 (ulong.MaxValue), so the
         // full unsigned range survives the trip through the long buffer.
@@ -964,9 +951,8 @@ public partial class BoundedSequences : MessageInternals, Message
       var __Bool_values_default_ptr = native_read_field_bool_values_default(out __Bool_values_default_array_size, handle);
       Bool_values_default = new bool[__Bool_values_default_array_size];
       byte[] __Bool_values_default_values = new byte[__Bool_values_default_array_size];
-      int __Bool_values_default_i = 0;
       if (__Bool_values_default_array_size > 0)
-        Marshal.Copy(__Bool_values_default_ptr, __Bool_values_default_values, __Bool_values_default_i, __Bool_values_default_array_size);
+        Marshal.Copy(__Bool_values_default_ptr, __Bool_values_default_values, 0, __Bool_values_default_array_size);
       for (int i = 0; i < __Bool_values_default_array_size; ++i) {
         Bool_values_default[i] = __Bool_values_default_values[i] != 0;
       }  // for i
@@ -977,9 +963,8 @@ public partial class BoundedSequences : MessageInternals, Message
       var __Byte_values_default_ptr = native_read_field_byte_values_default(out __Byte_values_default_array_size, handle);
       Byte_values_default = new byte[__Byte_values_default_array_size];
       byte[] __Byte_values_default_values = new byte[__Byte_values_default_array_size];
-      int __Byte_values_default_i = 0;
       if (__Byte_values_default_array_size > 0)
-        Marshal.Copy(__Byte_values_default_ptr, __Byte_values_default_values, __Byte_values_default_i, __Byte_values_default_array_size);
+        Marshal.Copy(__Byte_values_default_ptr, __Byte_values_default_values, 0, __Byte_values_default_array_size);
       for (int i = 0; i < __Byte_values_default_array_size; ++i) {
         Byte_values_default[i] = __Byte_values_default_values[i];
       }  // for i
@@ -990,9 +975,8 @@ public partial class BoundedSequences : MessageInternals, Message
       var __Char_values_default_ptr = native_read_field_char_values_default(out __Char_values_default_array_size, handle);
       Char_values_default = new byte[__Char_values_default_array_size];
       byte[] __Char_values_default_values = new byte[__Char_values_default_array_size];
-      int __Char_values_default_i = 0;
       if (__Char_values_default_array_size > 0)
-        Marshal.Copy(__Char_values_default_ptr, __Char_values_default_values, __Char_values_default_i, __Char_values_default_array_size);
+        Marshal.Copy(__Char_values_default_ptr, __Char_values_default_values, 0, __Char_values_default_array_size);
       for (int i = 0; i < __Char_values_default_array_size; ++i) {
         Char_values_default[i] = __Char_values_default_values[i];
       }  // for i
@@ -1003,9 +987,8 @@ public partial class BoundedSequences : MessageInternals, Message
       var __Float32_values_default_ptr = native_read_field_float32_values_default(out __Float32_values_default_array_size, handle);
       Float32_values_default = new float[__Float32_values_default_array_size];
       float[] __Float32_values_default_values = new float[__Float32_values_default_array_size];
-      int __Float32_values_default_i = 0;
       if (__Float32_values_default_array_size > 0)
-        Marshal.Copy(__Float32_values_default_ptr, __Float32_values_default_values, __Float32_values_default_i, __Float32_values_default_array_size);
+        Marshal.Copy(__Float32_values_default_ptr, __Float32_values_default_values, 0, __Float32_values_default_array_size);
       for (int i = 0; i < __Float32_values_default_array_size; ++i) {
         Float32_values_default[i] = __Float32_values_default_values[i];
       }  // for i
@@ -1016,9 +999,8 @@ public partial class BoundedSequences : MessageInternals, Message
       var __Float64_values_default_ptr = native_read_field_float64_values_default(out __Float64_values_default_array_size, handle);
       Float64_values_default = new double[__Float64_values_default_array_size];
       double[] __Float64_values_default_values = new double[__Float64_values_default_array_size];
-      int __Float64_values_default_i = 0;
       if (__Float64_values_default_array_size > 0)
-        Marshal.Copy(__Float64_values_default_ptr, __Float64_values_default_values, __Float64_values_default_i, __Float64_values_default_array_size);
+        Marshal.Copy(__Float64_values_default_ptr, __Float64_values_default_values, 0, __Float64_values_default_array_size);
       for (int i = 0; i < __Float64_values_default_array_size; ++i) {
         Float64_values_default[i] = __Float64_values_default_values[i];
       }  // for i
@@ -1030,9 +1012,8 @@ public partial class BoundedSequences : MessageInternals, Message
       Int8_values_default = new sbyte[__Int8_values_default_array_size];
       // Copied through byte[] for the same reason as Int8_values: there is no sbyte overload.
       byte[] __Int8_values_default_values = new byte[__Int8_values_default_array_size];
-      int __Int8_values_default_i = 0;
       if (__Int8_values_default_array_size > 0)
-        Marshal.Copy(__Int8_values_default_ptr, __Int8_values_default_values, __Int8_values_default_i, __Int8_values_default_array_size);
+        Marshal.Copy(__Int8_values_default_ptr, __Int8_values_default_values, 0, __Int8_values_default_array_size);
       for (int i = 0; i < __Int8_values_default_array_size; ++i) {
         Int8_values_default[i] = (sbyte)(__Int8_values_default_values[i]);
       }  // for i
@@ -1043,9 +1024,8 @@ public partial class BoundedSequences : MessageInternals, Message
       var __Uint8_values_default_ptr = native_read_field_uint8_values_default(out __Uint8_values_default_array_size, handle);
       Uint8_values_default = new byte[__Uint8_values_default_array_size];
       byte[] __Uint8_values_default_values = new byte[__Uint8_values_default_array_size];
-      int __Uint8_values_default_i = 0;
       if (__Uint8_values_default_array_size > 0)
-        Marshal.Copy(__Uint8_values_default_ptr, __Uint8_values_default_values, __Uint8_values_default_i, __Uint8_values_default_array_size);
+        Marshal.Copy(__Uint8_values_default_ptr, __Uint8_values_default_values, 0, __Uint8_values_default_array_size);
       for (int i = 0; i < __Uint8_values_default_array_size; ++i) {
         Uint8_values_default[i] = __Uint8_values_default_values[i];
       }  // for i
@@ -1056,9 +1036,8 @@ public partial class BoundedSequences : MessageInternals, Message
       var __Int16_values_default_ptr = native_read_field_int16_values_default(out __Int16_values_default_array_size, handle);
       Int16_values_default = new short[__Int16_values_default_array_size];
       short[] __Int16_values_default_values = new short[__Int16_values_default_array_size];
-      int __Int16_values_default_i = 0;
       if (__Int16_values_default_array_size > 0)
-        Marshal.Copy(__Int16_values_default_ptr, __Int16_values_default_values, __Int16_values_default_i, __Int16_values_default_array_size);
+        Marshal.Copy(__Int16_values_default_ptr, __Int16_values_default_values, 0, __Int16_values_default_array_size);
       for (int i = 0; i < __Int16_values_default_array_size; ++i) {
         Int16_values_default[i] = __Int16_values_default_values[i];
       }  // for i
@@ -1070,9 +1049,8 @@ public partial class BoundedSequences : MessageInternals, Message
       Uint16_values_default = new ushort[__Uint16_values_default_array_size];
       // Copied through short[] for the same reason as Uint16_values: there is no ushort overload.
       short[] __Uint16_values_default_values = new short[__Uint16_values_default_array_size];
-      int __Uint16_values_default_i = 0;
       if (__Uint16_values_default_array_size > 0)
-        Marshal.Copy(__Uint16_values_default_ptr, __Uint16_values_default_values, __Uint16_values_default_i, __Uint16_values_default_array_size);
+        Marshal.Copy(__Uint16_values_default_ptr, __Uint16_values_default_values, 0, __Uint16_values_default_array_size);
       for (int i = 0; i < __Uint16_values_default_array_size; ++i) {
         Uint16_values_default[i] = (ushort)(__Uint16_values_default_values[i]);
       }  // for i
@@ -1083,9 +1061,8 @@ public partial class BoundedSequences : MessageInternals, Message
       var __Int32_values_default_ptr = native_read_field_int32_values_default(out __Int32_values_default_array_size, handle);
       Int32_values_default = new int[__Int32_values_default_array_size];
       int[] __Int32_values_default_values = new int[__Int32_values_default_array_size];
-      int __Int32_values_default_i = 0;
       if (__Int32_values_default_array_size > 0)
-        Marshal.Copy(__Int32_values_default_ptr, __Int32_values_default_values, __Int32_values_default_i, __Int32_values_default_array_size);
+        Marshal.Copy(__Int32_values_default_ptr, __Int32_values_default_values, 0, __Int32_values_default_array_size);
       for (int i = 0; i < __Int32_values_default_array_size; ++i) {
         Int32_values_default[i] = __Int32_values_default_values[i];
       }  // for i
@@ -1097,9 +1074,8 @@ public partial class BoundedSequences : MessageInternals, Message
       Uint32_values_default = new uint[__Uint32_values_default_array_size];
       // Copied through int[] for the same reason as Uint32_values; the loop keeps the bits.
       int[] __Uint32_values_default_values = new int[__Uint32_values_default_array_size];
-      int __Uint32_values_default_i = 0;
       if (__Uint32_values_default_array_size > 0)
-        Marshal.Copy(__Uint32_values_default_ptr, __Uint32_values_default_values, __Uint32_values_default_i, __Uint32_values_default_array_size);
+        Marshal.Copy(__Uint32_values_default_ptr, __Uint32_values_default_values, 0, __Uint32_values_default_array_size);
       for (int i = 0; i < __Uint32_values_default_array_size; ++i) {
         Uint32_values_default[i] = (uint)(__Uint32_values_default_values[i]);
       }  // for i
@@ -1110,9 +1086,8 @@ public partial class BoundedSequences : MessageInternals, Message
       var __Int64_values_default_ptr = native_read_field_int64_values_default(out __Int64_values_default_array_size, handle);
       Int64_values_default = new long[__Int64_values_default_array_size];
       long[] __Int64_values_default_values = new long[__Int64_values_default_array_size];
-      int __Int64_values_default_i = 0;
       if (__Int64_values_default_array_size > 0)
-        Marshal.Copy(__Int64_values_default_ptr, __Int64_values_default_values, __Int64_values_default_i, __Int64_values_default_array_size);
+        Marshal.Copy(__Int64_values_default_ptr, __Int64_values_default_values, 0, __Int64_values_default_array_size);
       for (int i = 0; i < __Int64_values_default_array_size; ++i) {
         Int64_values_default[i] = __Int64_values_default_values[i];
       }  // for i
@@ -1124,9 +1099,8 @@ public partial class BoundedSequences : MessageInternals, Message
       Uint64_values_default = new ulong[__Uint64_values_default_array_size];
       // Copied through long[] for the same reason as Uint64_values; the loop keeps the bits.
       long[] __Uint64_values_default_values = new long[__Uint64_values_default_array_size];
-      int __Uint64_values_default_i = 0;
       if (__Uint64_values_default_array_size > 0)
-        Marshal.Copy(__Uint64_values_default_ptr, __Uint64_values_default_values, __Uint64_values_default_i, __Uint64_values_default_array_size);
+        Marshal.Copy(__Uint64_values_default_ptr, __Uint64_values_default_values, 0, __Uint64_values_default_array_size);
       for (int i = 0; i < __Uint64_values_default_array_size; ++i) {
         Uint64_values_default[i] = (ulong)(__Uint64_values_default_values[i]);
       }  // for i

@@ -659,9 +659,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Bool_values_ptr = native_read_field_bool_values(out __Bool_values_array_size, handle);
       Bool_values = new bool[__Bool_values_array_size];
       byte[] __Bool_values_values = new byte[__Bool_values_array_size];
-      int __Bool_values_i = 0;
       if (__Bool_values_array_size > 0)
-        Marshal.Copy(__Bool_values_ptr, __Bool_values_values, __Bool_values_i, __Bool_values_array_size);
+        Marshal.Copy(__Bool_values_ptr, __Bool_values_values, 0, __Bool_values_array_size);
       for (int i = 0; i < __Bool_values_array_size; ++i) {
         Bool_values[i] = __Bool_values_values[i] != 0;
       }  // for i
@@ -672,9 +671,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Byte_values_ptr = native_read_field_byte_values(out __Byte_values_array_size, handle);
       Byte_values = new byte[__Byte_values_array_size];
       byte[] __Byte_values_values = new byte[__Byte_values_array_size];
-      int __Byte_values_i = 0;
       if (__Byte_values_array_size > 0)
-        Marshal.Copy(__Byte_values_ptr, __Byte_values_values, __Byte_values_i, __Byte_values_array_size);
+        Marshal.Copy(__Byte_values_ptr, __Byte_values_values, 0, __Byte_values_array_size);
       for (int i = 0; i < __Byte_values_array_size; ++i) {
         Byte_values[i] = __Byte_values_values[i];
       }  // for i
@@ -685,9 +683,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Char_values_ptr = native_read_field_char_values(out __Char_values_array_size, handle);
       Char_values = new byte[__Char_values_array_size];
       byte[] __Char_values_values = new byte[__Char_values_array_size];
-      int __Char_values_i = 0;
       if (__Char_values_array_size > 0)
-        Marshal.Copy(__Char_values_ptr, __Char_values_values, __Char_values_i, __Char_values_array_size);
+        Marshal.Copy(__Char_values_ptr, __Char_values_values, 0, __Char_values_array_size);
       for (int i = 0; i < __Char_values_array_size; ++i) {
         Char_values[i] = __Char_values_values[i];
       }  // for i
@@ -698,9 +695,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Float32_values_ptr = native_read_field_float32_values(out __Float32_values_array_size, handle);
       Float32_values = new float[__Float32_values_array_size];
       float[] __Float32_values_values = new float[__Float32_values_array_size];
-      int __Float32_values_i = 0;
       if (__Float32_values_array_size > 0)
-        Marshal.Copy(__Float32_values_ptr, __Float32_values_values, __Float32_values_i, __Float32_values_array_size);
+        Marshal.Copy(__Float32_values_ptr, __Float32_values_values, 0, __Float32_values_array_size);
       for (int i = 0; i < __Float32_values_array_size; ++i) {
         Float32_values[i] = __Float32_values_values[i];
       }  // for i
@@ -711,9 +707,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Float64_values_ptr = native_read_field_float64_values(out __Float64_values_array_size, handle);
       Float64_values = new double[__Float64_values_array_size];
       double[] __Float64_values_values = new double[__Float64_values_array_size];
-      int __Float64_values_i = 0;
       if (__Float64_values_array_size > 0)
-        Marshal.Copy(__Float64_values_ptr, __Float64_values_values, __Float64_values_i, __Float64_values_array_size);
+        Marshal.Copy(__Float64_values_ptr, __Float64_values_values, 0, __Float64_values_array_size);
       for (int i = 0; i < __Float64_values_array_size; ++i) {
         Float64_values[i] = __Float64_values_values[i];
       }  // for i
@@ -724,9 +719,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Int8_values_ptr = native_read_field_int8_values(out __Int8_values_array_size, handle);
       Int8_values = new sbyte[__Int8_values_array_size];
       byte[] __Int8_values_values = new byte[__Int8_values_array_size];
-      int __Int8_values_i = 0;
       if (__Int8_values_array_size > 0)
-        Marshal.Copy(__Int8_values_ptr, __Int8_values_values, __Int8_values_i, __Int8_values_array_size);
+        Marshal.Copy(__Int8_values_ptr, __Int8_values_values, 0, __Int8_values_array_size);
       for (int i = 0; i < __Int8_values_array_size; ++i) {
         Int8_values[i] = (sbyte)(__Int8_values_values[i]);
       }  // for i
@@ -737,9 +731,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Uint8_values_ptr = native_read_field_uint8_values(out __Uint8_values_array_size, handle);
       Uint8_values = new byte[__Uint8_values_array_size];
       byte[] __Uint8_values_values = new byte[__Uint8_values_array_size];
-      int __Uint8_values_i = 0;
       if (__Uint8_values_array_size > 0)
-        Marshal.Copy(__Uint8_values_ptr, __Uint8_values_values, __Uint8_values_i, __Uint8_values_array_size);
+        Marshal.Copy(__Uint8_values_ptr, __Uint8_values_values, 0, __Uint8_values_array_size);
       for (int i = 0; i < __Uint8_values_array_size; ++i) {
         Uint8_values[i] = __Uint8_values_values[i];
       }  // for i
@@ -750,9 +743,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Int16_values_ptr = native_read_field_int16_values(out __Int16_values_array_size, handle);
       Int16_values = new short[__Int16_values_array_size];
       short[] __Int16_values_values = new short[__Int16_values_array_size];
-      int __Int16_values_i = 0;
       if (__Int16_values_array_size > 0)
-        Marshal.Copy(__Int16_values_ptr, __Int16_values_values, __Int16_values_i, __Int16_values_array_size);
+        Marshal.Copy(__Int16_values_ptr, __Int16_values_values, 0, __Int16_values_array_size);
       for (int i = 0; i < __Int16_values_array_size; ++i) {
         Int16_values[i] = __Int16_values_values[i];
       }  // for i
@@ -763,9 +755,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Uint16_values_ptr = native_read_field_uint16_values(out __Uint16_values_array_size, handle);
       Uint16_values = new ushort[__Uint16_values_array_size];
       short[] __Uint16_values_values = new short[__Uint16_values_array_size];
-      int __Uint16_values_i = 0;
       if (__Uint16_values_array_size > 0)
-        Marshal.Copy(__Uint16_values_ptr, __Uint16_values_values, __Uint16_values_i, __Uint16_values_array_size);
+        Marshal.Copy(__Uint16_values_ptr, __Uint16_values_values, 0, __Uint16_values_array_size);
       for (int i = 0; i < __Uint16_values_array_size; ++i) {
         Uint16_values[i] = (ushort)(__Uint16_values_values[i]);
       }  // for i
@@ -776,9 +767,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Int32_values_ptr = native_read_field_int32_values(out __Int32_values_array_size, handle);
       Int32_values = new int[__Int32_values_array_size];
       int[] __Int32_values_values = new int[__Int32_values_array_size];
-      int __Int32_values_i = 0;
       if (__Int32_values_array_size > 0)
-        Marshal.Copy(__Int32_values_ptr, __Int32_values_values, __Int32_values_i, __Int32_values_array_size);
+        Marshal.Copy(__Int32_values_ptr, __Int32_values_values, 0, __Int32_values_array_size);
       for (int i = 0; i < __Int32_values_array_size; ++i) {
         Int32_values[i] = __Int32_values_values[i];
       }  // for i
@@ -789,9 +779,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Uint32_values_ptr = native_read_field_uint32_values(out __Uint32_values_array_size, handle);
       Uint32_values = new uint[__Uint32_values_array_size];
       int[] __Uint32_values_values = new int[__Uint32_values_array_size];
-      int __Uint32_values_i = 0;
       if (__Uint32_values_array_size > 0)
-        Marshal.Copy(__Uint32_values_ptr, __Uint32_values_values, __Uint32_values_i, __Uint32_values_array_size);
+        Marshal.Copy(__Uint32_values_ptr, __Uint32_values_values, 0, __Uint32_values_array_size);
       for (int i = 0; i < __Uint32_values_array_size; ++i) {
         Uint32_values[i] = (uint)(__Uint32_values_values[i]);
       }  // for i
@@ -802,9 +791,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Int64_values_ptr = native_read_field_int64_values(out __Int64_values_array_size, handle);
       Int64_values = new long[__Int64_values_array_size];
       long[] __Int64_values_values = new long[__Int64_values_array_size];
-      int __Int64_values_i = 0;
       if (__Int64_values_array_size > 0)
-        Marshal.Copy(__Int64_values_ptr, __Int64_values_values, __Int64_values_i, __Int64_values_array_size);
+        Marshal.Copy(__Int64_values_ptr, __Int64_values_values, 0, __Int64_values_array_size);
       for (int i = 0; i < __Int64_values_array_size; ++i) {
         Int64_values[i] = __Int64_values_values[i];
       }  // for i
@@ -815,9 +803,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Uint64_values_ptr = native_read_field_uint64_values(out __Uint64_values_array_size, handle);
       Uint64_values = new ulong[__Uint64_values_array_size];
       long[] __Uint64_values_values = new long[__Uint64_values_array_size];
-      int __Uint64_values_i = 0;
       if (__Uint64_values_array_size > 0)
-        Marshal.Copy(__Uint64_values_ptr, __Uint64_values_values, __Uint64_values_i, __Uint64_values_array_size);
+        Marshal.Copy(__Uint64_values_ptr, __Uint64_values_values, 0, __Uint64_values_array_size);
       for (int i = 0; i < __Uint64_values_array_size; ++i) {
         Uint64_values[i] = (ulong)(__Uint64_values_values[i]);
       }  // for i
@@ -863,9 +850,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Bool_values_default_ptr = native_read_field_bool_values_default(out __Bool_values_default_array_size, handle);
       Bool_values_default = new bool[__Bool_values_default_array_size];
       byte[] __Bool_values_default_values = new byte[__Bool_values_default_array_size];
-      int __Bool_values_default_i = 0;
       if (__Bool_values_default_array_size > 0)
-        Marshal.Copy(__Bool_values_default_ptr, __Bool_values_default_values, __Bool_values_default_i, __Bool_values_default_array_size);
+        Marshal.Copy(__Bool_values_default_ptr, __Bool_values_default_values, 0, __Bool_values_default_array_size);
       for (int i = 0; i < __Bool_values_default_array_size; ++i) {
         Bool_values_default[i] = __Bool_values_default_values[i] != 0;
       }  // for i
@@ -876,9 +862,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Byte_values_default_ptr = native_read_field_byte_values_default(out __Byte_values_default_array_size, handle);
       Byte_values_default = new byte[__Byte_values_default_array_size];
       byte[] __Byte_values_default_values = new byte[__Byte_values_default_array_size];
-      int __Byte_values_default_i = 0;
       if (__Byte_values_default_array_size > 0)
-        Marshal.Copy(__Byte_values_default_ptr, __Byte_values_default_values, __Byte_values_default_i, __Byte_values_default_array_size);
+        Marshal.Copy(__Byte_values_default_ptr, __Byte_values_default_values, 0, __Byte_values_default_array_size);
       for (int i = 0; i < __Byte_values_default_array_size; ++i) {
         Byte_values_default[i] = __Byte_values_default_values[i];
       }  // for i
@@ -889,9 +874,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Char_values_default_ptr = native_read_field_char_values_default(out __Char_values_default_array_size, handle);
       Char_values_default = new byte[__Char_values_default_array_size];
       byte[] __Char_values_default_values = new byte[__Char_values_default_array_size];
-      int __Char_values_default_i = 0;
       if (__Char_values_default_array_size > 0)
-        Marshal.Copy(__Char_values_default_ptr, __Char_values_default_values, __Char_values_default_i, __Char_values_default_array_size);
+        Marshal.Copy(__Char_values_default_ptr, __Char_values_default_values, 0, __Char_values_default_array_size);
       for (int i = 0; i < __Char_values_default_array_size; ++i) {
         Char_values_default[i] = __Char_values_default_values[i];
       }  // for i
@@ -902,9 +886,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Float32_values_default_ptr = native_read_field_float32_values_default(out __Float32_values_default_array_size, handle);
       Float32_values_default = new float[__Float32_values_default_array_size];
       float[] __Float32_values_default_values = new float[__Float32_values_default_array_size];
-      int __Float32_values_default_i = 0;
       if (__Float32_values_default_array_size > 0)
-        Marshal.Copy(__Float32_values_default_ptr, __Float32_values_default_values, __Float32_values_default_i, __Float32_values_default_array_size);
+        Marshal.Copy(__Float32_values_default_ptr, __Float32_values_default_values, 0, __Float32_values_default_array_size);
       for (int i = 0; i < __Float32_values_default_array_size; ++i) {
         Float32_values_default[i] = __Float32_values_default_values[i];
       }  // for i
@@ -915,9 +898,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Float64_values_default_ptr = native_read_field_float64_values_default(out __Float64_values_default_array_size, handle);
       Float64_values_default = new double[__Float64_values_default_array_size];
       double[] __Float64_values_default_values = new double[__Float64_values_default_array_size];
-      int __Float64_values_default_i = 0;
       if (__Float64_values_default_array_size > 0)
-        Marshal.Copy(__Float64_values_default_ptr, __Float64_values_default_values, __Float64_values_default_i, __Float64_values_default_array_size);
+        Marshal.Copy(__Float64_values_default_ptr, __Float64_values_default_values, 0, __Float64_values_default_array_size);
       for (int i = 0; i < __Float64_values_default_array_size; ++i) {
         Float64_values_default[i] = __Float64_values_default_values[i];
       }  // for i
@@ -928,9 +910,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Int8_values_default_ptr = native_read_field_int8_values_default(out __Int8_values_default_array_size, handle);
       Int8_values_default = new sbyte[__Int8_values_default_array_size];
       byte[] __Int8_values_default_values = new byte[__Int8_values_default_array_size];
-      int __Int8_values_default_i = 0;
       if (__Int8_values_default_array_size > 0)
-        Marshal.Copy(__Int8_values_default_ptr, __Int8_values_default_values, __Int8_values_default_i, __Int8_values_default_array_size);
+        Marshal.Copy(__Int8_values_default_ptr, __Int8_values_default_values, 0, __Int8_values_default_array_size);
       for (int i = 0; i < __Int8_values_default_array_size; ++i) {
         Int8_values_default[i] = (sbyte)(__Int8_values_default_values[i]);
       }  // for i
@@ -941,9 +922,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Uint8_values_default_ptr = native_read_field_uint8_values_default(out __Uint8_values_default_array_size, handle);
       Uint8_values_default = new byte[__Uint8_values_default_array_size];
       byte[] __Uint8_values_default_values = new byte[__Uint8_values_default_array_size];
-      int __Uint8_values_default_i = 0;
       if (__Uint8_values_default_array_size > 0)
-        Marshal.Copy(__Uint8_values_default_ptr, __Uint8_values_default_values, __Uint8_values_default_i, __Uint8_values_default_array_size);
+        Marshal.Copy(__Uint8_values_default_ptr, __Uint8_values_default_values, 0, __Uint8_values_default_array_size);
       for (int i = 0; i < __Uint8_values_default_array_size; ++i) {
         Uint8_values_default[i] = __Uint8_values_default_values[i];
       }  // for i
@@ -954,9 +934,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Int16_values_default_ptr = native_read_field_int16_values_default(out __Int16_values_default_array_size, handle);
       Int16_values_default = new short[__Int16_values_default_array_size];
       short[] __Int16_values_default_values = new short[__Int16_values_default_array_size];
-      int __Int16_values_default_i = 0;
       if (__Int16_values_default_array_size > 0)
-        Marshal.Copy(__Int16_values_default_ptr, __Int16_values_default_values, __Int16_values_default_i, __Int16_values_default_array_size);
+        Marshal.Copy(__Int16_values_default_ptr, __Int16_values_default_values, 0, __Int16_values_default_array_size);
       for (int i = 0; i < __Int16_values_default_array_size; ++i) {
         Int16_values_default[i] = __Int16_values_default_values[i];
       }  // for i
@@ -967,9 +946,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Uint16_values_default_ptr = native_read_field_uint16_values_default(out __Uint16_values_default_array_size, handle);
       Uint16_values_default = new ushort[__Uint16_values_default_array_size];
       short[] __Uint16_values_default_values = new short[__Uint16_values_default_array_size];
-      int __Uint16_values_default_i = 0;
       if (__Uint16_values_default_array_size > 0)
-        Marshal.Copy(__Uint16_values_default_ptr, __Uint16_values_default_values, __Uint16_values_default_i, __Uint16_values_default_array_size);
+        Marshal.Copy(__Uint16_values_default_ptr, __Uint16_values_default_values, 0, __Uint16_values_default_array_size);
       for (int i = 0; i < __Uint16_values_default_array_size; ++i) {
         Uint16_values_default[i] = (ushort)(__Uint16_values_default_values[i]);
       }  // for i
@@ -980,9 +958,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Int32_values_default_ptr = native_read_field_int32_values_default(out __Int32_values_default_array_size, handle);
       Int32_values_default = new int[__Int32_values_default_array_size];
       int[] __Int32_values_default_values = new int[__Int32_values_default_array_size];
-      int __Int32_values_default_i = 0;
       if (__Int32_values_default_array_size > 0)
-        Marshal.Copy(__Int32_values_default_ptr, __Int32_values_default_values, __Int32_values_default_i, __Int32_values_default_array_size);
+        Marshal.Copy(__Int32_values_default_ptr, __Int32_values_default_values, 0, __Int32_values_default_array_size);
       for (int i = 0; i < __Int32_values_default_array_size; ++i) {
         Int32_values_default[i] = __Int32_values_default_values[i];
       }  // for i
@@ -993,9 +970,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Uint32_values_default_ptr = native_read_field_uint32_values_default(out __Uint32_values_default_array_size, handle);
       Uint32_values_default = new uint[__Uint32_values_default_array_size];
       int[] __Uint32_values_default_values = new int[__Uint32_values_default_array_size];
-      int __Uint32_values_default_i = 0;
       if (__Uint32_values_default_array_size > 0)
-        Marshal.Copy(__Uint32_values_default_ptr, __Uint32_values_default_values, __Uint32_values_default_i, __Uint32_values_default_array_size);
+        Marshal.Copy(__Uint32_values_default_ptr, __Uint32_values_default_values, 0, __Uint32_values_default_array_size);
       for (int i = 0; i < __Uint32_values_default_array_size; ++i) {
         Uint32_values_default[i] = (uint)(__Uint32_values_default_values[i]);
       }  // for i
@@ -1006,9 +982,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Int64_values_default_ptr = native_read_field_int64_values_default(out __Int64_values_default_array_size, handle);
       Int64_values_default = new long[__Int64_values_default_array_size];
       long[] __Int64_values_default_values = new long[__Int64_values_default_array_size];
-      int __Int64_values_default_i = 0;
       if (__Int64_values_default_array_size > 0)
-        Marshal.Copy(__Int64_values_default_ptr, __Int64_values_default_values, __Int64_values_default_i, __Int64_values_default_array_size);
+        Marshal.Copy(__Int64_values_default_ptr, __Int64_values_default_values, 0, __Int64_values_default_array_size);
       for (int i = 0; i < __Int64_values_default_array_size; ++i) {
         Int64_values_default[i] = __Int64_values_default_values[i];
       }  // for i
@@ -1019,9 +994,8 @@ public partial class UnboundedSequences : MessageInternals, Message
       var __Uint64_values_default_ptr = native_read_field_uint64_values_default(out __Uint64_values_default_array_size, handle);
       Uint64_values_default = new ulong[__Uint64_values_default_array_size];
       long[] __Uint64_values_default_values = new long[__Uint64_values_default_array_size];
-      int __Uint64_values_default_i = 0;
       if (__Uint64_values_default_array_size > 0)
-        Marshal.Copy(__Uint64_values_default_ptr, __Uint64_values_default_values, __Uint64_values_default_i, __Uint64_values_default_array_size);
+        Marshal.Copy(__Uint64_values_default_ptr, __Uint64_values_default_values, 0, __Uint64_values_default_array_size);
       for (int i = 0; i < __Uint64_values_default_array_size; ++i) {
         Uint64_values_default[i] = (ulong)(__Uint64_values_default_values[i]);
       }  // for i

@@ -233,10 +233,9 @@ public partial class JointTrajectoryPoint : MessageInternals, Message
       IntPtr pArray = native_read_field_positions(out __native_array_size, handle);
       Positions = new double[__native_array_size];
       double[] dest = new double[__native_array_size];
-      int start = 0;
 
       if (__native_array_size > 0)
-        Marshal.Copy(pArray, dest, start, __native_array_size);
+        Marshal.Copy(pArray, dest, 0, __native_array_size);
       for (int i = 0; i < __native_array_size; ++i)
       {
         Positions[i] = dest[i];
@@ -247,10 +246,9 @@ public partial class JointTrajectoryPoint : MessageInternals, Message
       IntPtr pArray = native_read_field_velocities(out __native_array_size, handle);
       Velocities = new double[__native_array_size];
       double[] dest = new double[__native_array_size];
-      int start = 0;
 
       if (__native_array_size > 0)
-        Marshal.Copy(pArray, dest, start, __native_array_size);
+        Marshal.Copy(pArray, dest, 0, __native_array_size);
       for (int i = 0; i < __native_array_size; ++i)
       {
         Velocities[i] = dest[i];
@@ -261,10 +259,9 @@ public partial class JointTrajectoryPoint : MessageInternals, Message
       IntPtr pArray = native_read_field_accelerations(out __native_array_size, handle);
       Accelerations = new double[__native_array_size];
       double[] dest = new double[__native_array_size];
-      int start = 0;
 
       if (__native_array_size > 0)
-        Marshal.Copy(pArray, dest, start, __native_array_size);
+        Marshal.Copy(pArray, dest, 0, __native_array_size);
       for (int i = 0; i < __native_array_size; ++i)
       {
         Accelerations[i] = dest[i];
@@ -275,10 +272,9 @@ public partial class JointTrajectoryPoint : MessageInternals, Message
       IntPtr pArray = native_read_field_effort(out __native_array_size, handle);
       Effort = new double[__native_array_size];
       double[] dest = new double[__native_array_size];
-      int start = 0;
 
       if (__native_array_size > 0)
-        Marshal.Copy(pArray, dest, start, __native_array_size);
+        Marshal.Copy(pArray, dest, 0, __native_array_size);
       for (int i = 0; i < __native_array_size; ++i)
       {
         Effort[i] = dest[i];

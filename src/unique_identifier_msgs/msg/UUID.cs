@@ -107,10 +107,9 @@ public partial class UUID : MessageInternals, Message
       // than the default 16.
       Uuid = new byte[native_array_size];
       byte[] dst_array = new byte[native_array_size];
-      int start_index = 0;
 
       // Copies native_array_size bytes starting at pArray; a count of zero leaves Uuid empty.
-      Marshal.Copy(pArray, dst_array, start_index, native_array_size);
+      Marshal.Copy(pArray, dst_array, 0, native_array_size);
       for (int i = 0; i < native_array_size; ++i)
       {
         Uuid[i] = dst_array[i];
