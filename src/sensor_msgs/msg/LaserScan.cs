@@ -104,137 +104,109 @@ public partial class LaserScan : MessageInternals, MessageWithHeader
 
     IntPtr native_get_nested_message_handle_header_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "sensor_msgs__msg__LaserScan_native_get_nested_message_handle_header");
-    NativeGetNestedHandleHeaderType native_get_nested_message_handle_header =
+    LaserScan.native_get_nested_message_handle_header =
       (NativeGetNestedHandleHeaderType)Marshal.GetDelegateForFunctionPointer(
       native_get_nested_message_handle_header_ptr, typeof(NativeGetNestedHandleHeaderType));
-    LaserScan.native_get_nested_message_handle_header = native_get_nested_message_handle_header;
 
 
     IntPtr native_read_field_angle_min_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "sensor_msgs__msg__LaserScan_native_read_field_angle_min");
     IntPtr native_write_field_angle_min_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "sensor_msgs__msg__LaserScan_native_write_field_angle_min");
-    NativeReadFieldAngle_minType native_read_field_angle_min =
+    LaserScan.native_read_field_angle_min =
       (NativeReadFieldAngle_minType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_angle_min_ptr, typeof(NativeReadFieldAngle_minType));
-    NativeWriteFieldAngle_minType native_write_field_angle_min =
+    LaserScan.native_write_field_angle_min =
       (NativeWriteFieldAngle_minType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_angle_min_ptr, typeof(NativeWriteFieldAngle_minType));
-
-    LaserScan.native_read_field_angle_min = native_read_field_angle_min;
-    LaserScan.native_write_field_angle_min = native_write_field_angle_min;
 
     IntPtr native_read_field_angle_max_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "sensor_msgs__msg__LaserScan_native_read_field_angle_max");
     IntPtr native_write_field_angle_max_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "sensor_msgs__msg__LaserScan_native_write_field_angle_max");
-    NativeReadFieldAngle_maxType native_read_field_angle_max =
+    LaserScan.native_read_field_angle_max =
       (NativeReadFieldAngle_maxType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_angle_max_ptr, typeof(NativeReadFieldAngle_maxType));
-    NativeWriteFieldAngle_maxType native_write_field_angle_max =
+    LaserScan.native_write_field_angle_max =
       (NativeWriteFieldAngle_maxType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_angle_max_ptr, typeof(NativeWriteFieldAngle_maxType));
-
-    LaserScan.native_read_field_angle_max = native_read_field_angle_max;
-    LaserScan.native_write_field_angle_max = native_write_field_angle_max;
 
     IntPtr native_read_field_angle_increment_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "sensor_msgs__msg__LaserScan_native_read_field_angle_increment");
     IntPtr native_write_field_angle_increment_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "sensor_msgs__msg__LaserScan_native_write_field_angle_increment");
-    NativeReadFieldAngle_incrementType native_read_field_angle_increment =
+    LaserScan.native_read_field_angle_increment =
       (NativeReadFieldAngle_incrementType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_angle_increment_ptr, typeof(NativeReadFieldAngle_incrementType));
-    NativeWriteFieldAngle_incrementType native_write_field_angle_increment =
+    LaserScan.native_write_field_angle_increment =
       (NativeWriteFieldAngle_incrementType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_angle_increment_ptr, typeof(NativeWriteFieldAngle_incrementType));
-
-    LaserScan.native_read_field_angle_increment = native_read_field_angle_increment;
-    LaserScan.native_write_field_angle_increment = native_write_field_angle_increment;
 
     IntPtr native_read_field_time_increment_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "sensor_msgs__msg__LaserScan_native_read_field_time_increment");
     IntPtr native_write_field_time_increment_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "sensor_msgs__msg__LaserScan_native_write_field_time_increment");
-    NativeReadFieldTime_incrementType native_read_field_time_increment =
+    LaserScan.native_read_field_time_increment =
       (NativeReadFieldTime_incrementType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_time_increment_ptr, typeof(NativeReadFieldTime_incrementType));
-    NativeWriteFieldTime_incrementType native_write_field_time_increment =
+    LaserScan.native_write_field_time_increment =
       (NativeWriteFieldTime_incrementType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_time_increment_ptr, typeof(NativeWriteFieldTime_incrementType));
-
-    LaserScan.native_read_field_time_increment = native_read_field_time_increment;
-    LaserScan.native_write_field_time_increment = native_write_field_time_increment;
 
     IntPtr native_read_field_scan_time_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "sensor_msgs__msg__LaserScan_native_read_field_scan_time");
     IntPtr native_write_field_scan_time_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "sensor_msgs__msg__LaserScan_native_write_field_scan_time");
-    NativeReadFieldScan_timeType native_read_field_scan_time =
+    LaserScan.native_read_field_scan_time =
       (NativeReadFieldScan_timeType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_scan_time_ptr, typeof(NativeReadFieldScan_timeType));
-    NativeWriteFieldScan_timeType native_write_field_scan_time =
+    LaserScan.native_write_field_scan_time =
       (NativeWriteFieldScan_timeType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_scan_time_ptr, typeof(NativeWriteFieldScan_timeType));
-
-    LaserScan.native_read_field_scan_time = native_read_field_scan_time;
-    LaserScan.native_write_field_scan_time = native_write_field_scan_time;
 
     IntPtr native_read_field_range_min_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "sensor_msgs__msg__LaserScan_native_read_field_range_min");
     IntPtr native_write_field_range_min_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "sensor_msgs__msg__LaserScan_native_write_field_range_min");
-    NativeReadFieldRange_minType native_read_field_range_min =
+    LaserScan.native_read_field_range_min =
       (NativeReadFieldRange_minType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_range_min_ptr, typeof(NativeReadFieldRange_minType));
-    NativeWriteFieldRange_minType native_write_field_range_min =
+    LaserScan.native_write_field_range_min =
       (NativeWriteFieldRange_minType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_range_min_ptr, typeof(NativeWriteFieldRange_minType));
-
-    LaserScan.native_read_field_range_min = native_read_field_range_min;
-    LaserScan.native_write_field_range_min = native_write_field_range_min;
 
     IntPtr native_read_field_range_max_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "sensor_msgs__msg__LaserScan_native_read_field_range_max");
     IntPtr native_write_field_range_max_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "sensor_msgs__msg__LaserScan_native_write_field_range_max");
-    NativeReadFieldRange_maxType native_read_field_range_max =
+    LaserScan.native_read_field_range_max =
       (NativeReadFieldRange_maxType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_range_max_ptr, typeof(NativeReadFieldRange_maxType));
-    NativeWriteFieldRange_maxType native_write_field_range_max =
+    LaserScan.native_write_field_range_max =
       (NativeWriteFieldRange_maxType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_range_max_ptr, typeof(NativeWriteFieldRange_maxType));
-
-    LaserScan.native_read_field_range_max = native_read_field_range_max;
-    LaserScan.native_write_field_range_max = native_write_field_range_max;
 
     IntPtr native_read_field_ranges_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "sensor_msgs__msg__LaserScan_native_read_field_ranges");
     IntPtr native_write_field_ranges_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "sensor_msgs__msg__LaserScan_native_write_field_ranges");
-    NativeReadFieldRangesType native_read_field_ranges =
+    LaserScan.native_read_field_ranges =
       (NativeReadFieldRangesType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_ranges_ptr, typeof(NativeReadFieldRangesType));
-    NativeWriteFieldRangesType native_write_field_ranges =
+    LaserScan.native_write_field_ranges =
       (NativeWriteFieldRangesType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_ranges_ptr, typeof(NativeWriteFieldRangesType));
-
-    LaserScan.native_read_field_ranges = native_read_field_ranges;
-    LaserScan.native_write_field_ranges = native_write_field_ranges;
 
     IntPtr native_read_field_intensities_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "sensor_msgs__msg__LaserScan_native_read_field_intensities");
     IntPtr native_write_field_intensities_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "sensor_msgs__msg__LaserScan_native_write_field_intensities");
-    NativeReadFieldIntensitiesType native_read_field_intensities =
+    LaserScan.native_read_field_intensities =
       (NativeReadFieldIntensitiesType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_intensities_ptr, typeof(NativeReadFieldIntensitiesType));
-    NativeWriteFieldIntensitiesType native_write_field_intensities =
+    LaserScan.native_write_field_intensities =
       (NativeWriteFieldIntensitiesType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_intensities_ptr, typeof(NativeWriteFieldIntensitiesType));
-
-    LaserScan.native_read_field_intensities = native_read_field_intensities;
-    LaserScan.native_write_field_intensities = native_write_field_intensities;
   }
 
   /// <summary>

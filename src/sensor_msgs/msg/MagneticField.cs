@@ -74,31 +74,26 @@ public partial class MagneticField : MessageInternals, MessageWithHeader
 
     IntPtr native_get_nested_message_handle_header_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "sensor_msgs__msg__MagneticField_native_get_nested_message_handle_header");
-    NativeGetNestedHandleHeaderType native_get_nested_message_handle_header =
+    MagneticField.native_get_nested_message_handle_header =
       (NativeGetNestedHandleHeaderType)Marshal.GetDelegateForFunctionPointer(
       native_get_nested_message_handle_header_ptr, typeof(NativeGetNestedHandleHeaderType));
-    MagneticField.native_get_nested_message_handle_header = native_get_nested_message_handle_header;
 
     IntPtr native_get_nested_message_handle_magnetic_field_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "sensor_msgs__msg__MagneticField_native_get_nested_message_handle_magnetic_field");
-    NativeGetNestedHandleMagnetic_fieldType native_get_nested_message_handle_magnetic_field =
+    MagneticField.native_get_nested_message_handle_magnetic_field =
       (NativeGetNestedHandleMagnetic_fieldType)Marshal.GetDelegateForFunctionPointer(
       native_get_nested_message_handle_magnetic_field_ptr, typeof(NativeGetNestedHandleMagnetic_fieldType));
-    MagneticField.native_get_nested_message_handle_magnetic_field = native_get_nested_message_handle_magnetic_field;
 
     IntPtr native_read_field_magnetic_field_covariance_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "sensor_msgs__msg__MagneticField_native_read_field_magnetic_field_covariance");
     IntPtr native_write_field_magnetic_field_covariance_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "sensor_msgs__msg__MagneticField_native_write_field_magnetic_field_covariance");
-    NativeReadFieldMagnetic_field_covarianceType native_read_field_magnetic_field_covariance =
+    MagneticField.native_read_field_magnetic_field_covariance =
       (NativeReadFieldMagnetic_field_covarianceType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_magnetic_field_covariance_ptr, typeof(NativeReadFieldMagnetic_field_covarianceType));
-    NativeWriteFieldMagnetic_field_covarianceType native_write_field_magnetic_field_covariance =
+    MagneticField.native_write_field_magnetic_field_covariance =
       (NativeWriteFieldMagnetic_field_covarianceType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_magnetic_field_covariance_ptr, typeof(NativeWriteFieldMagnetic_field_covarianceType));
-
-    MagneticField.native_read_field_magnetic_field_covariance = native_read_field_magnetic_field_covariance;
-    MagneticField.native_write_field_magnetic_field_covariance = native_write_field_magnetic_field_covariance;
   }
 
   public IntPtr TypeSupportHandle

@@ -99,55 +99,46 @@ public partial class MultiArrayDimension : MessageInternals, Message
     IntPtr messageLibraryIntro = dllLoadUtils.LoadLibraryNoSuffix("std_msgs__rosidl_typesupport_introspection_c");
     IntPtr nativelibrary = dllLoadUtils.LoadLibrary("std_msgs_multi_array_dimension__rosidl_typesupport_c");
     IntPtr native_get_typesupport_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__MultiArrayDimension_native_get_type_support");
-    MultiArrayDimension.NativeGetTypeSupportType native_get_typesupport_lcl = (MultiArrayDimension.NativeGetTypeSupportType)Marshal.GetDelegateForFunctionPointer(
+    MultiArrayDimension.native_get_typesupport = (MultiArrayDimension.NativeGetTypeSupportType)Marshal.GetDelegateForFunctionPointer(
       native_get_typesupport_ptr, typeof(MultiArrayDimension.NativeGetTypeSupportType));
-    MultiArrayDimension.native_get_typesupport = native_get_typesupport_lcl;
 
     IntPtr native_create_native_message_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__MultiArrayDimension_native_create_native_message");
-    MultiArrayDimension.NativeCreateNativeMessageType native_create_native_message_lcl = (MultiArrayDimension.NativeCreateNativeMessageType)Marshal.GetDelegateForFunctionPointer(
+    MultiArrayDimension.native_create_native_message = (MultiArrayDimension.NativeCreateNativeMessageType)Marshal.GetDelegateForFunctionPointer(
       native_create_native_message_ptr, typeof(MultiArrayDimension.NativeCreateNativeMessageType));
-    MultiArrayDimension.native_create_native_message = native_create_native_message_lcl;
 
     IntPtr native_destroy_native_message_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__MultiArrayDimension_native_destroy_native_message");
-    MultiArrayDimension.NativeDestroyNativeMessageType native_destroy_native_message_lcl = (MultiArrayDimension.NativeDestroyNativeMessageType)Marshal.GetDelegateForFunctionPointer(
+    MultiArrayDimension.native_destroy_native_message = (MultiArrayDimension.NativeDestroyNativeMessageType)Marshal.GetDelegateForFunctionPointer(
       native_destroy_native_message_ptr, typeof(MultiArrayDimension.NativeDestroyNativeMessageType));
-    MultiArrayDimension.native_destroy_native_message = native_destroy_native_message_lcl;
 
     IntPtr native_read_field_label_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__MultiArrayDimension_native_read_field_label");
-    MultiArrayDimension.NativeReadFieldLabelType native_read_field_label_lcl = (MultiArrayDimension.NativeReadFieldLabelType)Marshal.GetDelegateForFunctionPointer(
+    MultiArrayDimension.native_read_field_label = (MultiArrayDimension.NativeReadFieldLabelType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_label_ptr, typeof(MultiArrayDimension.NativeReadFieldLabelType));
-    MultiArrayDimension.native_read_field_label = native_read_field_label_lcl;
 
     IntPtr native_write_field_label_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__MultiArrayDimension_native_write_field_label");
-    MultiArrayDimension.NativeWriteFieldLabelType native_write_field_label_lcl = (MultiArrayDimension.NativeWriteFieldLabelType)Marshal.GetDelegateForFunctionPointer(
+    MultiArrayDimension.native_write_field_label = (MultiArrayDimension.NativeWriteFieldLabelType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_label_ptr, typeof(MultiArrayDimension.NativeWriteFieldLabelType));
-    MultiArrayDimension.native_write_field_label = native_write_field_label_lcl;
 
     IntPtr native_read_field_size_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__MultiArrayDimension_native_read_field_size");
-    MultiArrayDimension.NativeReadFieldSizeType native_read_field_size_lcl = (MultiArrayDimension.NativeReadFieldSizeType)Marshal.GetDelegateForFunctionPointer(
+    MultiArrayDimension.native_read_field_size = (MultiArrayDimension.NativeReadFieldSizeType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_size_ptr, typeof(MultiArrayDimension.NativeReadFieldSizeType));
-    MultiArrayDimension.native_read_field_size = native_read_field_size_lcl;
 
     IntPtr native_write_field_size_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__MultiArrayDimension_native_write_field_size");
-    MultiArrayDimension.NativeWriteFieldSizeType native_write_field_size_lcl = (MultiArrayDimension.NativeWriteFieldSizeType)Marshal.GetDelegateForFunctionPointer(
+    MultiArrayDimension.native_write_field_size = (MultiArrayDimension.NativeWriteFieldSizeType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_size_ptr, typeof(MultiArrayDimension.NativeWriteFieldSizeType));
-    MultiArrayDimension.native_write_field_size = native_write_field_size_lcl;
 
     IntPtr native_read_field_stride_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__MultiArrayDimension_native_read_field_stride");
-    MultiArrayDimension.NativeReadFieldStrideType native_read_field_stride_lcl = (MultiArrayDimension.NativeReadFieldStrideType)Marshal.GetDelegateForFunctionPointer(
+    MultiArrayDimension.native_read_field_stride = (MultiArrayDimension.NativeReadFieldStrideType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_stride_ptr, typeof(MultiArrayDimension.NativeReadFieldStrideType));
-    MultiArrayDimension.native_read_field_stride = native_read_field_stride_lcl;
 
     IntPtr native_write_field_stride_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__MultiArrayDimension_native_write_field_stride");
-    MultiArrayDimension.NativeWriteFieldStrideType native_write_field_stride_lcl = (MultiArrayDimension.NativeWriteFieldStrideType)Marshal.GetDelegateForFunctionPointer(
+    MultiArrayDimension.native_write_field_stride = (MultiArrayDimension.NativeWriteFieldStrideType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_stride_ptr, typeof(MultiArrayDimension.NativeWriteFieldStrideType));
-    MultiArrayDimension.native_write_field_stride = native_write_field_stride_lcl;
   }
 
   public IntPtr TypeSupportHandle

@@ -87,51 +87,43 @@ public partial class MultiArrayLayout : MessageInternals, Message
     IntPtr messageLibraryIntro = dllLoadUtils.LoadLibraryNoSuffix("std_msgs__rosidl_typesupport_introspection_c");
     IntPtr nativelibrary = dllLoadUtils.LoadLibrary("std_msgs_multi_array_layout__rosidl_typesupport_c");
     IntPtr native_get_typesupport_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__MultiArrayLayout_native_get_type_support");
-    MultiArrayLayout.NativeGetTypeSupportType native_get_typesupport_lcl = (MultiArrayLayout.NativeGetTypeSupportType)Marshal.GetDelegateForFunctionPointer(
+    MultiArrayLayout.native_get_typesupport = (MultiArrayLayout.NativeGetTypeSupportType)Marshal.GetDelegateForFunctionPointer(
       native_get_typesupport_ptr, typeof(MultiArrayLayout.NativeGetTypeSupportType));
-    MultiArrayLayout.native_get_typesupport = native_get_typesupport_lcl;
 
     IntPtr native_create_native_message_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__MultiArrayLayout_native_create_native_message");
-    MultiArrayLayout.NativeCreateNativeMessageType native_create_native_message_lcl = (MultiArrayLayout.NativeCreateNativeMessageType)Marshal.GetDelegateForFunctionPointer(
+    MultiArrayLayout.native_create_native_message = (MultiArrayLayout.NativeCreateNativeMessageType)Marshal.GetDelegateForFunctionPointer(
       native_create_native_message_ptr, typeof(MultiArrayLayout.NativeCreateNativeMessageType));
-    MultiArrayLayout.native_create_native_message = native_create_native_message_lcl;
 
     IntPtr native_destroy_native_message_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__MultiArrayLayout_native_destroy_native_message");
-    MultiArrayLayout.NativeDestroyNativeMessageType native_destroy_native_message_lcl = (MultiArrayLayout.NativeDestroyNativeMessageType)Marshal.GetDelegateForFunctionPointer(
+    MultiArrayLayout.native_destroy_native_message = (MultiArrayLayout.NativeDestroyNativeMessageType)Marshal.GetDelegateForFunctionPointer(
       native_destroy_native_message_ptr, typeof(MultiArrayLayout.NativeDestroyNativeMessageType));
-    MultiArrayLayout.native_destroy_native_message = native_destroy_native_message_lcl;
 
     IntPtr native_get_nested_message_handle_dim_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__MultiArrayLayout_native_get_nested_message_handle_dim");
-    MultiArrayLayout.NativeGetNestedHandleDimType native_get_nested_message_handle_dim_lcl =
+    MultiArrayLayout.native_get_nested_message_handle_dim =
       (MultiArrayLayout.NativeGetNestedHandleDimType)Marshal.GetDelegateForFunctionPointer(
       native_get_nested_message_handle_dim_ptr, typeof(MultiArrayLayout.NativeGetNestedHandleDimType));
-    MultiArrayLayout.native_get_nested_message_handle_dim = native_get_nested_message_handle_dim_lcl;
     
     IntPtr native_get_array_size_dim_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__MultiArrayLayout_native_get_array_size_dim");
-    MultiArrayLayout.NativeGetArraySizeDimType native_get_array_size_dim_lcl =
+    MultiArrayLayout.native_get_array_size_dim =
       (MultiArrayLayout.NativeGetArraySizeDimType)Marshal.GetDelegateForFunctionPointer(
       native_get_array_size_dim_ptr, typeof(MultiArrayLayout.NativeGetArraySizeDimType));
-    MultiArrayLayout.native_get_array_size_dim = native_get_array_size_dim_lcl;
 
     IntPtr native_init_sequence_dim_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__MultiArrayLayout_native_init_sequence_dim");
-    MultiArrayLayout.NativeInitSequenceDimType native_init_sequence_dim_lcl = (MultiArrayLayout.NativeInitSequenceDimType)Marshal.GetDelegateForFunctionPointer(
+    MultiArrayLayout.native_init_sequence_dim = (MultiArrayLayout.NativeInitSequenceDimType)Marshal.GetDelegateForFunctionPointer(
       native_init_sequence_dim_ptr, typeof(MultiArrayLayout.NativeInitSequenceDimType));
-    MultiArrayLayout.native_init_sequence_dim = native_init_sequence_dim_lcl;
 
     IntPtr native_read_field_data_offset_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__MultiArrayLayout_native_read_field_data_offset");
-    MultiArrayLayout.NativeReadFieldData_offsetType native_read_field_data_offset_lcl = (MultiArrayLayout.NativeReadFieldData_offsetType)Marshal.GetDelegateForFunctionPointer(
+    MultiArrayLayout.native_read_field_data_offset = (MultiArrayLayout.NativeReadFieldData_offsetType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_data_offset_ptr, typeof(MultiArrayLayout.NativeReadFieldData_offsetType));
-    MultiArrayLayout.native_read_field_data_offset = native_read_field_data_offset_lcl;
 
     IntPtr native_write_field_data_offset_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__MultiArrayLayout_native_write_field_data_offset");
-    MultiArrayLayout.NativeWriteFieldData_offsetType native_write_field_data_offset_lcl = (MultiArrayLayout.NativeWriteFieldData_offsetType)Marshal.GetDelegateForFunctionPointer(
+    MultiArrayLayout.native_write_field_data_offset = (MultiArrayLayout.NativeWriteFieldData_offsetType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_data_offset_ptr, typeof(MultiArrayLayout.NativeWriteFieldData_offsetType));
-    MultiArrayLayout.native_write_field_data_offset = native_write_field_data_offset_lcl;
   }
 
   public IntPtr TypeSupportHandle

@@ -72,31 +72,26 @@ public partial class String : MessageInternals, Message
     IntPtr messageLibraryIntro = dllLoadUtils.LoadLibraryNoSuffix("std_msgs__rosidl_typesupport_introspection_c");
     IntPtr nativelibrary = dllLoadUtils.LoadLibrary("std_msgs_string__rosidl_typesupport_c");
     IntPtr native_get_typesupport_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__String_native_get_type_support");
-    String.NativeGetTypeSupportType native_get_typesupport_lcl = (String.NativeGetTypeSupportType)Marshal.GetDelegateForFunctionPointer(
+    String.native_get_typesupport = (String.NativeGetTypeSupportType)Marshal.GetDelegateForFunctionPointer(
       native_get_typesupport_ptr, typeof(String.NativeGetTypeSupportType));
-    String.native_get_typesupport = native_get_typesupport_lcl;
 
     IntPtr native_create_native_message_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__String_native_create_native_message");
-    String.NativeCreateNativeMessageType native_create_native_message_lcl = (String.NativeCreateNativeMessageType)Marshal.GetDelegateForFunctionPointer(
+    String.native_create_native_message = (String.NativeCreateNativeMessageType)Marshal.GetDelegateForFunctionPointer(
       native_create_native_message_ptr, typeof(String.NativeCreateNativeMessageType));
-    String.native_create_native_message = native_create_native_message_lcl;
 
     IntPtr native_destroy_native_message_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__String_native_destroy_native_message");
-    String.NativeDestroyNativeMessageType native_destroy_native_message_lcl = (String.NativeDestroyNativeMessageType)Marshal.GetDelegateForFunctionPointer(
+    String.native_destroy_native_message = (String.NativeDestroyNativeMessageType)Marshal.GetDelegateForFunctionPointer(
       native_destroy_native_message_ptr, typeof(String.NativeDestroyNativeMessageType));
-    String.native_destroy_native_message = native_destroy_native_message_lcl;
 
     IntPtr native_read_field_data_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__String_native_read_field_data");
-    String.NativeReadFieldDataType native_read_field_data_lcl = (String.NativeReadFieldDataType)Marshal.GetDelegateForFunctionPointer(
+    String.native_read_field_data = (String.NativeReadFieldDataType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_data_ptr, typeof(String.NativeReadFieldDataType));
-    String.native_read_field_data = native_read_field_data_lcl;
 
     IntPtr native_write_field_data_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__String_native_write_field_data");
-    String.NativeWriteFieldDataType native_write_field_data_lcl = (String.NativeWriteFieldDataType)Marshal.GetDelegateForFunctionPointer(
+    String.native_write_field_data = (String.NativeWriteFieldDataType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_data_ptr, typeof(String.NativeWriteFieldDataType));
-    String.native_write_field_data = native_write_field_data_lcl;
   }
 
   public IntPtr TypeSupportHandle

@@ -64,31 +64,26 @@ public partial class UInt16 : MessageInternals, Message
     IntPtr messageLibraryIntro = dllLoadUtils.LoadLibraryNoSuffix("std_msgs__rosidl_typesupport_introspection_c");
     IntPtr nativelibrary = dllLoadUtils.LoadLibrary("std_msgs_u_int16__rosidl_typesupport_c");
     IntPtr native_get_typesupport_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__UInt16_native_get_type_support");
-    UInt16.NativeGetTypeSupportType native_get_typesupport_lcl = (UInt16.NativeGetTypeSupportType)Marshal.GetDelegateForFunctionPointer(
+    UInt16.native_get_typesupport = (UInt16.NativeGetTypeSupportType)Marshal.GetDelegateForFunctionPointer(
       native_get_typesupport_ptr, typeof(UInt16.NativeGetTypeSupportType));
-    UInt16.native_get_typesupport = native_get_typesupport_lcl;
 
     IntPtr native_create_native_message_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__UInt16_native_create_native_message");
-    UInt16.NativeCreateNativeMessageType native_create_native_message_lcl = (UInt16.NativeCreateNativeMessageType)Marshal.GetDelegateForFunctionPointer(
+    UInt16.native_create_native_message = (UInt16.NativeCreateNativeMessageType)Marshal.GetDelegateForFunctionPointer(
       native_create_native_message_ptr, typeof(UInt16.NativeCreateNativeMessageType));
-    UInt16.native_create_native_message = native_create_native_message_lcl;
 
     IntPtr native_destroy_native_message_ptr = dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__UInt16_native_destroy_native_message");
-    UInt16.NativeDestroyNativeMessageType native_destroy_native_message_lcl = (UInt16.NativeDestroyNativeMessageType)Marshal.GetDelegateForFunctionPointer(
+    UInt16.native_destroy_native_message = (UInt16.NativeDestroyNativeMessageType)Marshal.GetDelegateForFunctionPointer(
       native_destroy_native_message_ptr, typeof(UInt16.NativeDestroyNativeMessageType));
-    UInt16.native_destroy_native_message = native_destroy_native_message_lcl;
 
     IntPtr native_read_field_data_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__UInt16_native_read_field_data");
-    UInt16.NativeReadFieldDataType native_read_field_data_lcl = (UInt16.NativeReadFieldDataType)Marshal.GetDelegateForFunctionPointer(
+    UInt16.native_read_field_data = (UInt16.NativeReadFieldDataType)Marshal.GetDelegateForFunctionPointer(
       native_read_field_data_ptr, typeof(UInt16.NativeReadFieldDataType));
-    UInt16.native_read_field_data = native_read_field_data_lcl;
 
     IntPtr native_write_field_data_ptr =
       dllLoadUtils.GetProcAddress(nativelibrary, "std_msgs__msg__UInt16_native_write_field_data");
-    UInt16.NativeWriteFieldDataType native_write_field_data_lcl = (UInt16.NativeWriteFieldDataType)Marshal.GetDelegateForFunctionPointer(
+    UInt16.native_write_field_data = (UInt16.NativeWriteFieldDataType)Marshal.GetDelegateForFunctionPointer(
       native_write_field_data_ptr, typeof(UInt16.NativeWriteFieldDataType));
-    UInt16.native_write_field_data = native_write_field_data_lcl;
   }
 
   public IntPtr TypeSupportHandle
