@@ -147,8 +147,8 @@ public partial class PoseWithCovariance : MessageInternals, Message
     {
       // The nested pointer addresses the pose inside this message, so Pose reads there rather than
       // from its own Handle.
-      IntPtr pm = native_get_nested_message_handle_pose(handle);
-      Pose.ReadNativeMessage(pm);
+      IntPtr pPose = native_get_nested_message_handle_pose(handle);
+      Pose.ReadNativeMessage(pPose);
     }
 
     {   // Covariance
@@ -184,8 +184,8 @@ public partial class PoseWithCovariance : MessageInternals, Message
     if (handle == IntPtr.Zero)
       throw new System.InvalidOperationException("Invalid handle for writing");
     {
-      IntPtr pm = native_get_nested_message_handle_pose(handle);
-      Pose.WriteNativeMessage(pm);
+      IntPtr pPose = native_get_nested_message_handle_pose(handle);
+      Pose.WriteNativeMessage(pPose);
     }
     {   // Covariance
       // SizeParamIndex 1 tells the marshaller to take the array length from the second argument,

@@ -137,13 +137,13 @@ public partial class PoseWithCovarianceStamped : MessageInternals, MessageWithHe
     {
       // Each nested pointer addresses a field inside the parent message. The children read and
       // write there and never touch their own Handle.
-      IntPtr pm = native_get_nested_message_handle_header(handle);
-      Header.ReadNativeMessage(pm);
+      IntPtr pHeader = native_get_nested_message_handle_header(handle);
+      Header.ReadNativeMessage(pHeader);
     }
     {
       // Pose reads its covariance length from the nested field, so its array is replaced here too.
-      IntPtr pm = native_get_nested_message_handle_pose(handle);
-      Pose.ReadNativeMessage(pm);
+      IntPtr pPose = native_get_nested_message_handle_pose(handle);
+      Pose.ReadNativeMessage(pPose);
     }
   }   // ReadNativeMessage()
 
@@ -164,14 +164,14 @@ public partial class PoseWithCovarianceStamped : MessageInternals, MessageWithHe
     if (handle == IntPtr.Zero)
       throw new System.InvalidOperationException("Invalid handle for writing");
     {
-      IntPtr pm = native_get_nested_message_handle_header(handle);
+      IntPtr pHeader = native_get_nested_message_handle_header(handle);
       // Header is written before Pose. If Pose throws on its covariance write, the native header
       // is already updated.
-      Header.WriteNativeMessage(pm);
+      Header.WriteNativeMessage(pHeader);
     }
     {
-      IntPtr pm = native_get_nested_message_handle_pose(handle);
-      Pose.WriteNativeMessage(pm);
+      IntPtr pPose = native_get_nested_message_handle_pose(handle);
+      Pose.WriteNativeMessage(pPose);
     }
   }   // WriteNativeMessage()
 

@@ -134,14 +134,14 @@ public partial class QuaternionStamped : MessageInternals, MessageWithHeader
     if (handle == IntPtr.Zero)
       throw new System.InvalidOperationException("Invalid handle for reading");
     {
-      IntPtr pm = native_get_nested_message_handle_header(handle);
-      Header.ReadNativeMessage(pm);
+      IntPtr pHeader = native_get_nested_message_handle_header(handle);
+      Header.ReadNativeMessage(pHeader);
     }
     {
       // The nested pointer addresses the quaternion inside this message. Quaternion reads there,
       // and its own Handle stays untouched.
-      IntPtr pm = native_get_nested_message_handle_quaternion(handle);
-      Quaternion.ReadNativeMessage(pm);
+      IntPtr pQuaternion = native_get_nested_message_handle_quaternion(handle);
+      Quaternion.ReadNativeMessage(pQuaternion);
     }
   }   // ReadNativeMessage()
 
@@ -163,12 +163,12 @@ public partial class QuaternionStamped : MessageInternals, MessageWithHeader
       throw new System.InvalidOperationException("Invalid handle for writing");
     {
       // Header goes first. If the header write throws, the quaternion is never written.
-      IntPtr pm = native_get_nested_message_handle_header(handle);
-      Header.WriteNativeMessage(pm);
+      IntPtr pHeader = native_get_nested_message_handle_header(handle);
+      Header.WriteNativeMessage(pHeader);
     }
     {
-      IntPtr pm = native_get_nested_message_handle_quaternion(handle);
-      Quaternion.WriteNativeMessage(pm);
+      IntPtr pQuaternion = native_get_nested_message_handle_quaternion(handle);
+      Quaternion.WriteNativeMessage(pQuaternion);
     }
   }   // WriteNativeMessage()
 

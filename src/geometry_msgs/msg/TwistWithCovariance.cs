@@ -174,13 +174,13 @@ public partial class TwistWithCovariance : MessageInternals, Message
       // The array is replaced rather than filled in place, so anyone holding the old Covariance
       // array keeps the old values. A native size of 0 gives an empty array.
       Covariance = new double[arraySize];
-      double[] temp = new double[arraySize];
+      double[] values = new double[arraySize];
       // Copies out of native memory, so the managed values do not follow later changes to the
       // native message.
-      Marshal.Copy(pArray, temp, 0, arraySize);
+      Marshal.Copy(pArray, values, 0, arraySize);
       for (int i = 0; i < arraySize; ++i)
       {
-        Covariance[i] = temp[i];
+        Covariance[i] = values[i];
       }
     }
   }

@@ -131,19 +131,19 @@ namespace nav_msgs.msg
       // Field type is a sequence of basic types
       {
         int __data_size;
-        IntPtr pData_;
+        IntPtr pData;
         // Returns a pointer to the native elements and sets the element count; the bytes are
         // copied out before the loop, so no native pointer is kept past this block.
-        pData_ = native_read_field_data(out __data_size, handle);
+        pData = native_read_field_data(out __data_size, handle);
         Data = new System.SByte[__data_size];
-        var native_data = new byte[__data_size];
+        var values = new byte[__data_size];
         if (__data_size > 0)
-          System.Runtime.InteropServices.Marshal.Copy(pData_, native_data, 0, __data_size);
+          System.Runtime.InteropServices.Marshal.Copy(pData, values, 0, __data_size);
         for (uint i = 0; i < __data_size; ++i)
         {
           // Each byte is reinterpreted as signed in the default unchecked context: 100 stays 100,
           // 255 becomes -1 and 128 becomes -128.
-          Data[i] = (System.SByte)(native_data[i]);
+          Data[i] = (System.SByte)(values[i]);
         }
       }
     }

@@ -266,13 +266,13 @@ public partial class LaserScan : MessageInternals, MessageWithHeader
       // the old values. Elements are copied into managed memory, never aliased to the native
       // buffer.
       this.Ranges = new float[__ranges_array_size];
-      float[] virtual_array = new float[__ranges_array_size];
+      float[] values = new float[__ranges_array_size];
       // The start index is the offset into the managed destination, not into the native buffer.
       if (__ranges_array_size > 0)
-        Marshal.Copy(__ranges_ptr, virtual_array, 0, __ranges_array_size);
+        Marshal.Copy(__ranges_ptr, values, 0, __ranges_array_size);
       for (int i = 0; i < __ranges_array_size; i++)
       {
-        this.Ranges[i] = virtual_array[i];
+        this.Ranges[i] = values[i];
       }
     }
 
@@ -282,12 +282,12 @@ public partial class LaserScan : MessageInternals, MessageWithHeader
       // Ranges.Length.
       IntPtr __intensities_ptr = native_read_field_intensities(out __intensities_array_size, handle);
       this.Intensities = new float[__intensities_array_size];
-      float[] virtual_array = new float[__intensities_array_size];
+      float[] values = new float[__intensities_array_size];
       if (__intensities_array_size > 0)
-        Marshal.Copy(__intensities_ptr, virtual_array, 0, __intensities_array_size);
+        Marshal.Copy(__intensities_ptr, values, 0, __intensities_array_size);
       for (int i = 0; i < __intensities_array_size; i++)
       {
-        this.Intensities[i] = virtual_array[i];
+        this.Intensities[i] = values[i];
       }
     }
   }

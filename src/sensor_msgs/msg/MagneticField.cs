@@ -140,11 +140,11 @@ public partial class MagneticField : MessageInternals, MessageWithHeader
       // A new array replaces the old one on each read, and references taken earlier keep the old
       // values.
       this.Magnetic_field_covariance = new double[__magnetic_field_covariance_array_size];
-      double[] virtual_array = new double[__magnetic_field_covariance_array_size];
-      Marshal.Copy(__magnetic_field_covariance_ptr, virtual_array, 0, __magnetic_field_covariance_array_size);
+      double[] values = new double[__magnetic_field_covariance_array_size];
+      Marshal.Copy(__magnetic_field_covariance_ptr, values, 0, __magnetic_field_covariance_array_size);
       for (int i = 0; i < __magnetic_field_covariance_array_size; i++)
       {
-        this.Magnetic_field_covariance[i] = virtual_array[i];
+        this.Magnetic_field_covariance[i] = values[i];
       }
     }
 

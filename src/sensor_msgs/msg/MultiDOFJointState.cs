@@ -61,7 +61,7 @@ public partial class MultiDOFJointState : MessageInternals, MessageWithHeader, M
   private delegate int NativeGetArraySizeTransformsType(IntPtr messageHandle);
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceTransformsType(
-    IntPtr message,
+    IntPtr messageHandle,
     int size);
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleTwistType(
@@ -71,7 +71,7 @@ public partial class MultiDOFJointState : MessageInternals, MessageWithHeader, M
   private delegate int NativeGetArraySizeTwistType(IntPtr messageHandle);
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceTwistType(
-    IntPtr message,
+    IntPtr messageHandle,
     int size);
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleWrenchType(
@@ -81,7 +81,7 @@ public partial class MultiDOFJointState : MessageInternals, MessageWithHeader, M
   private delegate int NativeGetArraySizeWrenchType(IntPtr messageHandle);
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate bool NativeInitSequenceWrenchType(
-    IntPtr message,
+    IntPtr messageHandle,
     int size);
 
   static NativeGetTypeSupportType native_get_typesupport = null;
@@ -273,9 +273,9 @@ public partial class MultiDOFJointState : MessageInternals, MessageWithHeader, M
     Header.ReadNativeMessage(native_get_nested_message_handle_header(handle));
 
     {
-      int __subMsgArraySize = native_get_array_size_joint_names(handle);
-      Joint_names = new string[__subMsgArraySize];
-      for (int i = 0; i < __subMsgArraySize; ++i)
+      int nameCount = native_get_array_size_joint_names(handle);
+      Joint_names = new string[nameCount];
+      for (int i = 0; i < nameCount; ++i)
       {
         IntPtr pStr = native_read_field_joint_names(
           i, handle);

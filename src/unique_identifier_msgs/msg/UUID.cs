@@ -101,16 +101,16 @@ public partial class UUID : MessageInternals, Message
     if (handle == IntPtr.Zero)
       throw new System.InvalidOperationException("Invalid handle for reading");
     {
-      Int32 native_array_size;
-      IntPtr pArray = native_read_field_uuid(out native_array_size, handle);
+      Int32 arraySize;
+      IntPtr pArray = native_read_field_uuid(out arraySize, handle);
       // The array is resized to the native count, so Uuid's length follows the native side rather
       // than the default 16.
-      Uuid = new byte[native_array_size];
-      byte[] dst_array = new byte[native_array_size];
+      Uuid = new byte[arraySize];
+      byte[] dst_array = new byte[arraySize];
 
-      // Copies native_array_size bytes starting at pArray; a count of zero leaves Uuid empty.
-      Marshal.Copy(pArray, dst_array, 0, native_array_size);
-      for (int i = 0; i < native_array_size; ++i)
+      // Copies arraySize bytes starting at pArray; a count of zero leaves Uuid empty.
+      Marshal.Copy(pArray, dst_array, 0, arraySize);
+      for (int i = 0; i < arraySize; ++i)
       {
         Uuid[i] = dst_array[i];
       }

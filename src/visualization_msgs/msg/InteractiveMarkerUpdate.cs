@@ -288,11 +288,11 @@ public partial class InteractiveMarkerUpdate : MessageInternals, Message
       for (int i = 0; i < __markers_size; ++i)
       {
         Markers[i] = new global::visualization_msgs.msg.InteractiveMarker();
-        IntPtr pMembermarkers =
+        IntPtr markerHandle =
           native_get_nested_message_handle_markers(handle, i);
         // Elements read through handles into this message. The element's own native message is
         // never created by this read.
-        Markers[i].ReadNativeMessage(pMembermarkers);
+        Markers[i].ReadNativeMessage(markerHandle);
       }
     }
 
@@ -303,11 +303,11 @@ public partial class InteractiveMarkerUpdate : MessageInternals, Message
       for (int i = 0; i < __poses_size; ++i)
       {
         Poses[i] = new global::visualization_msgs.msg.InteractiveMarkerPose();
-        IntPtr pMemberposes =
+        IntPtr poseHandle =
           native_get_nested_message_handle_poses(handle, i);
         // The new InteractiveMarkerPose instances keep a zero _handle, because reading through the
         // nested handle does not touch their Handle property.
-        Poses[i].ReadNativeMessage(pMemberposes);
+        Poses[i].ReadNativeMessage(poseHandle);
       }
     }
 
@@ -364,11 +364,11 @@ public partial class InteractiveMarkerUpdate : MessageInternals, Message
 
       for (int i = 0; i < size; ++i)
       {
-        IntPtr pMembermarkers =
+        IntPtr markerHandle =
           native_get_nested_message_handle_markers(handle, i);
         // Each element writes in place through the nested handle, so its own Handle is not
         // created. A null element throws NullReferenceException partway through the sequence.
-        Markers[i].WriteNativeMessage(pMembermarkers);
+        Markers[i].WriteNativeMessage(markerHandle);
       }
     }
 
@@ -380,9 +380,9 @@ public partial class InteractiveMarkerUpdate : MessageInternals, Message
 
       for (int i = 0; i < size; ++i)
       {
-        IntPtr pMemberposes =
+        IntPtr poseHandle =
           native_get_nested_message_handle_poses(handle, i);
-        Poses[i].WriteNativeMessage(pMemberposes);
+        Poses[i].WriteNativeMessage(poseHandle);
       }
     }
 

@@ -607,9 +607,9 @@ public partial class Marker : ROS2.Internal.MessageInternals, ROS2.MessageWithHe
 
       for (int i = 0; i < __native_array_size; ++i)
       {
-        nint subnative_msg = native_get_nested_message_handle_points(handle, i);
+        nint pointHandle = native_get_nested_message_handle_points(handle, i);
         Points[i] = new geometry_msgs.msg.Point();
-        Points[i].ReadNativeMessage(subnative_msg);
+        Points[i].ReadNativeMessage(pointHandle);
       }
     }
     {
@@ -620,9 +620,9 @@ public partial class Marker : ROS2.Internal.MessageInternals, ROS2.MessageWithHe
 
       for (int i = 0; i < __native_array_size; ++i)
       {
-        nint subnative_msg = native_get_nested_message_handle_colors(handle, i);
+        nint colorHandle = native_get_nested_message_handle_colors(handle, i);
         Colors[i] = new std_msgs.msg.ColorRGBA();
-        Colors[i].ReadNativeMessage(subnative_msg);
+        Colors[i].ReadNativeMessage(colorHandle);
       }
     }
     {
@@ -697,10 +697,10 @@ public partial class Marker : ROS2.Internal.MessageInternals, ROS2.MessageWithHe
         throw new System.InvalidOperationException("Error initializing sequence for points");
       for (int i = 0; i < Points.Length; ++i)
       {
-        nint subnative_msg = native_get_nested_message_handle_points(handle, i);
+        nint pointHandle = native_get_nested_message_handle_points(handle, i);
         // A null entry in Points throws here, after the native sequence has already been sized and
         // earlier elements written.
-        Points[i].WriteNativeMessage(subnative_msg);
+        Points[i].WriteNativeMessage(pointHandle);
       }
     }
 
@@ -713,8 +713,8 @@ public partial class Marker : ROS2.Internal.MessageInternals, ROS2.MessageWithHe
         throw new System.InvalidOperationException("Error initializing sequence for colors");
       for (int i = 0; i < Colors.Length; ++i)
       {
-        nint subnative_msg = native_get_nested_message_handle_colors(handle, i);
-        Colors[i].WriteNativeMessage(subnative_msg);
+        nint colorHandle = native_get_nested_message_handle_colors(handle, i);
+        Colors[i].WriteNativeMessage(colorHandle);
       }
     }
     {

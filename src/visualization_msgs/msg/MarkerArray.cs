@@ -36,9 +36,9 @@ public partial class MarkerArray : MessageInternals, Message
 
     // The native sequence length sets the new array size. The previous array and its Marker
     // objects are replaced, not reused.
-    int size__markers = native_get_array_size_markers(handle);
-    Markers = new visualization_msgs.msg.Marker[size__markers];
-    for (int i = 0; i < size__markers; ++i)
+    int markerCount = native_get_array_size_markers(handle);
+    Markers = new visualization_msgs.msg.Marker[markerCount];
+    for (int i = 0; i < markerCount; ++i)
     {
       Markers[i] = new visualization_msgs.msg.Marker();
       // Each element reads from a handle into slot i of the parent's sequence, not from its own
