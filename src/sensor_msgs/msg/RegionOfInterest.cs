@@ -50,42 +50,42 @@ public partial class RegionOfInterest : MessageInternals, Message
   private delegate void NativeDestroyNativeMessageType(IntPtr messageHandle);
 
   // read
-  private static new NativeReadFieldX_offsetType native_read_field_x_offset = null;
+  private static NativeReadFieldX_offsetType native_read_field_x_offset = null;
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate uint NativeReadFieldX_offsetType(IntPtr messageHandle);
-  private static new NativeReadFieldY_offsetType native_read_field_y_offset = null;
+  private static NativeReadFieldY_offsetType native_read_field_y_offset = null;
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate uint NativeReadFieldY_offsetType(IntPtr messageHandle);
-  private static new NativeReadFieldHeightType native_read_field_height = null;
+  private static NativeReadFieldHeightType native_read_field_height = null;
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate uint NativeReadFieldHeightType(IntPtr messageHandle);
-  private static new NativeReadFieldWidthType native_read_field_width = null;
+  private static NativeReadFieldWidthType native_read_field_width = null;
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate uint NativeReadFieldWidthType(IntPtr messageHandle);
-  private static new NativeReadFieldDo_rectifyType native_read_field_do_rectify = null;
+  private static NativeReadFieldDo_rectifyType native_read_field_do_rectify = null;
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   [return: MarshalAs(UnmanagedType.U1)]
   private delegate bool NativeReadFieldDo_rectifyType(IntPtr messageHandle);
 
 
   // write
-  private static new NativeWriteFieldX_offsetType native_write_field_x_offset = null;
+  private static NativeWriteFieldX_offsetType native_write_field_x_offset = null;
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate void NativeWriteFieldX_offsetType(
     IntPtr messageHandle, uint value);
-  private static new NativeWriteFieldY_offsetType native_write_field_y_offset = null;
+  private static NativeWriteFieldY_offsetType native_write_field_y_offset = null;
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate void NativeWriteFieldY_offsetType(
     IntPtr messageHandle, uint value);
-  private static new NativeWriteFieldHeightType native_write_field_height = null;
+  private static NativeWriteFieldHeightType native_write_field_height = null;
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate void NativeWriteFieldHeightType(
     IntPtr messageHandle, uint value);
-  private static new NativeWriteFieldWidthType native_write_field_width = null;
+  private static NativeWriteFieldWidthType native_write_field_width = null;
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate void NativeWriteFieldWidthType(
     IntPtr messageHandle, uint value);
-  private static new NativeWriteFieldDo_rectifyType native_write_field_do_rectify = null;
+  private static NativeWriteFieldDo_rectifyType native_write_field_do_rectify = null;
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate void NativeWriteFieldDo_rectifyType(
     IntPtr messageHandle, bool value);

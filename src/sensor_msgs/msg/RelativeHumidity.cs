@@ -55,27 +55,27 @@ public partial class RelativeHumidity : MessageInternals, MessageWithHeader
   private delegate void NativeDestroyNativeMessageType(IntPtr messageHandle);
 
   // read
-  private static new NativeGetNestedHandleHeaderType native_get_nested_message_handle_header = null;
+  private static NativeGetNestedHandleHeaderType native_get_nested_message_handle_header = null;
   /// <summary>
   /// The header is a nested message. It is copied through the handle returned for it from the
   /// parent, not through a field read.
   /// </summary>
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleHeaderType(IntPtr messageHandle);
-  private static new NativeReadFieldRelative_humidityType native_read_field_relative_humidity = null;
+  private static NativeReadFieldRelative_humidityType native_read_field_relative_humidity = null;
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate double NativeReadFieldRelative_humidityType(IntPtr messageHandle);
-  private static new NativeReadFieldVarianceType native_read_field_variance = null;
+  private static NativeReadFieldVarianceType native_read_field_variance = null;
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate double NativeReadFieldVarianceType(IntPtr messageHandle);
 
 
   // write
-  private static new NativeWriteFieldRelative_humidityType native_write_field_relative_humidity = null;
+  private static NativeWriteFieldRelative_humidityType native_write_field_relative_humidity = null;
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate void NativeWriteFieldRelative_humidityType(
     IntPtr messageHandle, double value);
-  private static new NativeWriteFieldVarianceType native_write_field_variance = null;
+  private static NativeWriteFieldVarianceType native_write_field_variance = null;
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate void NativeWriteFieldVarianceType(
     IntPtr messageHandle, double value);

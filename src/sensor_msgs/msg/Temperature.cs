@@ -58,26 +58,26 @@ public partial class Temperature : MessageInternals, MessageWithHeader
   private delegate void NativeDestroyNativeMessageType(IntPtr messageHandle);
 
   // read
-  private static new NativeGetNestedHandleHeaderType native_get_nested_message_handle_header = null;
+  private static NativeGetNestedHandleHeaderType native_get_nested_message_handle_header = null;
   /// <summary>
   /// The nested header is reached through its own handle, taken from the parent message.
   /// </summary>
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate IntPtr NativeGetNestedHandleHeaderType(IntPtr messageHandle);
-  private static new NativeReadFieldTemperature_Type native_read_field_temperature = null;
+  private static NativeReadFieldTemperature_Type native_read_field_temperature = null;
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate double NativeReadFieldTemperature_Type(IntPtr messageHandle);
-  private static new NativeReadFieldVarianceType native_read_field_variance = null;
+  private static NativeReadFieldVarianceType native_read_field_variance = null;
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate double NativeReadFieldVarianceType(IntPtr messageHandle);
 
 
   // write
-  private static new NativeWriteFieldTemperature_Type native_write_field_temperature = null;
+  private static NativeWriteFieldTemperature_Type native_write_field_temperature = null;
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate void NativeWriteFieldTemperature_Type(
     IntPtr messageHandle, double value);
-  private static new NativeWriteFieldVarianceType native_write_field_variance = null;
+  private static NativeWriteFieldVarianceType native_write_field_variance = null;
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   private delegate void NativeWriteFieldVarianceType(
     IntPtr messageHandle, double value);
